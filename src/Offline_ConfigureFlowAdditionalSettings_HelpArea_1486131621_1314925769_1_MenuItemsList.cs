@@ -1,0 +1,44 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+   /// <summary>
+   /// Builds the help panel for extra flow settings, three rows for each of four parameters.
+   /// </summary>
+   class Offline_ConfigureFlowAdditionalSettings_HelpArea_1486131621_1314925769_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+   {
+      /// <summary>
+      /// Each call returns a new array, so callers never share item instances.
+      /// </summary>
+      public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+      {
+         // The size 12 is four parameters times three rows, 4 × 3; unlike the HART panel there is
+         // no image, so indexing starts with the first heading at 0.
+         global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] localMenuListItems = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[12];
+
+         // The maximum flow heading and its text both point at the maximum flow parameter, keeping
+         // the triple together.
+         localMenuListItems[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem((int)0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "MaximumFlow", new global::CoDIA.BasicDataTypes.ReferenceID("120c020b-050e-fe0f-0c03-182cda0f2431"), "Maximum flow", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.LE_MaxFlow_1" });
+         // The help text says maximum flow maps to 20 mA and that message 844 appears when it is
+         // exceeded; this panel only shows that text and checks neither.
+         localMenuListItems[1] = new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem((int)0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "MaximumFlow_OH", new global::CoDIA.BasicDataTypes.ReferenceID("758a54ac-879e-4350-7385-487a4f271e0b"), "Maximum flow in the selected unit. \nThe maximum flow corresponds to an output current of 20 mA (factory settings).\nAn adjustable default value is preset for each curve. \n\nNote:\n- If the value is exceeded, the device generates a diagnostic message \"844 Process value out of specification\".\n\n- This parameter is available for the linearization types flume, weir and formula.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.LE_MaxFlow_1" });
+         localMenuListItems[2] = new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem((int)0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Maximum flowWizardEmptyLine", System.String.Empty, "\n*    *    *", "Maximum flowTest "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.LE_MaxFlow_1" });
+         localMenuListItems[3] = new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem((int)0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "FlowCorrectionFactor", new global::CoDIA.BasicDataTypes.ReferenceID("7b7b7051-666a-7e75-8cd8-12310708182e"), "Flow correction factor", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.LE_FlowCorrectionFactor_1" });
+         // The help text says the calculated volume flow is multiplied by this factor, so 1 leaves
+         // the flow unchanged and 2 doubles it, for example 10 becomes 20.
+         localMenuListItems[4] = new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem((int)0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "FlowCorrectionFactor_OH", new global::CoDIA.BasicDataTypes.ReferenceID("1a450f21-e5da-d2a9-f2e2-d2c2b003100d"), "Enter correction factor for the volume flow rate.\nThe calculated volume flow rate is multiplied by this factor.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.LE_FlowCorrectionFactor_1" });
+         localMenuListItems[5] = new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem((int)0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Flow correction factorWizardEmptyLine", System.String.Empty, "\n*    *    *", "Flow correction factorTest "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.LE_FlowCorrectionFactor_1" });
+         // The heading key ends in _new, while the separator key further on is built from the
+         // plain heading text, so the two keys do not match in form.
+         localMenuListItems[6] = new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem((int)0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "LowFlowCutoff_new", new global::CoDIA.BasicDataTypes.ReferenceID("78726179-6a84-0d0e-e802-1236d7182929"), "Low flow cutoff", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.LE_LowFlowCutOff_1" });
+         // The cutoff switch and its value are separate parameters, each with its own triple.
+         localMenuListItems[7] = new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem((int)0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "LowFlowCutoff_new_OH", new global::CoDIA.BasicDataTypes.ReferenceID("eec7b014-d6f4-cba9-a079-58a24a9c76a2"), "Activate or deactivate \"Low flow cutoff\".\nLow flow cutoff prevents the detection of flow rates that drop below the specified low flow cutoff value.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.LE_LowFlowCutOff_1" });
+         localMenuListItems[8] = new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem((int)0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Low flow cutoffWizardEmptyLine", System.String.Empty, "\n*    *    *", "Low flow cutoffTest "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.LE_LowFlowCutOff_1" });
+         localMenuListItems[9] = new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem((int)0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "LowFlowCutoffValue", new global::CoDIA.BasicDataTypes.ReferenceID("7872586c-7182-720e-e802-1236d7182929"), "Low flow cutoff value", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.LE_LowFlowCutOffValue_1" });
+         // The cutoff value is read as a percent of maximum flow; for example 5 with a maximum of
+         // 200 gives a cutoff of 10 in the flow unit.
+         localMenuListItems[10] = new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem((int)0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "LowFlowCutoffValue_TT", new global::CoDIA.BasicDataTypes.ReferenceID("00a4c61a-d7f8-cfae-d8d8-aa00ddc1c2a2"), "Enter the low flow cutoff value in percent, based on the maximum flow rate.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.LE_LowFlowCutOffValue_1" });
+         localMenuListItems[11] = new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem((int)0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Low flow cutoff valueWizardEmptyLine", System.String.Empty, "\n*    *    *", "Low flow cutoff valueTest "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { "Parameters.LE_LowFlowCutOffValue_1" });
+
+         return localMenuListItems;
+      }
+   }
+}

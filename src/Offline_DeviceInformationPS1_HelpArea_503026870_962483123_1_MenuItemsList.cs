@@ -1,0 +1,60 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using System;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.BasicDataTypes;
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+/// <summary>
+/// Help area for the device information screen. It holds six side images, an introduction with a
+/// blank line, and then six parameter groups of heading, help text and separator.
+/// </summary>
+class Offline_DeviceInformationPS1_HelpArea_503026870_962483123_1_MenuItemsList: IEDDMenuItemsListProvider
+{
+    public MenuListItem[] GetList()
+    {
+        // 26 entries: 6 images, plus 2 introduction lines, plus 6 groups of 3, which gives 6 + 2 +
+        // 18.
+        MenuListItem[] result = new MenuListItem[26];
+// Each image is referenced by a data object name built from this screen's name and the parameter.
+// Renaming the screen requires renaming these references too.
+result[0] = new ImageMenuListItem(MenuListItem.DisplayAttributes.None, MenuListItemAttribute.ImageBeside, new DataObjectReferenceValue("DeviceInformationPS1_503026870_962483123_1_ENPDeviceName_Instance_1_Image"), false);
+result[1] = new ImageMenuListItem(MenuListItem.DisplayAttributes.None, MenuListItemAttribute.ImageBeside, new DataObjectReferenceValue("DeviceInformationPS1_503026870_962483123_1_ENPDeviceOrderCodeAPS1_Instance_1_Image"), false);
+result[2] = new ImageMenuListItem(MenuListItem.DisplayAttributes.None, MenuListItemAttribute.ImageBeside, new DataObjectReferenceValue("DeviceInformationPS1_503026870_962483123_1_ENPDeviceOrderCodeAPS2_Instance_1_Image"), false);
+result[3] = new ImageMenuListItem(MenuListItem.DisplayAttributes.None, MenuListItemAttribute.ImageBeside, new DataObjectReferenceValue("DeviceInformationPS1_503026870_962483123_1_ENPDeviceOrderCodeAPS3_Instance_1_Image"), false);
+result[4] = new ImageMenuListItem(MenuListItem.DisplayAttributes.None, MenuListItemAttribute.ImageBeside, new DataObjectReferenceValue("DeviceInformationPS1_503026870_962483123_1_ENPDeviceSerialNumber_Instance_1_Image"), false);
+result[5] = new ImageMenuListItem(MenuListItem.DisplayAttributes.None, MenuListItemAttribute.ImageBeside, new DataObjectReferenceValue("DeviceInformationPS1_503026870_962483123_1_LongTag_Instance_1_Image"), false);
+// The introduction lines carry no parameter binding, unlike the grouped entries below.
+result[6] = new StringMenuListItem(MenuListItem.DisplayAttributes.None, new LocalizedString("DeviceModelResources", "DeviceInformationData_OH", "a0d2bc1f-c1d2-f30e-c39b-84df387a642b", "This page summarizes the most important data characterizing the device. Some of the parameters can be edited, others are displayed for information only.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty));
+// The blank line uses a single space as its text. This gives a visible gap between the
+// introduction and the first group.
+result[7] = new StringMenuListItem(MenuListItem.DisplayAttributes.None, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1e5b-f92a-11fa-8d87-99d9a9b3b699", " ", " "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty));
+result[8] = new StringMenuListItem(MenuListItem.DisplayAttributes.None, new LocalizedString("DeviceModelResources", "DeviceTag", "120c020b-0505-030d-0cf8-0813f50ab4b9", "Device tag", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new System.String[] { "Parameters.HO_LongTag_1" });
+result[9] = new StringMenuListItem(MenuListItem.DisplayAttributes.None, new LocalizedString("DeviceModelResources", "DeviceTagHART_OH", "798854a2-7785-5e4a-5a45-5c6758666602", "Enter a unique name for the measuring point to identify the device quickly within the plant.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new System.String[] { "Parameters.HO_LongTag_1" });
+result[10] = new StringMenuListItem(MenuListItem.DisplayAttributes.None, new LocalizedString("DeviceModelResources", "Device tagWizardEmptyLine", "", "\n*    *    *", "Device tagTest "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new System.String[] { "Parameters.HO_LongTag_1" });
+result[11] = new StringMenuListItem(MenuListItem.DisplayAttributes.None, new LocalizedString("DeviceModelResources", "DeviceName", "120c020b-0505-030d-0cf8-080df5101ab9", "Device name", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new System.String[] { "Parameters.STD_ENPDeviceName_1" });
+result[12] = new StringMenuListItem(MenuListItem.DisplayAttributes.None, new LocalizedString("DeviceModelResources", "DeviceName_OH", "b1bb58a4-7175-6252-5a49-4c726f868782", "Use this function to display the device name. It can also be found on the nameplate.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new System.String[] { "Parameters.STD_ENPDeviceName_1" });
+result[13] = new StringMenuListItem(MenuListItem.DisplayAttributes.None, new LocalizedString("DeviceModelResources", "Device nameWizardEmptyLine", "", "\n*    *    *", "Device nameTest "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new System.String[] { "Parameters.STD_ENPDeviceName_1" });
+// The number in brackets is part of the displayed heading text and also part of the separator's
+// resource key. Changing one without the other desynchronises them.
+result[14] = new StringMenuListItem(MenuListItem.DisplayAttributes.None, new LocalizedString("DeviceModelResources", "22_SerialNumber", "7f6e677d-05f2-cff5-f5fa-1528f50f032f", "Serial number (22)", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new System.String[] { "Parameters.STD_ENPDeviceSerialNumber_1" });
+result[15] = new StringMenuListItem(MenuListItem.DisplayAttributes.None, new LocalizedString("DeviceModelResources", "SerialNumber_OH", "d0d8c9f6-e80b-adb6-d0a7-9bde6d6c8795", "The serial number is a unique alphanumerical code identifying the device.\nIt is printed on the nameplate.\nIn combination with the Operations app it allows to access all device related documentation.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new System.String[] { "Parameters.STD_ENPDeviceSerialNumber_1" });
+result[16] = new StringMenuListItem(MenuListItem.DisplayAttributes.None, new LocalizedString("DeviceModelResources", "Serial number (22)WizardEmptyLine", "", "\n*    *    *", "Serial number (22)Test "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new System.String[] { "Parameters.STD_ENPDeviceSerialNumber_1" });
+result[17] = new StringMenuListItem(MenuListItem.DisplayAttributes.None, new LocalizedString("DeviceModelResources", "25_ExtendedOrderCodeX_1", "617e6670-7736-425a-4d66-765503071a1e", "Extended order code 1 (25)", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new System.String[] { "Parameters.STD_ENPDeviceOrderCodeAPS1_1" });
+result[18] = new StringMenuListItem(MenuListItem.DisplayAttributes.None, new LocalizedString("DeviceModelResources", "DeviceOrderCode_OH", "d9edb20a-d3e6-d0a5-c86a-a6dba4d7b5d0", "The extended order code is an alphanumeric code containing all information to identify the device and its options.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new System.String[] { "Parameters.STD_ENPDeviceOrderCodeAPS1_1" });
+result[19] = new StringMenuListItem(MenuListItem.DisplayAttributes.None, new LocalizedString("DeviceModelResources", "Extended order code 1 (25)WizardEmptyLine", "", "\n*    *    *", "Extended order code 1 (25)Test "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new System.String[] { "Parameters.STD_ENPDeviceOrderCodeAPS1_1" });
+result[20] = new StringMenuListItem(MenuListItem.DisplayAttributes.None, new LocalizedString("DeviceModelResources", "26_ExtendedOrderCodeX_2", "617e6670-7736-435a-4d66-765603071a1e", "Extended order code 2 (26)", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new System.String[] { "Parameters.STD_ENPDeviceOrderCodeAPS2_1" });
+// This reuses the DeviceOrderCode_OH key and text from the previous group but with a different
+// identifier. All three order codes share one help text.
+result[21] = new StringMenuListItem(MenuListItem.DisplayAttributes.None, new LocalizedString("DeviceModelResources", "DeviceOrderCode_OH", "d9edb20a-d3e6-d0a5-c86a-a6dba5d7b5d0", "The extended order code is an alphanumeric code containing all information to identify the device and its options.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new System.String[] { "Parameters.STD_ENPDeviceOrderCodeAPS2_1" });
+result[22] = new StringMenuListItem(MenuListItem.DisplayAttributes.None, new LocalizedString("DeviceModelResources", "Extended order code 2 (26)WizardEmptyLine", "", "\n*    *    *", "Extended order code 2 (26)Test "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new System.String[] { "Parameters.STD_ENPDeviceOrderCodeAPS2_1" });
+result[23] = new StringMenuListItem(MenuListItem.DisplayAttributes.None, new LocalizedString("DeviceModelResources", "27_ExtendedOrderCodeX_3", "617e6670-7736-445a-4d66-765703071a1e", "Extended order code 3 (27)", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new System.String[] { "Parameters.STD_ENPDeviceOrderCodeAPS3_1" });
+// This is the third use of DeviceOrderCode_OH, again with its own identifier.
+result[24] = new StringMenuListItem(MenuListItem.DisplayAttributes.None, new LocalizedString("DeviceModelResources", "DeviceOrderCode_OH", "d9edb20a-d3e6-d0a5-c86a-a6dba6d7b5d0", "The extended order code is an alphanumeric code containing all information to identify the device and its options.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new System.String[] { "Parameters.STD_ENPDeviceOrderCodeAPS3_1" });
+result[25] = new StringMenuListItem(MenuListItem.DisplayAttributes.None, new LocalizedString("DeviceModelResources", "Extended order code 3 (27)WizardEmptyLine", "", "\n*    *    *", "Extended order code 3 (27)Test "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new System.String[] { "Parameters.STD_ENPDeviceOrderCodeAPS3_1" });
+return result;
+    }
+}
+}

@@ -1,0 +1,17 @@
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Empty rule; all ordering of the online setup steps comes from SequenceRule as inherited,
+    /// with nothing overridden here.
+    /// </summary>
+    public class Online_Commissioning20_962483123_1710040011_1_SequenceDep : SequenceRule
+    {
+    }
+}

@@ -1,0 +1,23 @@
+using CoDIA.Extension.Frameworks.DataObjects.Products;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Services.Frameworks.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Keeps menu entry 4 out of printouts for every device. The Offline menu uses index 3 for the
+    /// same purpose, so the two indices differ.
+    /// </summary>
+    public class Online_MeasurementAdjustLin_Sphere_HelpArea_1885689179_962483123_1_MenuItemsList_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+
+        (DataObject as EDDMenuDataObject).SetItemPrintability(4, false);
+        }
+        
+    }
+
+}

@@ -1,0 +1,147 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Localization;
+    using System.Drawing;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
+
+    /// <summary>
+    /// The menu items list provider for the Online_SensorFMRAdjustment20_HelpArea menu area type
+    /// </summary>
+    class Online_SensorFMRAdjustment20_HelpArea_1019191468_1939756671_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Create an array containing all the menu items of this menu area
+        /// </summary>
+        /// <returns>The menu items for this menu area</returns>
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "SolidDrainingSpeedRange", "8073557b-6a79-7155-6d68-4e96f50c2323", "Maximum draining speed solid", "Wizard help text", new object[0]), 
+                    new Font(true, false, true, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_SolidDrainingSpeedRange_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "SolidDrainingSpeedRange_OH", "563a2479-1179-2308-2dbd-dbf896f7e4df", "By selecting the maximum expected filling and draining speed the signal evaluation is automatically optimized for the process.\n\nNote:\nThe filling and draining speeds can be set separately as the filling and draining procedures may be different.\n\nNote:\nWith the \"No filter/test\" option all signal evaluation filters are deactivated. This option should exclusively be used for tests.", "Wizard help text", new object[0]), 
+                    new Font(false, false, false, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_SolidDrainingSpeedRange_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "Maximum draining speed solidWizardEmptyLine", "", "\n*    *    *", "Maximum draining speed solidTest ", new object[0]), 
+                    new Font(false, false, false, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_SolidDrainingSpeedRange_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "SolidFillingSpeedRange", "795f7270-6a78-5f64-7a61-4e28010f1e28", "Maximum filling speed solid", "Wizard help text", new object[0]), 
+                    new Font(true, false, true, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_SolidFillingSpeedRange_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "SolidFillingSpeedRange_OH", "4b581e3e-4b52-17b7-d2ca-cdfaa8dde2eb", "By selecting the maximum expected filling and draining speed the signal evaluation is automatically optimized for the process.\n\nNote:\nThe filling and draining speeds can be set separately as the filling and draining procedures may be different.\n\nNote:\nWith the \"No filter/ test\" option all signal evaluation filters are deactivated. This option should exclusively be used for tests.", "Wizard help text", new object[0]), 
+                    new Font(false, false, false, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_SolidFillingSpeedRange_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "Maximum filling speed solidWizardEmptyLine", "", "\n*    *    *", "Maximum filling speed solidTest ", new object[0]), 
+                    new Font(false, false, false, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_SolidFillingSpeedRange_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "LiquidDrainingSpeedRange", "7b7a695e-7572-6c6c-6a60-756a6c041e28", "Maximum draining speed liquid", "Wizard help text", new object[0]), 
+                    new Font(true, false, true, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_LiquidDrainingSpeedRange_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "LiquidDrainingSpeedRange_OH", "2f4f2a75-4457-1920-3224-21f2d8c2e9ee", "By selecting the maximum expected filling and draining speed the signal evaluation is automatically optimized for the process.\n\nNote:\nThe filling and draining speeds can be set separately as the filling and draining procedures may be different.\n\nNote:\nWith the \"No filter/test\" option all signal evaluation filters are deactivated. This option should exclusively be used for tests.", "Wizard help text", new object[0]), 
+                    new Font(false, false, false, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_LiquidDrainingSpeedRange_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "Maximum draining speed liquidWizardEmptyLine", "", "\n*    *    *", "Maximum draining speed liquidTest ", new object[0]), 
+                    new Font(false, false, false, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_LiquidDrainingSpeedRange_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "LiquidFillingSpeedRange", "8073557b-6a72-6b5a-796d-6e6afd0f2123", "Maximum filling speed liquid", "Wizard help text", new object[0]), 
+                    new Font(true, false, true, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_LiquidFillingSpeedRange_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "LiquidFillingSpeedRange_OH", "4e3f307e-314d-2b04-25c2-e7fdb6cbecdb", "By selecting the maximum expected filling and draining speed the signal evaluation is automatically optimized for the process.\n\nNote:\nThe filling and draining speeds can be set separately as the filling and draining procedures may be different.\n\nNote:\nWith the \"No filter/test\" option all signal evaluation filters are deactivated. This option should exclusively be used for tests.", "Wizard help text", new object[0]), 
+                    new Font(false, false, false, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_LiquidFillingSpeedRange_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "Maximum filling speed liquidWizardEmptyLine", "", "\n*    *    *", "Maximum filling speed liquidTest ", new object[0]), 
+                    new Font(false, false, false, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_LiquidFillingSpeedRange_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "DampingOutputX", "87805a0b-0505-fe04-13fe-1126e318292a", "Damping output", "Wizard help text", new object[0]), 
+                    new Font(true, false, true, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_TauDamping_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "DampingExtended_OH", "dfd07ee8-7fa1-6659-6b50-5f946a8e8c91", "The damping is effective before the measured value is further processed, i.e., before the following processes:\n- Scaling\n- Limit value monitoring \n- Forwarding to display\n- Forwarding to Analog Input Block\n\nNote:\nThe Analog Input Block has its own “Damping” parameter. In the measurement chain, only one of the two attenuation parameters shall have a value other than 0.\nOtherwise, the signal will be attenuated several times.\n\n", "Wizard help text", new object[0]), 
+                    new Font(false, false, false, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_TauDamping_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "Damping outputWizardEmptyLine", "", "\n*    *    *", "Damping outputTest ", new object[0]), 
+                    new Font(false, false, false, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_TauDamping_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "119_EvaluationSensitivity", "7b7b705e-6a60-4239-7644-8f897591162e", "Evaluation sensitivity (119)", "Wizard help text", new object[0]), 
+                    new Font(true, false, true, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_EvaluationSensitivity_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "EvaluationSensitivity_OH", "63541171-370a-df98-f4ce-f617ccd215f7", "Selection of the evaluation sensitivity\n\nOptions to select from:\n\n- \"Low\"\nInterferers but also small level signals are not recognized. The weighting curve is located high. \n\n- \"Medium\"\nThe weighting curve is in a medium region.\n\n- \"High\"\nSmall level signals but also interferers can be reliably detected. The weighting curve is located low.", "Wizard help text", new object[0]), 
+                    new Font(false, false, false, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_EvaluationSensitivity_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "Evaluation sensitivity (119)WizardEmptyLine", "", "\n*    *    *", "Evaluation sensitivity (119)Test ", new object[0]), 
+                    new Font(false, false, false, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_EvaluationSensitivity_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "121_FirstEchoSensitivity", "7a7b5570-7365-393c-6b52-75a58117f91d", "First echo sensitivity (121)", "Wizard help text", new object[0]), 
+                    new Font(true, false, true, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_FirstEchoSensitivity_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "FirstEchoSensitivity_OH", "3b0c051b-eaf8-cbc1-e8e5-04fb99e50e1a", "This parameter describes the band for First Echo evaluation.\nIs measured / calculated down from the peak of the current level echo.\n\nOptions to select from:\n\n\"Low\"\nThe band for the first echo evaluation is very narrow. The evaluation stays longer at the found echo respectively does not jump to the next Echo or distortion signal.\n\n\"Medium\"\nThe band for the first echo evaluation has an average width.\n\n\"High\"\nThe band for the first echo evaluation is broad. The evaluation jumps earlier to the next echo or distortion signal.\n", "Wizard help text", new object[0]), 
+                    new Font(false, false, false, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_FirstEchoSensitivity_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "First echo sensitivity (121)WizardEmptyLine", "", "\n*    *    *", "First echo sensitivity (121)Test ", new object[0]), 
+                    new Font(false, false, false, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_FirstEchoSensitivity_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "FrequencyMode", "7671020b-0507-10fb-140b-082df71c0229", "Frequency mode", "Wizard help text", new object[0]), 
+                    new Font(true, false, true, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_PLLConfigurationSelector_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "FrequencyMode_TT", "cff6b125-f006-d99d-cd9b-baf5dfe4eed8", "Displays the device-specific measurement configuration.", "Wizard help text", new object[0]), 
+                    new Font(false, false, false, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_PLLConfigurationSelector_1" }), 
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "Frequency modeWizardEmptyLine", "", "\n*    *    *", "Frequency modeTest ", new object[0]), 
+                    new Font(false, false, false, 100.0, Color.Black, Color.Empty), 
+                    true, 
+                    new string[] { "Parameters.SMR_PLLConfigurationSelector_1" })
+            };
+        }
+    }
+}

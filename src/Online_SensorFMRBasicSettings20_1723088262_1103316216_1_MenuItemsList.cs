@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.BasicDataTypes;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Extension.Interfaces.CommunicationServices;
+using CoDIA.Extension.Interfaces.CommunicationServices.HART;
+using CoDIA.Extension.Interfaces.CommunicationServices.HART.Responses;
+using CoDIA.Extension.Interfaces.DeviceModel;
+using CoDIA.Extension.Interfaces.DeviceModel.ParameterModel;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ParameterSupport;
+using CoDIA.Extension.Frameworks.DataObjects.Support.Parameter;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    #region SensorFMRBasicSettings20_1_Default_MenuItemsList support class
+    /// <summary>
+    /// Implementation of IEDDMenuItemsListProvider for menu Online_SensorFMRBasicSettings20_1723088262_1103316216_1_MenuItemsList
+    /// </summary>
+    class Online_SensorFMRBasicSettings20_1723088262_1103316216_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region IEDDMenuItemsListProvider Members
+
+        /// <summary>
+        /// Generate and return the list of menu items
+        /// </summary>
+        /// <returns>List of menu items</returns>
+        public MenuListItem[] GetList()
+        {
+            //start of provider implementation
+           
+            return new MenuListItem[] { 
+                new MenuMenuListItem("Online_SensorFMRBasicSettings20_1700469212_1723088262_1")
+                };                
+            //end of provider implementation
+        }
+
+        #endregion
+    }
+    #endregion
+}
