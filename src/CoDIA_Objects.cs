@@ -1,5 +1,4 @@
 using System.Drawing;
-using ZenbeFen.Components.CoDIA.Infrastructure.DataObjects.HelperClasses;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;

@@ -1,6 +1,7 @@
 using CoDIA.Infrastructure;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes;
+using EDDDataTypes = CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.ExtendedParameterAttribute;

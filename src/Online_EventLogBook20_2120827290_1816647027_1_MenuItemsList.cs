@@ -1,6 +1,5 @@
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using ZenbeFen.Components.CoDIA.DeviceModel.Properties;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel

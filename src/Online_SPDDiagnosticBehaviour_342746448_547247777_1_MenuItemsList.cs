@@ -16,7 +16,6 @@ using CoDIA.Services.ComponentModelServices;
 using CoDIA.Services.ConfigurationService;
 using CoDIA.Services.HostProcessCommunicationService;
 using CoDIA.Services.LoggingService;
-using ZenbeFen.Components.CoDIA.DeviceModel.Properties;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.EEDDataTypes.ComplexDataTypes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes.ResolutionEncapsulation;

@@ -1,7 +1,6 @@
 using System.Diagnostics;
 using System.Drawing;
 
-using ZenbeFen.Components.CoDIA.EDDGUI;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;
