@@ -1,4 +1,4 @@
-// Stand-in for the host framework: localized texts. A text is looked up by its key in the named
+// Stand-in for the host framework: localized texts and images. A text is looked up by its key in the named
 // resource set (a class of that name with a static ResourceManager property); where the set does
 // not hold the key, the default text the string carries is shown.
 using System;
@@ -94,6 +94,19 @@ namespace CoDIA.Infrastructure.Localization
 				return Array.FindAll(e.Types, t => t != null);
 			}
 		}
+	}
+
+	/// <summary>An image of a resource set, named by its file name.</summary>
+	public class LocalizedImage
+	{
+		public LocalizedImage(string resourceSet, string name)
+		{
+			ResourceSet = resourceSet;
+			Name = name;
+		}
+
+		public string ResourceSet { get; }
+		public string Name { get; }
 	}
 
 	/// <summary>Registers a translatable text of a resource set.</summary>
