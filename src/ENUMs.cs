@@ -10,7 +10,6 @@ using CoDIA.Attributes;
 using CoDIA.Extension.Variables.Attributes;
 using CoDIA.Localization.Attribute;
 using CoDIA.Infrastructure.Localization;
-using ZenbeFen.PluginExtensions.Components.CoDIA.Variables;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

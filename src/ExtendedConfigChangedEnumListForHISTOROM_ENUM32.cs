@@ -1,9 +1,9 @@
 using System;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.EDDDataTypes.List;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Infrastructure.Localization;
+using global::CoDIA.Extension.EDDDataTypes.List;
 
 
 /// <summary>

@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
      /// The rules below are what every member in the list follows, and any new member has to follow
      /// them too.
      /// </summary>
-     public class RemedyInformation_ENUM32 : IEDDEnumerationListProvider {
+     public partial class RemedyInformation_ENUM32 : IEDDEnumerationListProvider {
           #region RemedyInformation_ENUM32_List enumeration
           /// <summary>
           /// The underlying type is UInt32 because the "come" codes set bit 31. Values such as
