@@ -17,13 +17,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 	    public BitEnumItemsList GetList()
 	    {
-            // Each entry passes its flag from the nested enum as the item value together with the
-            // bit mask. Any new flag needs a free power of two, which here is 8 or higher.
+            // Each entry passes its list position and its bit, the value of its flag in the nested
+            // enum. Any new flag needs a free power of two, which here is 8 or higher.
             return new BitEnumItemsList(new IBitEnumListItem[] 
             {
-                new BitEnumListItem((uint) UDLFeature_BIT_ENUM16.UDLFeature_BIT_ENUM16_List.UDLFeature_ULSupport, (uint)1, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "UploadSupport", "fbd3ca10-bef3-aef4-e0dc-9d8a68736ea7", "Upload support", "no description available")), 
-                new BitEnumListItem((uint) UDLFeature_BIT_ENUM16.UDLFeature_BIT_ENUM16_List.UDLFeature_DLSupport, (uint)2, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DownloadSupport", "07d2d51b-bbe2-91f9-e1da-98fcdc735da6", "Download support", "no description available")), 
-                new BitEnumListItem((uint) UDLFeature_BIT_ENUM16.UDLFeature_BIT_ENUM16_List.UDLFeature_MBUFSupport, (uint)4, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "MultibufferSupport", "4f4ed520-ccd6-b5bb-bad4-9cdbd8f6fd06", "Multibuffer support", "no description available")) 
+                new BitEnumListItem(0, (uint)1, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "UploadSupport", "fbd3ca10-bef3-aef4-e0dc-9d8a68736ea7", "Upload support", "no description available")), 
+                new BitEnumListItem(1, (uint)2, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DownloadSupport", "07d2d51b-bbe2-91f9-e1da-98fcdc735da6", "Download support", "no description available")), 
+                new BitEnumListItem(2, (uint)4, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "MultibufferSupport", "4f4ed520-ccd6-b5bb-bad4-9cdbd8f6fd06", "Multibuffer support", "no description available")) 
             });
         }
 
