@@ -49,6 +49,12 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 		public LocalizedString Text { get; }
 		public LocalizedString Help { get; }
 		public LocalizedImage Image { get; }
+
+		/// <summary>What the item stands for, as shown: its text.</summary>
+		public LocalizedString Description
+		{
+			get { return Text; }
+		}
 	}
 
 	/// <summary>An item of a bit-enumeration: its value is the bit.</summary>

@@ -1,0 +1,409 @@
+// Stand-in for the host framework: the decorator attributes of data objects. Each keeps its
+// arguments; those the host applies (label, help, unit, formats, default, range, enumeration list,
+// visibility, printability, writability) set the data object they decorate.
+using System;
+using System.Linq;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework
+{
+	public abstract class DataObjectDecoratorAttributeBase : Attribute
+	{
+		/// <summary>Sets what the attribute states on the object it decorates.</summary>
+		public virtual void ApplyTo(BaseDataObject dataObject)
+		{
+		}
+	}
+
+	/// <summary>A default value of a data object.</summary>
+	public abstract class DefaultAttributeBase : DataObjectDecoratorAttributeBase
+	{
+		protected DefaultAttributeBase(object value)
+		{
+			Value = value;
+		}
+
+		public object Value { get; }
+
+		public override void ApplyTo(BaseDataObject dataObject)
+		{
+			dataObject.SetDefault(Value);
+		}
+	}
+
+	/// <summary>A range of allowed values of a data object.</summary>
+	public abstract class RangeAttributeBase : DataObjectDecoratorAttributeBase
+	{
+		protected RangeAttributeBase(double min, double max)
+		{
+			Min = min;
+			Max = max;
+		}
+
+		public double Min { get; }
+		public double Max { get; }
+
+		public override void ApplyTo(BaseDataObject dataObject)
+		{
+			dataObject.Ranges.Add(new Range(Min, Max));
+		}
+	}
+}
+
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Framework
+{
+	public abstract class EDDDataObjectDecoratorAttributeBase : DataObjectDecoratorAttributeBase
+	{
+	}
+}
+
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
+{
+	public class ConstantLabelAttribute : DataObjectDecoratorAttributeBase
+	{
+		public ConstantLabelAttribute(string resourceSet, string key, string guid, string text, string description)
+		{
+			Text = new LocalizedString(resourceSet, key, guid, text, description);
+		}
+
+		public LocalizedString Text { get; }
+
+		public override void ApplyTo(BaseDataObject dataObject)
+		{
+			dataObject.Label = Text;
+		}
+	}
+
+	public class DynamicLabelAttribute : ConstantLabelAttribute
+	{
+		public DynamicLabelAttribute(string resourceSet, string key, string guid, string text, string description, object[] arguments)
+			: base(resourceSet, key, guid, text, description)
+		{
+		}
+	}
+
+	public class ConstantHelpAttribute : DataObjectDecoratorAttributeBase
+	{
+		public ConstantHelpAttribute(string resourceSet, string key, string guid, string text, string description)
+		{
+			Text = new LocalizedString(resourceSet, key, guid, text, description);
+		}
+
+		public LocalizedString Text { get; }
+
+		public override void ApplyTo(BaseDataObject dataObject)
+		{
+			dataObject.Help = Text;
+		}
+	}
+
+	public class ConstantHelpLinkAttribute : DataObjectDecoratorAttributeBase
+	{
+		public ConstantHelpLinkAttribute(string link)
+		{
+			Link = link;
+		}
+
+		public string Link { get; }
+	}
+
+	public class ConstantUnitAttribute : DataObjectDecoratorAttributeBase
+	{
+		public ConstantUnitAttribute(string resourceSet, string key, string guid, string text, string description)
+		{
+			Text = new LocalizedString(resourceSet, key, guid, text, description);
+		}
+
+		public LocalizedString Text { get; }
+
+		public override void ApplyTo(BaseDataObject dataObject)
+		{
+			dataObject.Unit = Text;
+		}
+	}
+
+	public class DynamicUnitAttribute : ConstantUnitAttribute
+	{
+		public DynamicUnitAttribute(string resourceSet, string key, string guid, string text, string description)
+			: base(resourceSet, key, guid, text, description)
+		{
+		}
+	}
+
+	public class ConstantU8DefaultAttribute : DefaultAttributeBase { public ConstantU8DefaultAttribute(byte value) : base(value) { } }
+	public class ConstantU16DefaultAttribute : DefaultAttributeBase { public ConstantU16DefaultAttribute(ushort value) : base(value) { } }
+	public class DynamicU16DefaultAttribute : DefaultAttributeBase { public DynamicU16DefaultAttribute(ushort value) : base(value) { } }
+	public class ConstantU32DefaultAttribute : DefaultAttributeBase { public ConstantU32DefaultAttribute(uint value) : base(value) { } }
+	public class ConstantI32DefaultAttribute : DefaultAttributeBase { public ConstantI32DefaultAttribute(int value) : base(value) { } }
+	public class ConstantFloatDefaultAttribute : DefaultAttributeBase { public ConstantFloatDefaultAttribute(float value) : base(value) { } }
+	public class DynamicFloatDefaultAttribute : DefaultAttributeBase { public DynamicFloatDefaultAttribute(float value) : base(value) { } }
+	public class ConstantStringDefaultAttribute : DefaultAttributeBase { public ConstantStringDefaultAttribute(string value) : base(value) { } }
+
+	public class ConstantByteArrayDefaultAttribute : DefaultAttributeBase { public ConstantByteArrayDefaultAttribute(byte[] value) : base(value) { } }
+
+	public class ConstantStringValidationRegexAttribute : DataObjectDecoratorAttributeBase
+	{
+		public ConstantStringValidationRegexAttribute(string regex)
+		{
+			Regex = regex;
+		}
+
+		public string Regex { get; }
+	}
+
+	public class NotPrintableAttribute : DataObjectDecoratorAttributeBase
+	{
+		public override void ApplyTo(BaseDataObject dataObject)
+		{
+			dataObject.IsPrintable = false;
+		}
+	}
+
+	public class NotPersistentAttribute : DataObjectDecoratorAttributeBase
+	{
+	}
+
+	public class NoConstraintsAttribute : DataObjectDecoratorAttributeBase
+	{
+	}
+}
+
+namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes
+{
+	public class ConstantRangeAttribute : RangeAttributeBase { public ConstantRangeAttribute(double min, double max) : base(min, max) { } }
+	public class DynamicRangeAttribute : RangeAttributeBase { public DynamicRangeAttribute(double min, double max) : base(min, max) { } }
+}
+
+namespace CoDIA.Extension.Frameworks.EDDDataObjects
+{
+	/// <summary>Whether the device reads and writes the parameter.</summary>
+	public class DeviceReadableWritableAttribute : DataObjectDecoratorAttributeBase
+	{
+		public DeviceReadableWritableAttribute(bool readable, bool writable)
+			: this(readable, writable, false)
+		{
+		}
+
+		public DeviceReadableWritableAttribute(bool readable, bool writable, bool third)
+		{
+			Readable = readable;
+			Writable = writable;
+		}
+
+		public bool Readable { get; }
+		public bool Writable { get; }
+
+		public override void ApplyTo(BaseDataObject dataObject)
+		{
+			dataObject.IsDeviceWritable = Writable;
+		}
+	}
+}
+
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+	public class NotVisibleAttribute : DataObjectDecoratorAttributeBase
+	{
+		public override void ApplyTo(BaseDataObject dataObject)
+		{
+			dataObject.IsVisible = false;
+		}
+	}
+
+	public class ConstantEDDEditDisplayFormatAttribute : DataObjectDecoratorAttributeBase
+	{
+		public ConstantEDDEditDisplayFormatAttribute(string format)
+		{
+			Format = format;
+		}
+
+		public string Format { get; }
+
+		public override void ApplyTo(BaseDataObject dataObject)
+		{
+			dataObject.EditFormat = Format;
+			dataObject.DisplayFormat = Format;
+		}
+	}
+
+	public class DynamicEDDEditDisplayFormatAttribute : ConstantEDDEditDisplayFormatAttribute
+	{
+		public DynamicEDDEditDisplayFormatAttribute(string format) : base(format) { }
+	}
+
+	public class ConstantEDDDisplayFormatAttribute : DataObjectDecoratorAttributeBase
+	{
+		public ConstantEDDDisplayFormatAttribute(string format)
+		{
+			Format = format;
+		}
+
+		public string Format { get; }
+
+		public override void ApplyTo(BaseDataObject dataObject)
+		{
+			dataObject.DisplayFormat = Format;
+		}
+	}
+
+	public class ConstantEDDEditFormatAttribute : DataObjectDecoratorAttributeBase
+	{
+		public ConstantEDDEditFormatAttribute(string format)
+		{
+			Format = format;
+		}
+
+		public string Format { get; }
+
+		public override void ApplyTo(BaseDataObject dataObject)
+		{
+			dataObject.EditFormat = Format;
+		}
+	}
+
+	/// <summary>The enumeration list of an enumerated or bit-enumerated data object.</summary>
+	public class ConstantEDDEnumeratedListAttribute : DataObjectDecoratorAttributeBase
+	{
+		public ConstantEDDEnumeratedListAttribute(EnumItemsList list)
+		{
+			Items = list.Items;
+		}
+
+		protected ConstantEDDEnumeratedListAttribute(IEDDBitEnumerationListProvider provider)
+		{
+			Items = provider.GetList().Items.ToArray<CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem>();
+		}
+
+		protected ConstantEDDEnumeratedListAttribute(BitEnumItemsList list)
+		{
+			Items = list.Items.ToArray<CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem>();
+		}
+
+		public CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] Items { get; }
+
+		public override void ApplyTo(BaseDataObject dataObject)
+		{
+			if (dataObject is IEnumeratedDataObject enumerated)
+			{
+				enumerated.Items = Items;
+			}
+		}
+	}
+
+	public class DynamicEDDEnumeratedListAttribute : ConstantEDDEnumeratedListAttribute
+	{
+		public DynamicEDDEnumeratedListAttribute(EnumItemsList list) : base(list) { }
+	}
+
+	public class ConstantEDDBitEnumeratedListAttribute : ConstantEDDEnumeratedListAttribute
+	{
+		public ConstantEDDBitEnumeratedListAttribute(BitEnumItemsList list) : base(list) { }
+	}
+
+	public class DynamicEDDBitEnumeratedListAttribute : ConstantEDDEnumeratedListAttribute
+	{
+		public DynamicEDDBitEnumeratedListAttribute(BitEnumItemsList list) : base(list) { }
+
+		public DynamicEDDBitEnumeratedListAttribute(Type provider) : base((IEDDBitEnumerationListProvider)Activator.CreateInstance(provider)) { }
+	}
+
+	public class EDDStringSizeAttribute : DataObjectDecoratorAttributeBase
+	{
+		public EDDStringSizeAttribute(int size)
+		{
+			Size = size;
+		}
+
+		public int Size { get; }
+	}
+
+	/// <summary>Names the up/download dataset the parameter belongs to and the parameter that selects it.</summary>
+	public class DatasetAffinityAttribute : DataObjectDecoratorAttributeBase
+	{
+		public DatasetAffinityAttribute(int dataset, string selection)
+		{
+			Dataset = dataset;
+			Selection = selection;
+		}
+
+		public int Dataset { get; }
+		public string Selection { get; }
+	}
+
+	public class UserLevelAttribute : DataObjectDecoratorAttributeBase
+	{
+		public UserLevelAttribute(int level) : this(level, level) { }
+
+		public UserLevelAttribute(int readLevel, int writeLevel)
+		{
+			ReadLevel = readLevel;
+			WriteLevel = writeLevel;
+		}
+
+		public UserLevelAttribute(int level, string userLevel) : this(level, level)
+		{
+			UserLevel = userLevel;
+		}
+
+		public int ReadLevel { get; }
+		public int WriteLevel { get; }
+		public string UserLevel { get; }
+	}
+
+	public class UserLevelValidityAttribute : DataObjectDecoratorAttributeBase
+	{
+		public UserLevelValidityAttribute(long level) : this(level, null) { }
+
+		public UserLevelValidityAttribute(long level, string userLevel)
+		{
+			Level = level;
+			UserLevel = userLevel;
+		}
+
+		public long Level { get; }
+		public string UserLevel { get; }
+	}
+}
+
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes
+{
+	/// <summary>The HART id of a parameter; in an array element the element's index is added to it.</summary>
+	public class CommunicationConfigHARTAttribute : DataObjectDecoratorAttributeBase
+	{
+		public CommunicationConfigHARTAttribute(short id)
+		{
+			Id = id;
+		}
+
+		public CommunicationConfigHARTAttribute(short id, bool flag) : this(id) { }
+
+		public CommunicationConfigHARTAttribute(short id, short subIndex) : this(id) { }
+
+		public CommunicationConfigHARTAttribute(short id, Placeholder index) : this(id)
+		{
+			Indexed = true;
+		}
+
+		public short Id { get; }
+		public bool Indexed { get; }
+	}
+}
+
+namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
+{
+	/// <summary>After a write, the parameters to read again.</summary>
+	public class RefreshParametersAttribute : DataObjectDecoratorAttributeBase
+	{
+		public RefreshParametersAttribute(int delay, params string[] parameters)
+		{
+			Delay = delay;
+			Parameters = parameters ?? new string[0];
+		}
+
+		public int Delay { get; }
+		public string[] Parameters { get; }
+	}
+}
