@@ -35,14 +35,10 @@ namespace CoDIA.BasicDataTypes
 			return new DataObjectReferenceValue(name);
 		}
 
+		/// <summary>Some files pass the name itself where an image reference goes.</summary>
 		public static implicit operator DataObjectReferenceValue(string name)
 		{
 			return new DataObjectReferenceValue(name);
-		}
-
-		public override string ToString()
-		{
-			return Name;
 		}
 	}
 
@@ -59,11 +55,6 @@ namespace CoDIA.BasicDataTypes
 		public static implicit operator string(ReferenceID id)
 		{
 			return id?.Id;
-		}
-
-		public override string ToString()
-		{
-			return Id;
 		}
 	}
 }
@@ -205,7 +196,12 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 			Paths = paths ?? new string[0];
 		}
 
-		/// <summary>The leading number of the item (0 in most files, or or-ed MenuListItemAttribute values).</summary>
+		/// <summary>
+		/// The leading value of the item: 0 in most files, or-ed MenuListItemAttribute values in some. The
+		/// files pass it as an int, short, uint, long, parsed text, MenuListItemAttribute,
+		/// DisplayAttributes or EDDDataConversionPriority; typed overloads would make a constant 0
+		/// ambiguous, so text and image items take it as an object and keep its number.
+		/// </summary>
 		public long Flags { get; }
 		public MenuListItemAttribute Attributes { get; }
 		/// <summary>The text shown, or null where the item has none.</summary>
