@@ -11,6 +11,7 @@ using CoDIA.Extension.Services.DataObjects;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
+using System.ComponentModel.Composition;
 using System.Drawing;
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 using CommonMessages = CoDIA.Extension.Services.Modules.DataObjects.WizardModuleHelpMessages.Messages;

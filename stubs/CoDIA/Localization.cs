@@ -19,18 +19,20 @@ namespace CoDIA.Infrastructure.Localization
 
 		private static readonly Dictionary<string, ResourceManager> resourceSets = new Dictionary<string, ResourceManager>();
 
-		public LocalizedString(string resourceSet, string key, string guid, string defaultText)
-			: this(resourceSet, key, guid, defaultText, null)
+		public LocalizedString(string resourceSet, string key, string guid, string resourceValue)
+			: this(resourceSet, key, guid, resourceValue, null)
 		{
 		}
 
-		public LocalizedString(string resourceSet, string key, string guid, string defaultText, string description, params object[] arguments)
+		/// <param name="resourceValue">The default text, shown where the resource set lacks the key.</param>
+		/// <param name="descriptorValue">What the text is for.</param>
+		public LocalizedString(string resourceSet, string key, string guid, string resourceValue, string descriptorValue, params object[] arguments)
 		{
 			ResourceSet = resourceSet;
 			Key = key;
 			Guid = guid;
-			DefaultText = defaultText;
-			Description = description;
+			DefaultText = resourceValue;
+			Description = descriptorValue;
 			Arguments = arguments ?? new object[0];
 		}
 
