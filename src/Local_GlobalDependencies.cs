@@ -14,7 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// </summary>
 	public abstract class LocalDependencyBase : AttributeDependency
 	{
-		protected const ushort No = (ushort)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_No;
 		protected const ushort Yes = (ushort)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes;
 		protected const ushort On = (ushort)OffOn_ENUM16.OffOn_ENUM16_List.OffOn_On;
 		protected const ushort ApplicationTypeFlow = (ushort)ApplicationType_ENUM16.ApplicationType_ENUM16_List.ApplicationType_Flow;
@@ -241,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "enabled from the linearization type and the table edit mode"; the table pages show for IsCstLinTypeCustomTable (Commissioning20 menu rule). No edit mode rule is stated.
+			// Evidence: "enabled from the linearization type and the table edit mode"; the button sits on the table page, shown for IsCstLinTypeCustomTable (Commissioning20 menu rule). No edit mode rule is stated.
 			SetEnabled(calcInfo, "IsCstLinTypeCustomTable", ArgumentValue(calcInfo, 0) == (ushort)CustomLinerizationType_ENUM16.CustomLinerizationType_ENUM16_List.CustomLinerizationType_CustomTable);
 			CheckArguments(calcInfo, 1);
 		}
@@ -251,7 +250,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "availability depends on the application type, the edit mode and the flow linearization type"; IsFlowLinearizationTypeTable (flow table 4493 with application type flow) in the Commissioning20 menu and ConfigureFlowType image rules.
+			// Evidence: "availability depends on the application type, the edit mode and the flow linearization type"; IsFlowLinearizationTypeTable (flow table 4493 with application type flow) shows the flow table page (Commissioning20 menu) and image. No edit mode rule is stated.
 			bool flow = ArgumentValue(calcInfo, 0) == ApplicationTypeFlow;
 			CheckArguments(calcInfo, 1);
 			bool table = ArgumentValue(calcInfo, 2) == (ushort)FlowLinearizationType_ENUM16.FlowLinearizationType_ENUM16_List.FlowLinearizationType_FlowTable;
@@ -344,7 +343,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: IsDeviceWithHartOut, HO_DeviceID_1 <= 16777215, in the Commissioning20 sequence and menu rules that show the HART variables page.
+			// Evidence: IsDeviceWithHartOut, HO_DeviceID_1 <= 16777215, the Commissioning20 sequence and menu rule that shows the HART information page.
 			U32DataObject deviceId = _arguments[0] as U32DataObject;
 			calcInfo.CheckArgument(deviceId);
 			SetVisibility(calcInfo, "IsDeviceWithHartOut", deviceId.Value <= 16777215);
