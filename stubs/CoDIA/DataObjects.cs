@@ -187,8 +187,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
 		public override void SetValueFromDevice(object value)
 		{
+			bool wasAvailable = IsAvailable;
 			IsAvailable = true;
-			Value = (T)Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture);
+			T newValue = (T)Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture);
+			if (!wasAvailable && EqualityComparer<T>.Default.Equals(this.value, newValue))
+			{
+				OnValueChanged();
+			}
+			Value = newValue;
 		}
 
 		public override bool TrySetText(string text, out string reason)
