@@ -1,6 +1,3 @@
-using ZenbeFen.DDBuilder.RoundTrip;
-using ZenbeFen.DDBuilder.RoundTrip.Apis;
-using ZenbeFen.DDBuilder.RoundTrip.Apis.BOO;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -8,7 +5,6 @@ using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Services.EDD;
 using CoDIA.Extension.Services.Logging;
 using System;
-using ZenbeFen.DDBuilder.RoundTrip.Apis.BOO.BAOs;
 using ZenbeFen.Components.CoDIA.DeviceModel;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DataLayer;
@@ -48,7 +44,6 @@ using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Services;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -58,7 +53,6 @@ using CoDIA.Extension.Frameworks.DataObjects.ComboBoxes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDAttributes.ComboBoxes;
 using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects.EDDAttributes.ComboBoxes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Variables;
-using ZenbeFen.Components.CoDIA.DeviceModel.Variables;
 using CoDIA.Extension.Services.Delegates.BAO;
 using CoDIA.Extension.Services.Delegates.Protocols;
 using CoDIA.Infrastructure.Exceptions;
@@ -72,11 +66,10 @@ using CoDIA.Extension.Frameworks.DataObjects.AMS;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.AMS;
 using CoDIA.Extension.DataTypes.AMS;
 using CoDIA.Extension.Utilities.Resources;
-using ZenbeFen.Components.CoDIA.DeviceModel.Resources;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	public class Online_FoamDetectionFMR6xB_472995744_1455207745_1_SequenceDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.SequenceRule
+	public class Online_FoamDetectionFMR6xB_472995744_1455207745_1_SequenceDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.SequenceRule
 	{
 		private System.Boolean _IsInitializationOfButtonsDone;
 		/// <summary>

@@ -12,7 +12,6 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects;
 using CoDIA.Infrastructure.CommLayer;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Bindings;
-using System.Drawing.Imaging;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Logging;
 using System.Threading;
