@@ -30,7 +30,11 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 		public const string EDDEnumerationlist = "EDDEnumerationlist";
 	}
 
-	/// <summary>An enumerated data object: the items of its list, by position.</summary>
+	/// <summary>
+	/// An enumerated data object: the items of its list, by position. An enumerated or bit-enumerated
+	/// object is an EDDU8/16/32DataObject holding the item's code: the sequence rules take
+	/// SPV_CurrentSysConditionUnion_1 (enumerated) as an EDDU32DataObject.
+	/// </summary>
 	public interface IEnumeratedDataObject
 	{
 		IEnumListItem[] Items { get; set; }
@@ -41,40 +45,40 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 	{
 	}
 
-	public class EDDEnumerated8DataObject : U8DataObject, IEnumeratedDataObject
+	public class EDDEnumerated8DataObject : EDDU8DataObject, IEnumeratedDataObject
 	{
 		public EDDEnumerated8DataObject(AttributesProvider attributes) : base(attributes) { }
 		public IEnumListItem[] Items { get; set; } = new IEnumListItem[0];
 		public EnumListItem GetCurrentItem() { return Items.FirstOrDefault(i => i.Value == Value) as EnumListItem; }
 	}
 
-	public class EDDEnumerated16DataObject : U16DataObject, IEnumeratedDataObject
+	public class EDDEnumerated16DataObject : EDDU16DataObject, IEnumeratedDataObject
 	{
 		public EDDEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { }
 		public IEnumListItem[] Items { get; set; } = new IEnumListItem[0];
 		public EnumListItem GetCurrentItem() { return Items.FirstOrDefault(i => i.Value == Value) as EnumListItem; }
 	}
 
-	public class EDDEnumerated32DataObject : U32DataObject, IEnumeratedDataObject
+	public class EDDEnumerated32DataObject : EDDU32DataObject, IEnumeratedDataObject
 	{
 		public EDDEnumerated32DataObject(AttributesProvider attributes) : base(attributes) { }
 		public IEnumListItem[] Items { get; set; } = new IEnumListItem[0];
 		public EnumListItem GetCurrentItem() { return Items.FirstOrDefault(i => i.Value == Value) as EnumListItem; }
 	}
 
-	public class EDDBitEnumerated8DataObject : U8DataObject, IBitEnumeratedDataObject
+	public class EDDBitEnumerated8DataObject : EDDU8DataObject, IBitEnumeratedDataObject
 	{
 		public EDDBitEnumerated8DataObject(AttributesProvider attributes) : base(attributes) { }
 		public IEnumListItem[] Items { get; set; } = new IEnumListItem[0];
 	}
 
-	public class EDDBitEnumerated16DataObject : U16DataObject, IBitEnumeratedDataObject
+	public class EDDBitEnumerated16DataObject : EDDU16DataObject, IBitEnumeratedDataObject
 	{
 		public EDDBitEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { }
 		public IEnumListItem[] Items { get; set; } = new IEnumListItem[0];
 	}
 
-	public class EDDBitEnumerated32DataObject : U32DataObject, IBitEnumeratedDataObject
+	public class EDDBitEnumerated32DataObject : EDDU32DataObject, IBitEnumeratedDataObject
 	{
 		public EDDBitEnumerated32DataObject(AttributesProvider attributes) : base(attributes) { }
 		public IEnumListItem[] Items { get; set; } = new IEnumListItem[0];
