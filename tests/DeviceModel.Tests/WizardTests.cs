@@ -18,12 +18,14 @@ namespace DeviceModel.Tests
 	{
 		private const string BuildUpContainer = "Sequence_BuildUpDetectionFMR6xB_1622710952_1455207745_1_Container";
 		private const string CommissioningContainer = "Sequence_Commissioning20_962483123_1710040011_1_Container";
+		private const string SpdContainer = "Sequence_HeartbeatMonitoringSPD_547247777_1455207745_1_Container";
 
 		private class Model : DataObjectContainerBase
 		{
 			public readonly PlainContainer Parameters = new PlainContainer();
 			public WizardContainer Sequence_BuildUpDetectionFMR6xB_1622710952_1455207745_1_Container;
 			public WizardContainer Sequence_Commissioning20_962483123_1710040011_1_Container;
+			public WizardContainer Sequence_HeartbeatMonitoringSPD_547247777_1455207745_1_Container;
 
 			public T Add<T>(string name) where T : BaseDataObject
 			{
@@ -74,6 +76,27 @@ namespace DeviceModel.Tests
 			Assert.Equal((int)Online_BuildUpDetectionFMR6xB_1622710952_1455207745_1.Empty, session.CurrentPage);
 			Assert.False(session.Next.IsVisible);
 			Assert.Equal("End of sequence", session.Abort.Label.Text);
+		}
+
+		[Fact]
+		public void LoopDiagnosticsWaitsForTheWarningToBeReadAndForTheBaseline()
+		{
+			Model model = new Model();
+			EDDBitEnumerated8DataObject warningRead = model.Add<EDDBitEnumerated8DataObject>("SPV_SPDWelcomeCheckbox_1");
+			model.Add<EDDFloatDataObject>("SPV_SPDBaselineBuildProcess_1");
+			EDDEnumerated16DataObject baseline = model.Add<EDDEnumerated16DataObject>("SPV_SPDBaselineIsAvailable_1");
+			WizardSession session = model.Open(SpdContainer, typeof(Online_HeartbeatMonitoringSPD_547247777_1455207745_1_SequenceDep),
+				typeof(Online_HeartbeatMonitoringSPD_547247777_1455207745_1_MenuItemsList),
+				"SPV_SPDWelcomeCheckbox_1", "SPV_SPDBaselineBuildProcess_1", "SPV_SPDBaselineIsAvailable_1");
+
+			Assert.False(session.Next.IsEnabled);
+			warningRead.Value = 1;
+			Press(session, EButtonType.Next);
+			Assert.Equal("Online_SPDConfiguration_1743787440_547247777_1", session.PageName);
+			Assert.False(session.Next.IsEnabled);
+			baseline.Value = 33138;
+			Press(session, EButtonType.Next);
+			Assert.Equal("Online_SPDBaseline_1904843212_547247777_1", session.PageName);
 		}
 
 		[Fact]
