@@ -22,17 +22,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		protected const ushort Yes = (ushort)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes;
 
+		private readonly string menuName;
+		private readonly int lastPage;
+		private readonly int[] checkedArguments;
 		private bool _IsInitializationOfButtonsDone = false;
 		private bool WriteParameterFlag;
 
-		/// <summary>The name of the wizard, for the log.</summary>
-		protected abstract string MenuName { get; }
-
-		/// <summary>The position of the last page in the wizard's page list.</summary>
-		protected abstract int LastPage { get; }
-
-		/// <summary>Registers the arguments the rule reads.</summary>
-		protected abstract void CheckArguments();
+		/// <param name="menuName">The name of the wizard, for the log.</param>
+		/// <param name="lastPage">The position of the last page in the wizard's page list.</param>
+		/// <param name="checkedArguments">The positions of the arguments the rule reads.</param>
+		protected OnlineWizardSequenceDep(string menuName, int lastPage, params int[] checkedArguments)
+		{
+			this.menuName = menuName;
+			this.lastPage = lastPage;
+			this.checkedArguments = checkedArguments;
+		}
 
 		/// <summary>Sets the validity of the pages shown only on a condition.</summary>
 		protected virtual void SetPageValidity()
@@ -94,8 +98,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		public override void DoCalculate(object sender, IPublishingReasons reason, ButtonControl button)
 		{
-			Log.Debug(this, "Menu Item Visibility Dependencies of menu " + MenuName);
-			CheckArguments();
+			Log.Debug(this, "Menu Item Visibility Dependencies of menu " + menuName);
+			foreach (int index in checkedArguments)
+			{
+				calcInfo.CheckArgument(_arguments[index]);
+			}
 			if (!calcInfo.available)
 			{
 				Previous.Disable();
@@ -118,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			}
 			Next.SetIcon(new LocalizedImage("ImageResources", "Next.gif"));
 			Next.SetLabel(new LocalizedString("DeviceModelResources", "Next", "a5ac9be5-94c6-9590-7c95-a8d348415254", "Next", "-"));
-			if (page == LastPage)
+			if (page == lastPage)
 			{
 				Abort.SetIcon(new LocalizedImage("ImageResources", "Confirm.gif"));
 				Abort.SetLabel(new LocalizedString("DeviceModelResources", "Finish", "a5ac9be5-94c6-9590-7499-9ec8bba95254", "End of sequence", "-"));
@@ -152,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			switch (button.Type)
 			{
 				case EButtonType.Next:
-					if (button.Start && page != LastPage && CanLeave(page))
+					if (button.Start && page != lastPage && CanLeave(page))
 					{
 						WriteParameterFlag = false;
 						BaseDataObject parameter = WriteOnLeave(page, out DataValue value);
@@ -194,21 +201,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		private const int Information = 0;
 		private const int Configuration = 1;
 
-		protected override string MenuName
+		public Online_HeartbeatMonitoringSPD_547247777_1455207745_1_SequenceDep() : base("HeartbeatMonitoringSPD", 6, 0, 1, 2)
 		{
-			get { return "HeartbeatMonitoringSPD"; }
-		}
-
-		protected override int LastPage
-		{
-			get { return 6; }
-		}
-
-		protected override void CheckArguments()
-		{
-			calcInfo.CheckArgument(_arguments[0]);
-			calcInfo.CheckArgument(_arguments[1]);
-			calcInfo.CheckArgument(_arguments[2]);
 		}
 
 		protected override bool CanLeave(int page)
@@ -240,21 +234,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		private const int StartOrOpenVerification = 0;
 		private const int Protocol = 4;
 
-		protected override string MenuName
+		public Online_PSHeartbeatVerification_87794600_1455207745_1_SequenceDep() : base("PSHeartbeatVerification", 5, 2, 3, 7)
 		{
-			get { return "PSHeartbeatVerification"; }
-		}
-
-		protected override int LastPage
-		{
-			get { return 5; }
-		}
-
-		protected override void CheckArguments()
-		{
-			calcInfo.CheckArgument(_arguments[2]);
-			calcInfo.CheckArgument(_arguments[3]);
-			calcInfo.CheckArgument(_arguments[7]);
 		}
 
 		protected override void SetPageValidity()
@@ -293,25 +274,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		private const int ProcedureB = 7;
 		private const int ProcedureC = 8;
 
-		protected override string MenuName
+		public Online_PSSILProofTest_229517754_1710040011_1_SequenceDep() : base("PSSILProofTest", 10, 1, 4)
 		{
-			get { return "PSSILProofTest"; }
-		}
-
-		protected override int LastPage
-		{
-			get { return 10; }
 		}
 
 		private ushort Procedure
 		{
 			get { return ValueOf(_arguments[4]); }
-		}
-
-		protected override void CheckArguments()
-		{
-			calcInfo.CheckArgument(_arguments[1]);
-			calcInfo.CheckArgument(_arguments[4]);
 		}
 
 		protected override void SetPageValidity()
@@ -368,31 +337,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		private const ushort SafetyLockBits = (ushort)(LockingStates_BIT_ENUM16.LockingStates_BIT_ENUM16_List.LockingStates_SILLocked
 			| LockingStates_BIT_ENUM16.LockingStates_BIT_ENUM16_List.LockingStates_WHGLocked);
 
-		protected override string MenuName
+		public Online_SILLocking_1226187659_1710040011_1_SequenceDep() : base("SILLocking", 15, 7, 8, 9, 10, 16, 17, 19, 20, 21, 22, 23)
 		{
-			get { return "SILLocking"; }
-		}
-
-		protected override int LastPage
-		{
-			get { return 15; }
 		}
 
 		private bool ApplicationParametersChanged
 		{
 			get { return ValueOf(_arguments[8]) == (ushort)ApplicationParameterChanged_ENUM16.ApplicationParameterChanged_ENUM16_List.ApplicationParameterChanged_Changed; }
-		}
-
-		protected override void CheckArguments()
-		{
-			foreach (int index in new[] { 7, 8, 9, 10, 23 })
-			{
-				calcInfo.CheckArgument(_arguments[index]);
-			}
-			for (int i = 0; i < Confirmations.GetLength(0); i++)
-			{
-				calcInfo.CheckArgument(_arguments[Confirmations[i, 1]]);
-			}
 		}
 
 		protected override void SetPageValidity()

@@ -329,13 +329,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 			return null;
 		}
 
+		/// <summary>The host's session on the wizard; a wizard opened again ends the one before.</summary>
+		internal WizardSession Session { get; set; }
+
 		/// <summary>Starts the rule on the first page of the wizard page's list.</summary>
 		internal void Start(EDDMenuDataObject menu, SequenceRule rule)
 		{
-			if (Rule != null)
-			{
-				Rule.Container = null;
-			}
+			Session?.Close();
 			Menu = menu;
 			Pages = menu.GetItems();
 			Rule = rule;
@@ -437,6 +437,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 			rule._arguments = arguments.ToArray();
 			container.Start(page, rule);
 			WizardSession session = new WizardSession(container, arguments);
+			container.Session = session;
 			foreach (BaseDataObject argument in arguments.Distinct())
 			{
 				argument.ValueChanged += session.argumentChanged;
