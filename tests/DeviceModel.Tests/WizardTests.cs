@@ -142,8 +142,15 @@ namespace DeviceModel.Tests
 			// A level application with a liquid medium skips the page of solids.
 			Press(session, EButtonType.Next);
 			Assert.Equal("Offline_MeasurementAdjustsLiquid_689514908_962483123_1", session.PageName);
+			Press(session, EButtonType.Next);
+			Assert.Equal("Offline_MeasurementAdjustmentsEmptyFull_1185362577_962483123_1", session.PageName);
+			// Next writes the level distance question back to "Please select" and moves on once written; a tank
+			// shape other than none asks for the linearization.
+			Press(session, EButtonType.Next);
+			Assert.Equal(451, ((EDDEnumerated16DataObject)model.Parameters.FindDataObject("SMR_LevelDistanceCorrect_1")).Value);
+			Assert.Equal("Offline_MeasurementAdjustmentsLinAll_775638951_962483123_1", session.PageName);
 			Press(session, EButtonType.Previous);
-			Assert.Equal("Offline_MeasurementAdjustsCP_2111496309_962483123_1", session.PageName);
+			Assert.Equal("Offline_MeasurementAdjustmentsEmptyFull_1185362577_962483123_1", session.PageName);
 			Press(session, EButtonType.Abort);
 			Assert.Equal(0, session.CurrentPage);
 			Assert.False(session.Previous.IsVisible);
