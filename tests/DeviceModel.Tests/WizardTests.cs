@@ -23,9 +23,12 @@ namespace DeviceModel.Tests
 		private class Model : DataObjectContainerBase
 		{
 			public readonly PlainContainer Parameters = new PlainContainer();
+			// Filled by the host when the wizard is opened, as in the parameter container.
+#pragma warning disable CS0649
 			public WizardContainer Sequence_BuildUpDetectionFMR6xB_1622710952_1455207745_1_Container;
 			public WizardContainer Sequence_Commissioning20_962483123_1710040011_1_Container;
 			public WizardContainer Sequence_HeartbeatMonitoringSPD_547247777_1455207745_1_Container;
+#pragma warning restore CS0649
 
 			public T Add<T>(string name) where T : BaseDataObject
 			{
