@@ -2,6 +2,7 @@
 // arguments; those the host applies (label, help, unit, formats, default, range, enumeration list,
 // visibility, printability, writability) set the data object they decorate.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
@@ -64,9 +65,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 {
 	public class ConstantLabelAttribute : DataObjectDecoratorAttributeBase
 	{
-		public ConstantLabelAttribute(string resourceSet, string key, string guid, string text, string description)
+		public ConstantLabelAttribute(string dictionaryName, string key, string id, string textPlaceholder, string description)
 		{
-			Text = new LocalizedString(resourceSet, key, guid, text, description);
+			Text = new LocalizedString(dictionaryName, key, id, textPlaceholder, description);
 		}
 
 		public LocalizedString Text { get; }
@@ -87,9 +88,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 
 	public class ConstantHelpAttribute : DataObjectDecoratorAttributeBase
 	{
-		public ConstantHelpAttribute(string resourceSet, string key, string guid, string text, string description)
+		public ConstantHelpAttribute(string dictionaryName, string key, string id, string textPlaceholder, string description)
 		{
-			Text = new LocalizedString(resourceSet, key, guid, text, description);
+			Text = new LocalizedString(dictionaryName, key, id, textPlaceholder, description);
 		}
 
 		public LocalizedString Text { get; }
@@ -102,9 +103,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 
 	public class ConstantHelpLinkAttribute : DataObjectDecoratorAttributeBase
 	{
-		public ConstantHelpLinkAttribute(string link)
+		public ConstantHelpLinkAttribute(string linkTarget)
 		{
-			Link = link;
+			Link = linkTarget;
 		}
 
 		public string Link { get; }
@@ -112,9 +113,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 
 	public class ConstantUnitAttribute : DataObjectDecoratorAttributeBase
 	{
-		public ConstantUnitAttribute(string resourceSet, string key, string guid, string text, string description)
+		public ConstantUnitAttribute(string dictionaryName, string unitNameKey, string id, string textPlaceholder, string description)
 		{
-			Text = new LocalizedString(resourceSet, key, guid, text, description);
+			Text = new LocalizedString(dictionaryName, unitNameKey, id, textPlaceholder, description);
 		}
 
 		public LocalizedString Text { get; }
@@ -127,28 +128,28 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 
 	public class DynamicUnitAttribute : ConstantUnitAttribute
 	{
-		public DynamicUnitAttribute(string resourceSet, string key, string guid, string text, string description)
-			: base(resourceSet, key, guid, text, description)
+		public DynamicUnitAttribute(string dictionaryName, string unitNameKey, string id, string textPlaceholder, string description)
+			: base(dictionaryName, unitNameKey, id, textPlaceholder, description)
 		{
 		}
 	}
 
 	public class ConstantU8DefaultAttribute : DefaultAttributeBase { public ConstantU8DefaultAttribute(byte value) : base(value) { } }
-	public class ConstantU16DefaultAttribute : DefaultAttributeBase { public ConstantU16DefaultAttribute(ushort value) : base(value) { } }
+	public class ConstantU16DefaultAttribute : DefaultAttributeBase { public ConstantU16DefaultAttribute(ushort DefaultValue) : base(DefaultValue) { } }
 	public class DynamicU16DefaultAttribute : DefaultAttributeBase { public DynamicU16DefaultAttribute(ushort value) : base(value) { } }
 	public class ConstantU32DefaultAttribute : DefaultAttributeBase { public ConstantU32DefaultAttribute(uint value) : base(value) { } }
 	public class ConstantI32DefaultAttribute : DefaultAttributeBase { public ConstantI32DefaultAttribute(int value) : base(value) { } }
-	public class ConstantFloatDefaultAttribute : DefaultAttributeBase { public ConstantFloatDefaultAttribute(float value) : base(value) { } }
-	public class DynamicFloatDefaultAttribute : DefaultAttributeBase { public DynamicFloatDefaultAttribute(float value) : base(value) { } }
+	public class ConstantFloatDefaultAttribute : DefaultAttributeBase { public ConstantFloatDefaultAttribute(float DefaultValue) : base(DefaultValue) { } }
+	public class DynamicFloatDefaultAttribute : DefaultAttributeBase { public DynamicFloatDefaultAttribute(float DefaultValue) : base(DefaultValue) { } }
 	public class ConstantStringDefaultAttribute : DefaultAttributeBase { public ConstantStringDefaultAttribute(string value) : base(value) { } }
 
 	public class ConstantByteArrayDefaultAttribute : DefaultAttributeBase { public ConstantByteArrayDefaultAttribute(byte[] value) : base(value) { } }
 
 	public class ConstantStringValidationRegexAttribute : DataObjectDecoratorAttributeBase
 	{
-		public ConstantStringValidationRegexAttribute(string regex)
+		public ConstantStringValidationRegexAttribute(string pattern)
 		{
-			Regex = regex;
+			Regex = pattern;
 		}
 
 		public string Regex { get; }
@@ -173,8 +174,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes
 {
-	public class ConstantRangeAttribute : RangeAttributeBase { public ConstantRangeAttribute(double min, double max) : base(min, max) { } }
-	public class DynamicRangeAttribute : RangeAttributeBase { public DynamicRangeAttribute(double min, double max) : base(min, max) { } }
+	public class ConstantRangeAttribute : RangeAttributeBase { public ConstantRangeAttribute(double MinValue, double MaxValue) : base(MinValue, MaxValue) { } }
+	public class DynamicRangeAttribute : RangeAttributeBase { public DynamicRangeAttribute(double minimum, double maximum) : base(minimum, maximum) { } }
 }
 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects
@@ -187,7 +188,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects
 		{
 		}
 
-		public DeviceReadableWritableAttribute(bool readable, bool writable, bool third)
+		public DeviceReadableWritableAttribute(bool readable, bool writable, bool hasVisibility)
 		{
 			Readable = readable;
 			Writable = writable;
@@ -215,9 +216,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 
 	public class ConstantEDDEditDisplayFormatAttribute : DataObjectDecoratorAttributeBase
 	{
-		public ConstantEDDEditDisplayFormatAttribute(string format)
+		public ConstantEDDEditDisplayFormatAttribute(string edit)
 		{
-			Format = format;
+			Format = edit;
 		}
 
 		public string Format { get; }
@@ -231,7 +232,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 
 	public class DynamicEDDEditDisplayFormatAttribute : ConstantEDDEditDisplayFormatAttribute
 	{
-		public DynamicEDDEditDisplayFormatAttribute(string format) : base(format) { }
+		public DynamicEDDEditDisplayFormatAttribute(string edit) : base(edit) { }
 	}
 
 	public class ConstantEDDDisplayFormatAttribute : DataObjectDecoratorAttributeBase
@@ -267,9 +268,15 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 	/// <summary>The enumeration list of an enumerated or bit-enumerated data object.</summary>
 	public class ConstantEDDEnumeratedListAttribute : DataObjectDecoratorAttributeBase
 	{
-		public ConstantEDDEnumeratedListAttribute(EnumItemsList list)
+		public ConstantEDDEnumeratedListAttribute(EnumItemsList enumeratedListType)
 		{
-			Items = list.Items;
+			Items = enumeratedListType.Items;
+		}
+
+		/// <summary>The list of the enumeration provider of that type.</summary>
+		public ConstantEDDEnumeratedListAttribute(Type enumeratedListType)
+			: this(((IEDDEnumerationListProvider)Activator.CreateInstance(enumeratedListType, true)).GetList())
+		{
 		}
 
 		protected ConstantEDDEnumeratedListAttribute(IEDDBitEnumerationListProvider provider)
@@ -295,7 +302,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 
 	public class DynamicEDDEnumeratedListAttribute : ConstantEDDEnumeratedListAttribute
 	{
-		public DynamicEDDEnumeratedListAttribute(EnumItemsList list) : base(list) { }
+		public DynamicEDDEnumeratedListAttribute(EnumItemsList enumeratedListType) : base(enumeratedListType) { }
 	}
 
 	public class ConstantEDDBitEnumeratedListAttribute : ConstantEDDEnumeratedListAttribute
@@ -305,7 +312,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 
 	public class DynamicEDDBitEnumeratedListAttribute : ConstantEDDEnumeratedListAttribute
 	{
-		public DynamicEDDBitEnumeratedListAttribute(BitEnumItemsList list) : base(list) { }
+		public DynamicEDDBitEnumeratedListAttribute(BitEnumItemsList enumeratedListType) : base(enumeratedListType) { }
 
 		public DynamicEDDBitEnumeratedListAttribute(Type provider) : base((IEDDBitEnumerationListProvider)Activator.CreateInstance(provider)) { }
 	}
@@ -329,7 +336,15 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 			Selection = selection;
 		}
 
+		/// <summary>The dataset named by a host enumeration.</summary>
+		public DatasetAffinityAttribute(Enum dataset, string selection)
+		{
+			DatasetName = dataset;
+			Selection = selection;
+		}
+
 		public int Dataset { get; }
+		public Enum DatasetName { get; }
 		public string Selection { get; }
 	}
 
@@ -348,9 +363,36 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 			UserLevel = userLevel;
 		}
 
+		/// <summary>A level, and the access of each of the four roles.</summary>
+		public UserLevelAttribute(int level, Access role1, Access role2, Access role3, Access role4) : this(level, level, role1, role2, role3, role4) { }
+
+		public UserLevelAttribute(int readLevel, int writeLevel, Access role1, Access role2, Access role3, Access role4) : this(readLevel, writeLevel)
+		{
+			RoleAccess = new[] { role1, role2, role3, role4 };
+		}
+
+		/// <summary>Levels named by a host enumeration (user group, functional domain, ...).</summary>
+		public UserLevelAttribute(Enum level) : this(level, level) { }
+
+		public UserLevelAttribute(Enum readLevel, Enum writeLevel)
+		{
+			ReadLevelName = readLevel;
+			WriteLevelName = writeLevel;
+		}
+
+		/// <summary>The kind of user level, and the level.</summary>
+		public UserLevelAttribute(Enum levelType, int level) : this(level)
+		{
+			LevelType = levelType;
+		}
+
 		public int ReadLevel { get; }
 		public int WriteLevel { get; }
 		public string UserLevel { get; }
+		public Access[] RoleAccess { get; }
+		public Enum ReadLevelName { get; }
+		public Enum WriteLevelName { get; }
+		public Enum LevelType { get; }
 	}
 
 	public class UserLevelValidityAttribute : DataObjectDecoratorAttributeBase
@@ -363,8 +405,25 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 			UserLevel = userLevel;
 		}
 
+		/// <summary>A level, and the access of each of the four roles.</summary>
+		public UserLevelValidityAttribute(long level, Access role1, Access role2, Access role3, Access role4) : this(level, null)
+		{
+			RoleAccess = new[] { role1, role2, role3, role4 };
+		}
+
+		/// <summary>A level named by a host enumeration (access level, functional domain, ...).</summary>
+		public UserLevelValidityAttribute(Enum level) : this(level, null) { }
+
+		public UserLevelValidityAttribute(Enum level, string userLevel)
+		{
+			LevelName = level;
+			UserLevel = userLevel;
+		}
+
 		public long Level { get; }
 		public string UserLevel { get; }
+		public Access[] RoleAccess { get; }
+		public Enum LevelName { get; }
 	}
 }
 
@@ -373,12 +432,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribute
 	/// <summary>The HART id of a parameter; in an array element the element's index is added to it.</summary>
 	public class CommunicationConfigHARTAttribute : DataObjectDecoratorAttributeBase
 	{
-		public CommunicationConfigHARTAttribute(short id)
+		public CommunicationConfigHARTAttribute(short commandId)
 		{
-			Id = id;
+			Id = commandId;
 		}
 
-		public CommunicationConfigHARTAttribute(short id, bool flag) : this(id) { }
+		public CommunicationConfigHARTAttribute(short CommandNumber, bool Subscribe) : this(CommandNumber) { }
 
 		public CommunicationConfigHARTAttribute(short id, short subIndex) : this(id) { }
 
@@ -397,10 +456,20 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 	/// <summary>After a write, the parameters to read again.</summary>
 	public class RefreshParametersAttribute : DataObjectDecoratorAttributeBase
 	{
-		public RefreshParametersAttribute(int delay, params string[] parameters)
+		public RefreshParametersAttribute(int cycletime, params string[] RefreshParameterTags)
 		{
-			Delay = delay;
-			Parameters = parameters ?? new string[0];
+			Delay = cycletime;
+			Parameters = RefreshParameterTags ?? new string[0];
+		}
+
+		public RefreshParametersAttribute(int cycletime, IList<string> RefreshParameterTags)
+			: this(cycletime, RefreshParameterTags == null ? null : RefreshParameterTags.ToArray())
+		{
+		}
+
+		/// <summary>The parameters to read again, with no delay given.</summary>
+		public RefreshParametersAttribute(params string[] refreshParameters) : this(0, refreshParameters)
+		{
 		}
 
 		public int Delay { get; }

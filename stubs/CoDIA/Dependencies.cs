@@ -15,10 +15,15 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 	/// <summary>Names the dependency class of a data object and the paths of its arguments.</summary>
 	public class DependencyAttribute : DataObjectDecoratorAttributeBase
 	{
-		public DependencyAttribute(Type dependency, params string[] arguments)
+		public DependencyAttribute(Type type, params string[] DependentDataObjectNames)
 		{
-			Dependency = dependency;
-			Arguments = arguments ?? new string[0];
+			Dependency = type;
+			Arguments = DependentDataObjectNames ?? new string[0];
+		}
+
+		public DependencyAttribute(Type type, IList<string> DependentDataObjectNames)
+			: this(type, DependentDataObjectNames == null ? null : DependentDataObjectNames.ToArray())
+		{
 		}
 
 		public Type Dependency { get; }

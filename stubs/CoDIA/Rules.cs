@@ -12,12 +12,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 {
 	public class ConstraintAttribute : DataObjectDecoratorAttributeBase
 	{
-		public ConstraintAttribute(Type rule)
+		public ConstraintAttribute(Type constraintType)
 		{
-			Rule = rule;
+			Rule = constraintType;
 		}
 
-		public ConstraintAttribute(Type rule, float Tolerance) : this(rule)
+		public ConstraintAttribute(Type constraintType, float Tolerance) : this(constraintType)
 		{
 			this.Tolerance = Tolerance;
 		}
