@@ -18,7 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// The fields below are referenced by name from DependencyAttribute and
         /// RefreshParametersAttribute strings, so renaming any of them silently breaks those links.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HBTR_SPDActive_1;
 
         /// <summary>
         /// This field is refreshed together with HBTR_UTCTimeInt_1.
@@ -27,17 +26,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject HBTR_OperationHours_1;
 
-        /// <summary>
-        /// This field is the dependency source for the build-up threshold entry.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMR_BuildUpMonitoring_1;
 
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SIL_SILProofUTCTimeString_1;
 
-        /// <summary>
-        /// This field is the dependency source for the minimum sensor temperature entry.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 
 
         /// <summary>

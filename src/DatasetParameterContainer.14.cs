@@ -49,10 +49,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public EDDEnumerated16DataObject LE_CstOutputUnit_1;
         /// <summary>
-        /// This parameter represents the VARIABLE SMR_FoamDetection
-        /// </summary>
-        public EDDEnumerated16DataObject SMR_FoamDetection_1;
-        /// <summary>
         /// This parameter represents the VARIABLE SU_DecimalPlacesLevelLinAuto
         /// </summary>
         public EDDEnumerated16DataObject SU_DecimalPlacesLevelLinAuto_1;

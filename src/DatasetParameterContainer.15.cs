@@ -39,7 +39,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		 /// </summary>
 		 public EDDEnumerated16DataObject				HBTR_SPDActive_1;
 		 public EDDEnumerated16DataObject				SMR_MediumType_1;
-		 public EDDEnumerated16DataObject				SU_Temperature_1;
 		#endregion
 		/// <summary>
 		/// All six verification results share verificationresult_enum16_list and the default 33161.

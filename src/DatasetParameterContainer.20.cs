@@ -34,12 +34,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// breaks the lookups, and the compiler cannot catch it.
 		/// </summary>
 		public EDDEnumerated16DataObject LE_FlowLinearizationType_1;
-		public EDDEnumerated16DataObject LE_ApplicationType_1;
 		public EDDEnumerated16DataObject LE_CT_ActTable_1;
 		public EDDEnumerated16DataObject LE_FlowActivationState_1;
 		public EDDEnumerated16DataObject LE_FlowValidationFeedback_1;
 		public EDDEnumerated16DataObject LE_LinTableYUnit_1_Local;
-		public EDDEnumerated16DataObject LE_CstLinType_1;
 		public EDDFloatDataObject LE_CT_SelectedYpoint_1;
 		public EDDEnumerated16DataObject LE_WeirType_1;
 		public EDDFloatDataObject LE_CT_SelectedXpoint_1;
@@ -49,8 +47,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public EDDU8DataObject SMR_NumberOfEchosFound_1;
 		public EDDEnumerated16DataObject SU_DecimalPlacesLevelWithConv_1;
 		public EDDEnumerated16DataObject SU_LevelWithConversion_1;
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
 		#region attributes
 

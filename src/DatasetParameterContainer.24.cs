@@ -19,15 +19,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 #if DEBUG
 #endif
 
-    public class DatasetParameterContainer: DataObjectContainerBase 
+    public partial class DatasetParameterContainer: DataObjectContainerBase 
     {
         private static DataObjectDecoratorAttributeBase[] LE_PrimMaxES_Val_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false, false),
                 new CommunicationConfigHARTAttribute(
-                    boundParameterId: 338,
-                    readIfDefined: true),
+                    338,
+                    true),
                 new ConstantHelpLinkAttribute("LE_PrimMaxES_Val_1_1.html"),
                 new ConstantFloatDefaultAttribute(0.0F),
                 new ConstantEDDEditDisplayFormatAttribute("6.1f"),
@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     description: "UNIT"),
                 new ConstraintAttribute(
                     constraintType: typeof(FloatMinMaxRule),
-                    precisionDeviation: 0.00001F),
+                    0.00001F),
                 new DependencyAttribute(typeof(LE_PrimMaxES_Val_1_GlobalDep)),
                 new ConstantLabelAttribute(
                     dictionaryName: "DeviceModelResources", 
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] LE_CutthroatFlumeType_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigHARTAttribute(boundParameterId: 589),
+                new CommunicationConfigHARTAttribute(589),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("LE_CutthroatFlumeType_1_1.html"),
                 new ConstantU16DefaultAttribute(0x1378),
@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new DependencyAttribute(
                     type: typeof(LE_CutthroatFlumeType_1_GlobalDep),
-                    parentParameters: new string[] {
+                    new string[] {
                         "LE_ApplicationType_1",
                         "LE_FlowLinearizationType_1",
                         "LE_FlumeType_1"}),
@@ -92,17 +92,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] LE_CstOutputUnit_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigHARTAttribute(boundParameterId: 370),
+                new CommunicationConfigHARTAttribute(370),
                 new ConstantHelpLinkAttribute(linkTarget:""),
                 new ConstantU16DefaultAttribute(0x53E),
                 new DynamicEDDEnumeratedListAttribute(enumeratedListType: customoutputunit_enum16_list),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new DependencyAttribute(
                     type: typeof(LE_CstOutputUnit_1_GlobalDep),
-                    parentParameters: new string[] {"LE_CustomUnitText_1"}),
+                    new string[] {"LE_CustomUnitText_1"}),
                 new RefreshParametersAttribute(
-                    refreshDelay: 5000,
-                    refreshParameters: new string[] { 
+                    5000,
+                    new string[] { 
                         "SMR_FoamDetecURVLevel_1", 
                         "STDCO_UpperRangeValueOutput_1", 
                         "LE_PrimCstOut_Val_1", 
@@ -131,13 +131,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false, false),
                 new CommunicationConfigHARTAttribute(
-                    boundParameterId: 215),
+                    215),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("LE_LinearizationTableCRC_1_1.html"),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
                 new DependencyAttribute(
                     type: typeof(LE_LinearizationTableCRC_1_GlobalDep),
-                    parentParameters: new string[] {"LE_ApplicationType_1","LE_CstLinType_1","LE_FlowLinearizationType_1"}),
+                    new string[] {"LE_ApplicationType_1","LE_CstLinType_1","LE_FlowLinearizationType_1"}),
                 new ConstantLabelAttribute(
                     dictionaryName: "DeviceModelResources", 
                     key: "CRCLinearizationTable", 
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] LE_HFlumeType_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigHARTAttribute(boundParameterId: 565),
+                new CommunicationConfigHARTAttribute(565),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(linkTarget:"LE_HFlumeType_1_1.html"),
                 new ConstantU16DefaultAttribute(0x1529),
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstraintAttribute(typeof(EDDEnumValidationRule))
                 , new DependencyAttribute(
                     type:typeof(LE_HFlumeType_1_GlobalDep),
-                    parentParameters: new string[] {"LE_ApplicationType_1", "LE_FlowLinearizationType_1", "LE_FlumeType_1"})
+                    new string[] {"LE_ApplicationType_1", "LE_FlowLinearizationType_1", "LE_FlumeType_1"})
                 , new RefreshParametersAttribute(new string[] { "LE_FlowActivation_1", "LE_FlowActivationState_1", "LE_FlowValidationFeedback_1" })
                 , new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(
@@ -185,11 +185,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] LE_PrimVmaxFill_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigHARTAttribute(boundParameterId: 331),
+                new CommunicationConfigHARTAttribute(331),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(linkTarget:""),
                 new ConstantFloatDefaultAttribute(0.0F),
-                new ConstantRangeAttribute(minimum: 0.0F, maximum: 50000.0F),
+                new ConstantRangeAttribute(0.0F, 50000.0F),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstantUnitAttribute(
                     dictionaryName: "DeviceModelResources", 
@@ -199,10 +199,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     description: "UNIT"),
                 new ConstraintAttribute(
                     constraintType: typeof(FloatMinMaxRule),
-                    precisionDeviation: 0.00001F),
+                    0.00001F),
                 new DependencyAttribute(
                     type: typeof(LE_PrimVmaxFill_1_GlobalDep),
-                    parentParameters: new string[] { "LE_ApplicationType_1", "STD_LockingState_1"}),
+                    new string[] { "LE_ApplicationType_1", "STD_LockingState_1"}),
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(
                     dictionaryName: "DeviceModelResources", 
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] LE_CustomUnitText_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigHARTAttribute(boundParameterId: 364),
+                new CommunicationConfigHARTAttribute(364),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(linkTarget:"LE_CustomUnitText_1_1.html"),
                 new ConstantStringDefaultAttribute("Free text"),
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 , new EDDStringSizeAttribute(32)
                 , new DependencyAttribute(
                     type: typeof(LE_CustomUnitText_1_GlobalDep),
-                    parentParameters: new string[] {"LE_CstLinType_1", "LE_CustomUnit_1", "STD_LockingState_1"})
+                    new string[] {"LE_CstLinType_1", "LE_CustomUnit_1", "STD_LockingState_1"})
                 , new RefreshParametersAttribute(new string[] {"LE_CustomUnit_1"})
                 , new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false, false),
-                new CommunicationConfigHARTAttribute(boundParameterId: 375, readIfDefined: true),
+                new CommunicationConfigHARTAttribute(375, true),
                 new ConstantHelpLinkAttribute("LE_PrimMinLev_TSString_1_1.html"),
                 new ConstantStringDefaultAttribute("              "),
                 new ConstantStringValidationRegexAttribute(pattern:@"^[\u0020-\u007E \u00A1-\u00FF]{0,14}$"),
@@ -271,7 +271,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] LE_IntMedHeight_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigHARTAttribute(boundParameterId: 357),
+                new CommunicationConfigHARTAttribute(357),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("LE_IntMedHeight_1_1.html"),
                 new DynamicFloatDefaultAttribute(0.0F),
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new DynamicEDDEditDisplayFormatAttribute("6.0f"),
                 new ConstraintAttribute(
                     constraintType: typeof(FloatMinMaxRule),
-                    precisionDeviation: 0.00001F),
+                    0.00001F),
                 new DynamicUnitAttribute(
                     dictionaryName: "DeviceModelResources", 
                     unitNameKey:"_unit",
@@ -288,14 +288,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     description: "UNIT"),
                 new DependencyAttribute(
                     type: typeof(LE_IntMedHeight_1_GlobalDep),
-                    parentParameters: new string[] {
+                    new string[] {
                         "LE_CstLinType_1",
                         "SU_DecimalPlacesLength_1",
                         "SU_Length_1",
                         "STD_LockingState_1"}),
                 new RefreshParametersAttribute(
-                    refreshDelay: 5000,
-                    refreshParameters: new string[] { "SIL_CRCOperatorCurrent_1" }),
+                    5000,
+                    new string[] { "SIL_CRCOperatorCurrent_1" }),
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(
                     dictionaryName: "DeviceModelResources", 
@@ -322,13 +322,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstraintAttribute(typeof(EDDBitEnumValidationRule)),
                 new DependencyAttribute(
                     type: typeof(Local_IsLevelUnknown_1_GlobalDep),
-                    parentParameters: new string[] { "LocalUserLevel" } ),
+                    new string[] { "LocalUserLevel" } ),
                 new RefreshParametersAttribute(
-                    refreshDelay: 5000,
-                    refreshParameters: new string[] { "Local_SelectedDistance1_1", "Local_SelectedDistance2_1", "Local_SelectedDistance3_1", "Local_SelectedDistance4_1", "Local_SelectedDistance5_1" }),
+                    5000,
+                    new string[] { "Local_SelectedDistance1_1", "Local_SelectedDistance2_1", "Local_SelectedDistance3_1", "Local_SelectedDistance4_1", "Local_SelectedDistance5_1" }),
                 new DependencyAttribute(
                     type: typeof(Local_IsLevelUnknown_1_FarValueDep),
-                    parentParameters: new string[] { "Local_SelectedDistance1_1", "SMR_ShowPossibleSignalsIn_1" , "Local_SelectedDistance2_1" , "Local_SelectedDistance3_1" , "Local_SelectedDistance4_1" , "Local_SelectedDistance5_1" } ),
+                    new string[] { "Local_SelectedDistance1_1", "SMR_ShowPossibleSignalsIn_1" , "Local_SelectedDistance2_1" , "Local_SelectedDistance3_1" , "Local_SelectedDistance4_1" , "Local_SelectedDistance5_1" } ),
                 new ConstantLabelAttribute(
                     dictionaryName: "DeviceModelResources",
                     key: "EmptyStringLabel", 
@@ -346,7 +346,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantHelpLinkAttribute(""),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
                 new DependencyAttribute(
-                    type: typeof(Local_DummyInvisibleParam_1_GlobalDep), parentParameters: new string[] { "STD_UserLevel_1" } ),
+                    type: typeof(Local_DummyInvisibleParam_1_GlobalDep), new string[] { "STD_UserLevel_1" } ),
                 new UserLevelValidityAttribute(1)
                 };
         }
@@ -354,7 +354,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute(""),
-                new ConstantRangeAttribute(minimum: (byte)0x00, maximum: (byte)0xFF),
+                new ConstantRangeAttribute((byte)0x00, (byte)0xFF),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
                 new DependencyAttribute(
                     type: typeof(Local_WizardHelper_1_GlobalDep)),

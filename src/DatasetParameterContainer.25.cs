@@ -26,7 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// These fields are the targets that the dependency and refresh attributes name by string.
 		/// Their names must match those strings exactly.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel; 
 		public EDDU32DataObject HO_DeviceID_1; 
 		public EDDBitEnumerated8DataObject Local_IsLevelUnknown_1; 
 		public EDDBitEnumerated8DataObject Local_IsDistanceUnknown_1; 
@@ -35,7 +34,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public EDDBitEnumerated8DataObject Local_SelectedDistance3_1; 
 		public EDDBitEnumerated8DataObject Local_SelectedDistance2_1; 
 		public EDDBitEnumerated8DataObject Local_SelectedDistance1_1; 
-		public EDDU8DataObject SMR_NumberOfEchosFound_1; 
 		public EDDEnumerated16DataObject SMR_ShowPossibleSignalsIn_1; 
 
 		/// <summary>

@@ -23,7 +23,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		/// needs a new suffix and the next slot number in every one of its entries.
 		/// </summary>
 		public EDDU8DataObject MDI_ModuleAvailable_2;
-		public EDDU8DataObject MDI_ModuleAvailable_3;
 		public EDDU8DataObject MDI_ModuleAvailable_4;
 		/// <summary>
 		/// Serial number and hardware version depend on this field as well as on their module's

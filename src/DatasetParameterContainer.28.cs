@@ -20,16 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public EDDFloatDataObject LE_CstEmptyValue_1;
         public EDDFloatDataObject LE_CstFullValue_1;
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
-        public EDDU8DataObject MDI_ModuleAvailable_4;
-        public EDDU8DataObject SMR_NumberOfEchosFound_1;
-        public EDDEnumerated16DataObject SMR_FoamDetection_1;
         public EDDEnumerated16DataObject SMR_EchoHoldOn_1;
-        public EDDEnumerated16DataObject SMR_ResetHistoryCtrl_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLevelLinAuto_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
  
         /// <summary>
         /// Module serial number, read-only and hidden. The default is exactly 16 characters, padded

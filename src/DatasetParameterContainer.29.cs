@@ -27,13 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// silently breaks every list that names it.
 		/// </summary>
 		public EDDFloatDataObject SMR_EmptyExtentionLength_1;
-		public EDDEnumerated16DataObject SMR_ResetHistoryCtrl_1;
-		public EDDU16DataObject SIL_CRCOperatorCurrent_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 		
 		#endregion
 
@@ -61,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "FoamZeroDistance", "f4c4c009-cfe6-b19a-c849-6c85746c5e95", "Distance at foam zero adjustment", "Distance at adjustment of 0% foam value"),
 				new ConstantHelpAttribute("DeviceModelResources", "DistanceZeroFoam_TT", "d3c6d0fe-b0d5-9fc4-b3ad-cfa561598b9d", "Displays the distance when the 0 % foam value was set.", "Distance at adjustment of 0% foam value"),
-				new EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
 			};
 		}
 		/// <summary>
@@ -83,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				"STD_LockingState_1"}))),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "IntegrationTime", "e2eed20b-b3dd-b6c7-9a65-607372749077", "Integration time", "tau min [s] for adaptive distance filter. Viisibility changed to Service, because visibility of SMR_AdaptFiltKonstMax is Service. It is relevant for CPS."),
-				new EDDDataObjects.Attributes.UserLevelAttribute(3),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
 			};
 		}
 		/// <summary>
@@ -106,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "MappingOverlayTime", "f2dfa617-b1fb-c4be-eb8b-d4e7c2629b88", "Mapping overlay time", "Time for Map overlay [s] "),
 				new ConstantHelpAttribute("DeviceModelResources", "MappingOverlayTime_TT", "d8b0dfe5-e0e7-c5df-98c7-cbecafe1e1a5", "Enter the duration for which a map is recorded. During this time, the largest amplitude values that occur are overlapped.", "Time for Map overlay [s] "),
-				new EDDDataObjects.Attributes.UserLevelAttribute(3),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
 			};
 		}
 		/// <summary>
@@ -140,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "105_MaximumMeasuringDistance", "5122c0e7-9cf4-869d-b6d0-adcde9f3f7fe", "Maximum measuring distance (105)", "empty distance."),
 				new ConstantHelpAttribute("DeviceModelResources", "EmptyDistance_new_TT", "cbcaaecb-c9c2-d7cb-df88-2b91778f81a1", "Enter maximum measuring distance measured from the reference point.", "empty distance."),
-				new EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
 			};
 		}
 		/// <summary>
@@ -163,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "EchoCurveStatistic", "e9bcd8ef-9cf3-91c0-5e79-47a8708c8e76", "Echo curve statistic", "EcStatistic On/Off"),
 				new ConstantHelpAttribute("DeviceModelResources", "EchoCurveStatistic_TT", "b5e2b8d0-d8b4-c7b1-da8e-8c9a7a807b9c", "Activate or deactivate the weighted echo curve statistics.", "EcStatistic On/Off"),
-				new EDDDataObjects.Attributes.UserLevelAttribute(3),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
 			};
 		}
 		/// <summary>
@@ -226,7 +219,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				"STD_LockingState_1"}))),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "MeanValueTime", "daacc3c1-c2e2-c0b2-c6db-d1eeb1daf2f8", "Mean value time", "Time to calculate mean value of rel. echo amp."),
-				new EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
 			};
 		}
 		/// <summary>
@@ -239,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new CommunicationConfigHARTAttribute(1443),
-				new EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("SMR_FoamDetectedEventClass_1_1.html"),
 				new ConstantU16DefaultAttribute((ushort)33297),
 				new ConstantEDDEnumeratedListAttribute(eventclass_enum16_list),
@@ -249,7 +242,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				"STD_SWOptionActiveOverview_1"}))),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "XDiagnosticBehavior_952", "2b4cfb3e-0130-cbbd-d9c7-9cfcd09aedef", "952 Diagnostic behavior", "Event diag. class for foam detected"),
-				new EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
 			};
 		}
 		/// <summary>
@@ -308,7 +301,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new ConstantRangeAttribute((ushort)0, (ushort)65535),
 				new ConstraintAttribute(typeof(U16MinMaxRule)),
 				new ConstantLabelAttribute("DeviceModelResources", "DebugParamIndex", "bce7a3fa-d4e4-8b5b-4970-6c845d657799", "Debug parameter index", "Sensor Module Parameter Index"),
-				new EDDDataObjects.Attributes.UserLevelAttribute(3),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
 			};
 		}
 		/// <summary>
@@ -330,7 +323,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "117_DelayTimeEchoJump", "e7dad4cb-8ce7-8375-b7d1-a1996e747273", "Delay time echo jump (117)", "Echo jump delay [s] Max Time >24h = 86400s"),
 				new ConstantHelpAttribute("DeviceModelResources", "DelayTimeEchoJump_TT", "cee899d2-d1ba-c5bf-c759-6c956e506994", "Enter the delay time for the echo jump.", "Echo jump delay [s] Max Time >24h = 86400s"),
-				new EDDDataObjects.Attributes.UserLevelAttribute(3),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
 			};
 		}
 		#endregion

@@ -13,10 +13,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using ConstAndDepRules = CoDIA.Extension.Frameworks.DataObjects.ConstantsAndDependencyRules;
-using ZenbeFen.Components.CoDIA.DeviceModel.GlobalDependency;
-using ZenbeFen.Components.CoDIA.DeviceModel.GlobalEnum;
-using ZenbeFen.Components.CoDIA.DeviceModel.StateTransitionFilter;
-using ZenbeFen.Components.CoDIA.DeviceModel.Dictionaries;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase

@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new ConstantHelpLinkAttribute("SMR_FoamDetection_1_1.html"),
 			new ConstantU16DefaultAttribute((UInt16)33004),
 			new ConstantEDDEnumeratedListAttribute(offon_enum16_list),
-			new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+			new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 			new DependencyAttribute(typeof(SMR_FoamDetection_1_GlobalDep), new string[] {
 				"SMR_MediumType_1",
 				"STD_LockingState_1"}),
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new ConstantHelpLinkAttribute("SMR_EchoDistance5_1_1.html"),
 			new DynamicFloatDefaultAttribute(0F),
 			new DynamicEDDEditDisplayFormatAttribute("6.0f"),
-			new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+			new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
 			new DynamicUnitAttribute("DeviceModelResources", "_unit", "646774ab-8925-272a-3717-314203e41bf9", "unit", "UNIT"),
 			new DependencyAttribute(typeof(SMR_EchoDistance5_1_GlobalDep), new string[] {
 				"SU_DecimalPlacesLength_1",
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new ConstantHelpLinkAttribute("SMR_SolidDrainingSpeedRange_1_1.html"),
 			new ConstantU16DefaultAttribute((UInt16)33442),
 			new DynamicEDDEnumeratedListAttribute(solidspeedrange_enum16_list),
-			new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+			new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 			new DependencyAttribute(typeof(SMR_SolidDrainingSpeedRange_1_GlobalDep), new string[] {
 				"SMR_BinType_1",
 				"HO_ExpandedDeviceType_1",
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new CommunicationConfigHARTAttribute(0x575, true),
 			new ConstantHelpLinkAttribute(""),
 			new ConstantRangeAttribute((UInt16)0x0, (UInt16)0xFF),
-			new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
+			new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
 			new ConstantLabelAttribute("DeviceModelResources", "Status", "856b2786-4b94-4370-7a7e-0a120904292f", "Status", "Response state of sensor module"),
 			new UserLevelAttribute((int)UserLevelFilter.Manufacturer)
 	};
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new DynamicFloatDefaultAttribute(250F),
 			new DynamicRangeAttribute(0F, 3.28084F),
 			new DynamicEDDEditDisplayFormatAttribute("6.0f"),
-			new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+			new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
 			new DynamicUnitAttribute("DeviceModelResources", "_unit", "996785dc-9d93-7a5d-176a-8aa36c70414f", "unit", "UNIT"),
 			new DependencyAttribute(typeof(SMR_MappingCurveLeftMargin_1_GlobalDep), new string[] {
 				"SU_DecimalPlacesLength_1",
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new DynamicFloatDefaultAttribute(100F),
 			new DynamicRangeAttribute(0.000328084F, Single.MaxValue),
 			new DynamicEDDEditDisplayFormatAttribute("6.0f"),
-			new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+			new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
 			new DynamicUnitAttribute("DeviceModelResources", "_unit", "688e76b6-755b-6b73-566d-7b2f2d394a5d", "unit", "UNIT"),
 			new DependencyAttribute(typeof(SMR_MappingEndPointCtrl_1_GlobalDep), new string[] {
 				"SU_DecimalPlacesLength_1",
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new ConstantFloatDefaultAttribute(0F),
 			new ConstantEDDEditDisplayFormatAttribute("6.0f"),
 			new ConstantUnitAttribute("DeviceModelResources", "deciBel_dB", "d8a99594-7465-786e-7b6e-79a2507d8d6d", "dB", "UNIT"),
-			new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+			new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
 			new ConstantLabelAttribute("DeviceModelResources", "PresentFirstEchoFactor", "1f4fd15e-2977-1752-eeb4-e408ebc9c7ee", "Present first echo factor", "present firstecho factor [dB]"),
 			new UserLevelValidityAttribute((int)UserLevelFilter.Manufacturer)
 	};
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new ConstantFloatDefaultAttribute(2.18F),
 			new ConstantEDDEditDisplayFormatAttribute("6.0f"),
 			new ConstantUnitAttribute("DeviceModelResources", "milliWattSecond_mWs", "a7dcb513-7a7b-736c-7f7a-83716c8d896e", "mWs", "UNIT"),
-			new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+			new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
 			new UserLevelValidityAttribute((int)UserLevelFilter.AllUsers)
 	};
 		}
@@ -299,7 +299,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new ConstantRangeAttribute(0, 100F),
 			new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 			new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "74615d75-7378-6c7c-7733-6358071f2a0f", "%", "UNIT"),
-			new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+			new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
 			new DependencyAttribute(typeof(SMR_SimulationFoamIndex_1_GlobalDep), new string[] {
 				"SPV_SimulationActivation_1"}),
 			new ConstantLabelAttribute("DeviceModelResources", "FoamDetectionIndex", "9ce0cbf9-a403-bed4-f6b3-aee3b4f38595", "Foam index", "Simulated foam index value"),
@@ -322,7 +322,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new ConstantHelpLinkAttribute("SMR_RefCurveSaveCtrl_1_1.html"),
 			new ConstantU16DefaultAttribute((UInt16)0x120),
 			new DynamicEDDEnumeratedListAttribute(recordrefcurves_enum16_list),
-			new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+			new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 			new DependencyAttribute(typeof(SMR_RefCurveSaveCtrl_1_GlobalDep), new string[] {
 				"LocalUserLevel"}),
 			new RefreshParametersAttribute(5000, new string[] {
@@ -346,7 +346,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new ConstantHelpLinkAttribute(""),
 			new ConstantU16DefaultAttribute((UInt16)33004),
 			new ConstantEDDEnumeratedListAttribute(offon_enum16_list),
-			new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+			new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 			new DependencyAttribute(typeof(SMR_DistanceCorrectionOn_1_GlobalDep), new string[] {
 				"STD_LockingState_1"}),
 			new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
@@ -369,7 +369,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new ConstantHelpLinkAttribute("SMR_BuildUpThresholdLevel_1_1.html"),
 			new ConstantU16DefaultAttribute((UInt16)4183),
 			new ConstantEDDEnumeratedListAttribute(thresholdlevel_enum16_list),
-			new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+			new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 			new DependencyAttribute(typeof(SMR_BuildUpThresholdLevel_1_GlobalDep), new string[] {
 				"SMR_BuildUpMonitoring_1",
 				"STD_LockingState_1"}),
@@ -398,7 +398,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new ConstantHelpLinkAttribute(""),
 			new ConstantU16DefaultAttribute((UInt16)0x100),
 			new ConstantEDDEnumeratedListAttribute(mediumgroup_enum16_list),
-			new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+			new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 			new DependencyAttribute(typeof(SMR_MediumGroup_1_GlobalDep), new string[] {
 				"SMR_MediumType_1",
 				"STD_LockingState_1"}),

@@ -18,10 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Field member instance representing EDD parameter LocalUserLevel of order local
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
         /// <summary>
         /// Field member instance representing EDD parameter SMR_ResetHistoryCtrl_1 of order local
@@ -33,25 +29,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public EDDU16DataObject SIL_CRCOperatorCurrent_1;
         
-        /// <summary>
-        /// Field member instance representing EDD parameter STD_LockingState_1 of order local
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        /// Field member instance representing EDD parameter SU_Temperature_1 of order local
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// Field member instance representing EDD parameter SU_Length_1 of order local
         /// </summary>
         public EDDEnumerated16DataObject SU_Length_1;
         
-        /// <summary>
-        /// Field member instance representing EDD parameter SU_DecimalPlacesLength_1 of order local
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         /// <summary>
         /// Builds the attributes for a setting written to the device at HART address 566 and stored

@@ -11,7 +11,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.Services;
 using CoDIA.Services;
-using Zenbefen.Components.CoDIA.DeviceModel.DataObjects;
 using CoDIA.Infrastructure.ExecutionModel.Log;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDModules;
@@ -22,7 +21,6 @@ using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDModules
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Interfaces.MethodParameters;
 using CoDIA.Extension.Interfaces.CommunicationServices;
-using DeviceModel.DataObjectsDefinition;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

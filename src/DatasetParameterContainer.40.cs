@@ -24,11 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// catch it.
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_3;
-        public EDDEnumerated16DataObject SMR_MediumType_1;
         public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLevelWithConv_1;
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
 
         #region Attribute Helper Functions
 

@@ -38,11 +38,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
         
-        public EDDFloatDataObject LE_PrimLevOut_Val_1;
         
-        public EDDEnumerated16DataObject SMR_MediumType_1;
         
         public EDDFloatDataObject SILProof_LevelPointActual_1;
         
@@ -66,9 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         
         public EDDFloatDataObject STDCO_TerminalCurrent_1;
         
-        public EDDEnumerated16DataObject SU_DecimalPlacesLevelWithConv_1;
         
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
         
         /// <summary>
         /// Values for the damping read-back in the SIL proof test. NotPersistent keeps it out of

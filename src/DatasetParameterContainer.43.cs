@@ -26,13 +26,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         
         public EDDU64DataObject SIL_SILProofUTCTimeInt_1;
         
-        public EDDFloatDataObject SILProof_MeasuredCurrentHighAlarm_1;
         
         public EDDBitEnumerated32DataObject SILProof_SILProofStepsDone_1;
         
         public EDDEnumerated16DataObject SILProof_CurrentDeviationSimLevelLow_1;
         
-        public EDDEnumerated16DataObject SILProof_CurrentDeviation1_1;
         
         public EDDFloatDataObject SILProof_Level2_1;
         
@@ -44,15 +42,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public EDDFloatDataObject SILProof_TermCurrSimuLevelLowUsedForDep_1;
         
-        public EDDEnumerated16DataObject SILProof_SILProofStepHelper_1;
         
         public EDDFloatDataObject SILProof_TerminalCurrent2_1;
         
-        public EDDFloatDataObject STDCO_TerminalCurrent_1;
         
-        public EDDEnumerated16DataObject SU_DecimalPlacesLevelWithConv_1;
         
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
         
         /// <summary>
         /// This is hidden and not persisted, yet it has a global dependency on the measured

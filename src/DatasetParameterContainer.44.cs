@@ -30,18 +30,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// "SILProof_CurrentDeviation1_1" or "LocalUserLevel". Renaming a field leaves those
         /// strings pointing at the old name, so rename both together.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject SIL_SILProofTestActions_1;
         public EDDFloatDataObject SILProof_TermCurrSimuLevelHighUsedForDep_1;
         public EDDEnumerated16DataObject SILProof_ConfirmLocalTerminalCurrent_1;
         public EDDFloatDataObject SILProof_MeasuredCurrentLowAlarm_1;
-        public EDDBitEnumerated32DataObject SILProof_SILProofStepsDone_1;
-        public EDDEnumerated16DataObject SILProof_CurrentDeviation1_1;
-        public EDDEnumerated16DataObject SILProof_CurrentDeviationPointActual_1;
-        public EDDEnumerated16DataObject SILProof_SILProofStepHelper_1;
         public EDDEnumerated16DataObject STDCO_FailureBehaviorCurrentOut_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLevelWithConv_1;
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
 
         private static DataObjectDecoratorAttributeBase[] SILProof_Level2_1_Attrs()
         {

@@ -4,11 +4,6 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 {
 	#region Fields
 
-	/// <summary>
-	/// LocalUserLevel is an I32 value that is read by the software option dependency and is not
-	/// tied to any HART command shown here.
-	/// </summary>
-	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
 
 	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject HO_ExpandedDeviceType_1;
 
@@ -24,13 +19,10 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 
 	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_Diameter_1;
 
-	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_ApplicationType_1;
 
 	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_OutputMode_1;
 
-	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_CT_ActTable_1;
 
-	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_CstLinType_1;
 
 	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_Full_1;
 
@@ -38,7 +30,6 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 
 	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_LevCorrOffs_1;
 
-	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_CustomUnit_1;
 
 	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_ErrorMode_1;
 
@@ -84,7 +75,6 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 
 	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SMR_SafetyDistance_1;
 
-	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMR_MediumType_1;
 
 	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SMR_TauDamping_1;
 
@@ -100,11 +90,9 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 
 	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMR_TargetingMode_1;
 
-	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject SIL_CRCOperatorCurrent_1;
 
 	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SIL_ConfirmMeasurementSettings_1;
 
-	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SIL_SILProofTestActions_1;
 
 	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SIL_ConfirmApplicationSettings_1;
 
@@ -131,18 +119,9 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 
 	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject STD_ResetWriteProtection_1;
 
-	/// <summary>
-	/// STD_SWOptionActiveOverview_1 is refreshed after both an access code write and a password
-	/// write.
-	/// </summary>
-	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
 	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringPasswordDataObject STD_PasswordEnter_1;
 
-	/// <summary>
-	/// STD_LockingState_1 drives the dependency of the reset code and is re-read after a reset.
-	/// </summary>
-	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringPasswordDataObject STD_PasswordEnterRecovery_1;
 
@@ -166,7 +145,6 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 
 	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject STDCO_MeasuringModeCurrentOutput_1;
 
-	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject STDCO_FailureBehaviorCurrentOut_1;
 
 	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject STDCO_ProcessVariableOutputCurrent_1;
 

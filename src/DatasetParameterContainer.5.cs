@@ -22,10 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         #region Public Data Objects
 
-        /// <summary>
-        /// LocalUserLevel
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
         /// <summary>
         /// DISP_DotMatrixDisplayAvailable_1
@@ -37,45 +33,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public EDDEnumerated8DataObject HBM_BurstTriggerMode_1;
         
-        /// <summary>
-        /// HBM_BurstCommand_1
-        /// </summary>
-        public EDDEnumerated8DataObject HBM_BurstCommand_1;
         
-        /// <summary>
-        /// LE_TotalizerControl_1
-        /// </summary>
-        public EDDEnumerated16DataObject LE_TotalizerControl_1;
         
-        /// <summary>
-        /// LE_ApplicationType_1
-        /// </summary>
-        public EDDEnumerated16DataObject LE_ApplicationType_1;
         
-        /// <summary>
-        /// MDI_ModuleAvailable_3
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_3;
         
-        /// <summary>
-        /// SMR_FoamDetection_1
-        /// </summary>
-        public EDDEnumerated16DataObject SMR_FoamDetection_1;
         
-        /// <summary>
-        /// SMR_BuildUpMonitoring_1
-        /// </summary>
-        public EDDEnumerated16DataObject SMR_BuildUpMonitoring_1;
         
-        /// <summary>
-        /// STD_SWOptionActiveOverview_1
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-        /// <summary>
-        /// STD_LockingState_1
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
 

@@ -27,16 +27,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase 
     {
-        public EDDI32DataObject LocalUserLevel;
         public EDDEnumerated16DataObject Local_LoopCurrentMode_1;
-        public EDDU16DataObject SIL_CRCOperatorCurrent_1;
         public EDDFloatDataObject SILProof_LocalFailureCurrent_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject STDCO_CurrentOutputSimulation_1;
-        public EDDEnumerated16DataObject STDCO_FailureBehaviorCurrentOut_1;
-        public EDDEnumerated16DataObject STDCO_LoopCurrentMode_1;
         public EDDEnumerated16DataObject SPV_ClearEventList_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         private static DataObjectDecorators[] STDCO_LoopCurrentMode_1_Attrs() { return new DataObjectDecorators[] { 
             new CommunicationConfigHARTAttribute(1533), // SymbolId: STDCO_LoopCurrentMode_1

@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Every float parameter here passes 1e-5f to FloatMinMaxRule. Use the same argument
             // for new float parameters so checks behave alike.
             return new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(isReadable:true, isWritable:false, isWritingCommunicationsPathReady:false),
+                new DeviceReadableWritableAttribute(true, false, false),
                 new CommunicationConfigHARTAttribute(503),
                 new ConstantHelpLinkAttribute("SPV_SPDClampingVoltageLowerThreshold_1_1.html"),
                 new ConstantEDDEditDisplayFormatAttribute("6.1f"),
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] SPV_OperationHoursSinceReset_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(isReadable:true, isWritable:false, isWritingCommunicationsPathReady:false),
+                new DeviceReadableWritableAttribute(true, false, false),
                 new CommunicationConfigHARTAttribute(449, true),
                 new ConstantHelpLinkAttribute("SPV_OperationHoursSinceReset_1_1.html"),
                 new ConstantStringDefaultAttribute("              "),
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] SPV_SPDInternalActualTimestamp_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(isReadable:true, isWritable:false, isWritingCommunicationsPathReady:false),
+                new DeviceReadableWritableAttribute(true, false, false),
                 new CommunicationConfigHARTAttribute(500),
                 new ConstantHelpLinkAttribute(""),
                 new ConstraintAttribute(typeof(U32MinMaxRule)),
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] SPV_ClampingVoltagePointerMax_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(isReadable:true, isWritable:false, isWritingCommunicationsPathReady:false),
+                new DeviceReadableWritableAttribute(true, false, false),
                 new CommunicationConfigHARTAttribute(462),
                 new ConstantHelpLinkAttribute("SPV_ClampingVoltagePointerMax_1_1.html"),
                 new ConstantFloatDefaultAttribute(0.0f),
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] SPV_CurrentSysConditionUnion_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(isReadable:true, isWritable:false, isWritingCommunicationsPathReady:false),
+                new DeviceReadableWritableAttribute(true, false, false),
                 new CommunicationConfigHARTAttribute(469),
                 new ConstantHelpLinkAttribute("SPV_CurrentSysConditionUnion_1_1.html"),
                 new ConstantU32DefaultAttribute(0),
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] SPV_DiagnoseListeItemsNeedUpdate_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(isReadable:true, isWritable:false, isWritingCommunicationsPathReady:false),
+                new DeviceReadableWritableAttribute(true, false, false),
                 new CommunicationConfigHARTAttribute(476,true),
                 new ConstantHelpLinkAttribute(""),
                 new ConstraintAttribute(typeof(U32MinMaxRule)),
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] SPV_SPDBaselineBuildProcess_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(isReadable:true, isWritable:false, isWritingCommunicationsPathReady:false),
+                new DeviceReadableWritableAttribute(true, false, false),
                 new CommunicationConfigHARTAttribute(1609, true),
                 new ConstantHelpLinkAttribute("SPV_SPDBaselineBuildProcess_1_1.html"),
                 new ConstantEDDEditDisplayFormatAttribute("6.1f"),
@@ -276,7 +276,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] SPV_ClampingVoltagePointerMin_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(isReadable:true, isWritable:false, isWritingCommunicationsPathReady:false),
+                new DeviceReadableWritableAttribute(true, false, false),
                 new CommunicationConfigHARTAttribute(468),
                 new ConstantHelpLinkAttribute("SPV_ClampingVoltagePointerMin_1_1.html"),
                 new ConstantFloatDefaultAttribute(50.0f),
@@ -321,7 +321,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(),
-                new DeviceReadableWritableAttribute(isReadable:true, isWritable:false, isWritingCommunicationsPathReady:false),
+                new DeviceReadableWritableAttribute(true, false, false),
                 new CommunicationConfigHARTAttribute(1607),
                 new ConstantHelpLinkAttribute(""),
                 new DynamicFloatDefaultAttribute(-40.0f),
@@ -343,7 +343,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] SPV_TemperaturePointerMax_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(isReadable:true, isWritable:false, isWritingCommunicationsPathReady:false),
+                new DeviceReadableWritableAttribute(true, false, false),
                 new CommunicationConfigHARTAttribute(464),
                 new ConstantHelpLinkAttribute("SPV_TemperaturePointerMax_1_1.html"),
                 new DynamicFloatDefaultAttribute(-1000.0f),

@@ -32,16 +32,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         public EDDFloatDataObject SMR_MaxTemperatureOutOfLimit_1;
         public EDDFloatDataObject SMR_MinTemperatureOutOfLimit_1;
         public EDDFloatDataObject SSMR_ElectronicTemperature_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDFloatDataObject SPV_TemperatureUpperRangeLimit_1;
         public EDDFloatDataObject SPV_Temperature_1;
-        public EDDEnumerated16DataObject SPV_SimulationActivation_1;
         public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1;
         public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1;
         public EDDFloatDataObject SPV_TemperatureLowerRangeLimit_1;
         public EDDFloatDataObject SPV_TemperaturePointerMax_1;
         public EDDFloatDataObject SPV_TemperaturePointerMin_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
         public EDDEnumerated16DataObject SU_Temperature_1_Local;
         #region DigitalPowerModuleResources
         /// <summary>

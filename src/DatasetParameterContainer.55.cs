@@ -26,11 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SMR_FillingVelocity_1;
         
-        /// <summary>
-        /// Locking state of the device. The global dependency of each writable parameter below is
-        /// listed against this object, so a parameter's write access follows its value.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Local copy of the velocity unit. It is used by the offline unit dependency declared in

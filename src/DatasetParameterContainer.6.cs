@@ -31,17 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject HBM_BurstTriggerMode_2;
         
-        /// <summary>
-        /// This is the burst command of the second message. The _2 device variables and the trigger
-        /// settings depend on it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject HBM_BurstCommand_2;
         
-        /// <summary>
-        /// LE_TotalizerControl_1 is used only as a dependency input for the burst device variable
-        /// codes.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_TotalizerControl_1;
         
         /// <summary>
         /// LE_ApplicationType_1 is used only as a dependency input for the burst device variable
@@ -55,11 +45,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMR_FoamDetection_1;
         
-        /// <summary>
-        /// SMR_BuildUpMonitoring_1 is used only as a dependency input for the burst device variable
-        /// codes.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMR_BuildUpMonitoring_1;
         
         /// <summary>
         /// This field is listed as a dependency of every burst device variable code. Through it,
@@ -67,11 +52,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-        /// <summary>
-        /// This field is listed as a dependency of every burst setting in this file. A change to it
-        /// therefore triggers a re-evaluation of each of them.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// The code-to-label mapping is shifted by one. BurstDeviceVariableCode2 is labelled "Burst

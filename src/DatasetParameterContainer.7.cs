@@ -1,16 +1,16 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.DataObjects.Rules;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-	using CoDIA.Extension.EDDDataTypes.List;
-	using CoDIA.Extension.Attributes.ExtensionContainer;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.EDDDataTypes.List;
+	using global::CoDIA.Extension.Attributes.ExtensionContainer;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using System.Runtime.ExceptionServices;
 
 	/// <summary>
@@ -25,10 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		#region BurstTriggerMode_2
 
-		/// <summary>
-		/// Defines the burst trigger type, it determines the time of the first trigger of burst message
-		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject HBM_BurstTriggerMode_2 = new EDDEnumerated8DataObject();
 		#endregion
 
 		#region BurstCommand_2
@@ -37,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Dependency declarations refer to this field by the string "HBM_BurstCommand_2", so
 		/// renaming it means updating every DependencyAttribute that lists that name.
 		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject HBM_BurstCommand_2 = new EDDEnumerated8DataObject();
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject HBM_BurstCommand_2;
 
 		/// <summary>
 		/// Builds the decorators for burst command 2. It defaults to 2, and the value is validated
@@ -52,14 +48,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new CommunicationConfigHARTAttribute(1468, 1),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstCommand_2_1.html"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstCommand_2_1.html"),
 				new ConstantU8DefaultAttribute(2),
 				new ConstantEDDEnumeratedListAttribute(burstcmdcodes_enum8_list),
-				new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+				new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBM_BurstCommand_2_GlobalDep), "STD_LockingState_1"),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstCommand_2", "e4cf7c4e-5262-557e-887d-5a71717d8389", "Burst command 2", "Define the HART Cmd to be send in the Burst Message"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstCommandX_TT","c1b36bda-4778-857c-8a4d-559b6b758e97", "Select the HART command that is sent to the HART master", "Define the HART Cmd to be send in the Burst Message"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstCommand_2", "e4cf7c4e-5262-557e-887d-5a71717d8389", "Burst command 2", "Define the HART Cmd to be send in the Burst Message"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstCommandX_TT","c1b36bda-4778-857c-8a4d-559b6b758e97", "Select the HART command that is sent to the HART master", "Define the HART Cmd to be send in the Burst Message"),
 				new UserLevelAttribute(1, 2)
 			};
 		}
@@ -79,14 +75,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new CommunicationConfigHARTAttribute(1467, 1),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstControl_2_1.html"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstControl_2_1.html"),
 				new ConstantU8DefaultAttribute(0),
 				new ConstantEDDEnumeratedListAttribute(burstctrlcodes_enum8_list),
-				new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+				new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBM_BurstControl_2_GlobalDep), "STD_LockingState_1"),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstMode_2", "81784a4e-5262-557e-887d-64716876885e", "Burst mode 2", "Switch the Burst Mode ON/OFF"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstControl_TT","d0a86b86-4778-857c-8a4d-559c738da0a0", "Switch HART burst mode for burst message on", "Switch the Burst Mode ON/OFF"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstMode_2", "81784a4e-5262-557e-887d-64716876885e", "Burst mode 2", "Switch the Burst Mode ON/OFF"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstControl_TT","d0a86b86-4778-857c-8a4d-559c738da0a0", "Switch HART burst mode for burst message on", "Switch the Burst Mode ON/OFF"),
 				new UserLevelAttribute(1, 2)
 			};
 		}
@@ -108,16 +104,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new CommunicationConfigHARTAttribute(1474, 1),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstMaxPeriod_2_1.html"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstMaxPeriod_2_1.html"),
 				new ConstantU32DefaultAttribute(2000),
 				new ConstantRangeAttribute(1u, 3600000u),
 				new ConstantUnitAttribute("DeviceModelResources", "milliSecond_ms", "6e644986-3762-807c-160a-ef201600213b", "ms", "UNIT"),
 				new ConstraintAttribute(typeof(U32MinMaxRule)),
 				new DependencyAttribute(typeof(HBM_BurstMaxPeriod_2_GlobalDep), "HBM_BurstTriggerMode_2","STD_LockingState_1"),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MaxUpdatePeriod", "d4dacce9-c1b6-3f59-7681-6c7c5a7c7984", "Max. update period", "no description available"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstMaxPeriod_TT","e0cdb8ea-96b6-a97e-887d-646d6a6f749c", "Enter the maximum time span between two burst responses of one burst message", "no description available"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MaxUpdatePeriod", "d4dacce9-c1b6-3f59-7681-6c7c5a7c7984", "Max. update period", "no description available"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstMaxPeriod_TT","e0cdb8ea-96b6-a97e-887d-646d6a6f749c", "Enter the maximum time span between two burst responses of one burst message", "no description available"),
 				new UserLevelAttribute(1, 2)
 			};
 		}
@@ -139,15 +135,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new CommunicationConfigHARTAttribute(1469, 1),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstDeviceVariableCode1_2_1.html"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstDeviceVariableCode1_2_1.html"),
 				new ConstantU8DefaultAttribute(0),
 				new DynamicEDDEnumeratedListAttribute(devicevariables_enum8_list),
-				new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+				new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBM_BurstDeviceVariableCode1_2_GlobalDep), "LE_ApplicationType_1","SMR_BuildUpMonitoring_1","HBM_BurstCommand_2","SMR_FoamDetection_1","STD_LockingState_1","STD_SWOptionActiveOverview_1","LE_TotalizerControl_1"),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstVariable_0", "d6a4c101-cff5-98d9-ecb5-e7c9cbafdc7f", "Burst variable 0", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstVariable03_TT","f120c904-dabb-e0e0-c2da-adf59d9f87e8", "For HART command 9 and 33, assign a HART device variable or process variable to burst variable", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstVariable_0", "d6a4c101-cff5-98d9-ecb5-e7c9cbafdc7f", "Burst variable 0", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstVariable03_TT","f120c904-dabb-e0e0-c2da-adf59d9f87e8", "For HART command 9 and 33, assign a HART device variable or process variable to burst variable", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
 				new UserLevelAttribute(1, 2)
 			};
 		}
@@ -166,15 +162,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new CommunicationConfigHARTAttribute(1470, 1),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstDeviceVariableCode2_2_1.html"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstDeviceVariableCode2_2_1.html"),
 				new ConstantU8DefaultAttribute(0),
 				new DynamicEDDEnumeratedListAttribute(devicevariables_enum8_list),
-				new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+				new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBM_BurstDeviceVariableCode2_2_GlobalDep), "LE_ApplicationType_1","SMR_BuildUpMonitoring_1","HBM_BurstCommand_2","SMR_FoamDetection_1","STD_LockingState_1","STD_SWOptionActiveOverview_1","LE_TotalizerControl_1"),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstVariable_1", "d6a4c101-cff5-98d9-ecb5-e7c9cbb0dc80", "Burst variable 1", "Definbes the DV Codes for the Burst Message, if the Cmd include DV"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstVariable03_TT","f120c904-dabb-e0e0-c2da-adf59e9f87e8", "For HART command 9 and 33, assign a HART device variable or process variable to burst variable", "Definbes the DV Codes for the Burst Message, if the Cmd include DV"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstVariable_1", "d6a4c101-cff5-98d9-ecb5-e7c9cbb0dc80", "Burst variable 1", "Definbes the DV Codes for the Burst Message, if the Cmd include DV"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstVariable03_TT","f120c904-dabb-e0e0-c2da-adf59e9f87e8", "For HART command 9 and 33, assign a HART device variable or process variable to burst variable", "Definbes the DV Codes for the Burst Message, if the Cmd include DV"),
 				new UserLevelAttribute(1, 2)
 			};
 		}
@@ -194,15 +190,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new CommunicationConfigHARTAttribute(1472, 1),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstDeviceVariableCode4_2_1.html"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstDeviceVariableCode4_2_1.html"),
 				new ConstantU8DefaultAttribute(0),
 				new DynamicEDDEnumeratedListAttribute(devicevariables_enum8_list),
-				new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+				new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBM_BurstDeviceVariableCode4_2_GlobalDep), "LE_ApplicationType_1","SMR_BuildUpMonitoring_1","HBM_BurstCommand_2","SMR_FoamDetection_1","STD_LockingState_1","STD_SWOptionActiveOverview_1","LE_TotalizerControl_1"),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstVariable_3", "d6a4c101-cff5-98d9-ecb5-e7c9cbb2dc82", "Burst variable 3", "Definbes the DV Codes for the Burst Message, if the Cmd include DV"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstVariable03_TT","f120c904-dabb-e0e0-c2da-adf5a09f87e8", "For HART command 9 and 33, assign a HART device variable or process variable to burst variable", "Definbes the DV Codes for the Burst Message, if the Cmd include DV"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstVariable_3", "d6a4c101-cff5-98d9-ecb5-e7c9cbb2dc82", "Burst variable 3", "Definbes the DV Codes for the Burst Message, if the Cmd include DV"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstVariable03_TT","f120c904-dabb-e0e0-c2da-adf5a09f87e8", "For HART command 9 and 33, assign a HART device variable or process variable to burst variable", "Definbes the DV Codes for the Burst Message, if the Cmd include DV"),
 				new UserLevelAttribute(1, 2)
 			};
 		}
@@ -222,15 +218,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new CommunicationConfigHARTAttribute(1477, 1),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstDeviceVariableCode5_2_1.html"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstDeviceVariableCode5_2_1.html"),
 				new ConstantU8DefaultAttribute(250),
 				new DynamicEDDEnumeratedListAttribute(devicevariables_enum8_list),
-				new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+				new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBM_BurstDeviceVariableCode5_2_GlobalDep), "LE_ApplicationType_1","SMR_BuildUpMonitoring_1","HBM_BurstCommand_2","SMR_FoamDetection_1","STD_LockingState_1","STD_SWOptionActiveOverview_1","LE_TotalizerControl_1"),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstVariable_4", "d6a4c101-cff5-98d9-ecb5-e7c9cbb3dc83", "Burst variable 4", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstVariable47_TT","f120c904-dabb-e0e0-c2da-adf5a1a38be8", "For HART command 33, assign a HART device variable or process variable to burst variable", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstVariable_4", "d6a4c101-cff5-98d9-ecb5-e7c9cbb3dc83", "Burst variable 4", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstVariable47_TT","f120c904-dabb-e0e0-c2da-adf5a1a38be8", "For HART command 33, assign a HART device variable or process variable to burst variable", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
 				new UserLevelAttribute(1, 2)
 			};
 		}
@@ -249,15 +245,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new CommunicationConfigHARTAttribute(1478, 1),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstDeviceVariableCode6_2_1.html"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstDeviceVariableCode6_2_1.html"),
 				new ConstantU8DefaultAttribute(250),
 				new DynamicEDDEnumeratedListAttribute(devicevariables_enum8_list),
-				new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+				new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBM_BurstDeviceVariableCode6_2_GlobalDep), "LE_ApplicationType_1","SMR_BuildUpMonitoring_1","HBM_BurstCommand_2","SMR_FoamDetection_1","STD_LockingState_1","STD_SWOptionActiveOverview_1","LE_TotalizerControl_1"),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstVariable_5", "d6a4c101-cff5-98d9-ecb5-e7c9cbb4dc84", "Burst variable 5", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstVariable47_TT","f120c904-dabb-e0e0-c2da-adf5a2a38be8", "For HART command 33, assign a HART device variable or process variable to burst variable", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstVariable_5", "d6a4c101-cff5-98d9-ecb5-e7c9cbb4dc84", "Burst variable 5", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstVariable47_TT","f120c904-dabb-e0e0-c2da-adf5a2a38be8", "For HART command 33, assign a HART device variable or process variable to burst variable", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
 				new UserLevelAttribute(1, 2)
 			};
 		}
@@ -277,15 +273,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new CommunicationConfigHARTAttribute(1479, 2),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstDeviceVariableCode7_3_1.html"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstDeviceVariableCode7_3_1.html"),
 				new ConstantU8DefaultAttribute(250),
 				new DynamicEDDEnumeratedListAttribute(devicevariables_enum8_list),
-				new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+				new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBM_BurstDeviceVariableCode7_3_GlobalDep), "LE_ApplicationType_1","SMR_BuildUpMonitoring_1","HBM_BurstCommand_3","SMR_FoamDetection_1","STD_LockingState_1","STD_SWOptionActiveOverview_1","LE_TotalizerControl_1"),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstVariable_6", "d6a4c101-cff5-98d9-ecb5-e7c9cbb5dc86", "Burst variable 6", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstVariable47_TT","f120c904-dabb-e0e0-c2da-adf5a3a38ce8", "For HART command 33, assign a HART device variable or process variable to burst variable", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstVariable_6", "d6a4c101-cff5-98d9-ecb5-e7c9cbb5dc86", "Burst variable 6", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstVariable47_TT","f120c904-dabb-e0e0-c2da-adf5a3a38ce8", "For HART command 33, assign a HART device variable or process variable to burst variable", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
 				new UserLevelAttribute(1, 2)
 			};
 		}
@@ -304,15 +300,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new CommunicationConfigHARTAttribute(1480, 1),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstDeviceVariableCode8_2_1.html"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstDeviceVariableCode8_2_1.html"),
 				new ConstantU8DefaultAttribute(250),
 				new DynamicEDDEnumeratedListAttribute(devicevariables_enum8_list),
-				new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+				new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBM_BurstDeviceVariableCode8_2_GlobalDep), "LE_ApplicationType_1","SMR_BuildUpMonitoring_1","HBM_BurstCommand_2","SMR_FoamDetection_1","STD_LockingState_1","STD_SWOptionActiveOverview_1","LE_TotalizerControl_1"),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstVariable_7", "d6a4c101-cff5-98d9-ecb5-e7c9cbb6dc86", "Burst variable 7", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstVariable47_TT","f120c904-dabb-e0e0-c2da-adf5a4a38be8", "For HART command 33, assign a HART device variable or process variable to burst variable", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstVariable_7", "d6a4c101-cff5-98d9-ecb5-e7c9cbb6dc86", "Burst variable 7", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstVariable47_TT","f120c904-dabb-e0e0-c2da-adf5a4a38be8", "For HART command 33, assign a HART device variable or process variable to burst variable", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
 				new UserLevelAttribute(1, 2)
 			};
 		}
@@ -332,15 +328,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new CommunicationConfigHARTAttribute(1473, 2),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstMinPeriod_3_1.html"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstMinPeriod_3_1.html"),
 				new ConstantU32DefaultAttribute(1000),
 				new ConstantRangeAttribute(1u, 3600000u),
 				new ConstantUnitAttribute("DeviceModelResources", "milliSecond_ms", "6e644986-3862-807c-160a-ef280c00213b", "ms", "UNIT"),
 				new ConstraintAttribute(typeof(U32MinMaxRule)),
 				new DependencyAttribute(typeof(HBM_BurstMinPeriod_3_GlobalDep), "STD_LockingState_1"),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MinUpdatePeriod", "d4dacce9-c1b7-3f59-7e77-6c7c62727984", "Min. update period", "no description available"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstMinPeriod_TT","e0cdb8ea-97b6-a97e-887d-64756865749c", "Enter the minimum time span between two burst responses of one burst message", "no description available"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MinUpdatePeriod", "d4dacce9-c1b7-3f59-7e77-6c7c62727984", "Min. update period", "no description available"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstMinPeriod_TT","e0cdb8ea-97b6-a97e-887d-64756865749c", "Enter the minimum time span between two burst responses of one burst message", "no description available"),
 				new UserLevelAttribute(1, 2)
 			};
 		}
@@ -362,16 +358,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new CommunicationConfigHARTAttribute(1476, 2),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstTriggerLevel_3_1.html"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("HBM_BurstTriggerLevel_3_1.html"),
 				new ConstantFloatDefaultAttribute(2E-38f),
 				new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
 				new ConstantEDDEditDisplayFormatAttribute("6.2f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),1E-05f),
 				new DependencyAttribute(typeof(HBM_BurstTriggerLevel_3_GlobalDep), "HBM_BurstCommand_3","HBM_BurstTriggerMode_3","STD_LockingState_1"),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstTriggerLevel", "e9e79ee8-cef7-98d0-becd-c588797f9075", "Burst trigger level", "no description available"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstTriggerLevel_TT","e0a8b103-dcbb-d7b2-dab8-cbf7c1827a9c", "Enter the burst trigger value that determines together with the option selected in  Burst trigger mode  parameter the time of burst message", "no description available"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BurstTriggerLevel", "e9e79ee8-cef7-98d0-becd-c588797f9075", "Burst trigger level", "no description available"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BurstTriggerLevel_TT","e0a8b103-dcbb-d7b2-dab8-cbf7c1827a9c", "Enter the burst trigger value that determines together with the option selected in  Burst trigger mode  parameter the time of burst message", "no description available"),
 				new UserLevelAttribute(1, 2)
 			};
 		}
@@ -383,7 +379,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Named as a dependency of the trigger level, so this field name must match the string
 		/// "HBM_BurstTriggerMode_3".
 		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject HBM_BurstTriggerMode_3 = new EDDEnumerated8DataObject();
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject HBM_BurstTriggerMode_3;
 		#endregion
 
 		#region BurstCommand_3
@@ -391,57 +387,31 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		/// Named as a dependency of the trigger level and of burst variable 6.
 		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject HBM_BurstCommand_3 = new EDDEnumerated8DataObject();
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject HBM_BurstCommand_3;
 		#endregion
 
 		#region TotalizerControl_1
 
-		/// <summary>
-		/// Named in the dependency list of every burst variable, so a change here re-evaluates
-		/// their enumerated lists.
-		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_TotalizerControl_1 = new EDDEnumerated16DataObject();
 		#endregion
 
 		#region ApplicationType_1
 
-		/// <summary>
-		/// Named in the dependency list of every burst variable.
-		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_ApplicationType_1 = new EDDEnumerated16DataObject();
 		#endregion
 
 		#region FoamDetection_1
 
-		/// <summary>
-		/// Named in the dependency list of every burst variable.
-		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMR_FoamDetection_1 = new EDDEnumerated16DataObject();
 		#endregion
 
 		#region BuildUpMonitoring_1
 
-		/// <summary>
-		/// Named in the dependency list of every burst variable.
-		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMR_BuildUpMonitoring_1 = new EDDEnumerated16DataObject();
 		#endregion
 
 		#region SWOptionActiveOverview_1
 
-		/// <summary>
-		/// A 32-bit bit-enumerated object named in the dependency list of every burst variable.
-		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = new EDDBitEnumerated32DataObject();
 		#endregion
 
 		#region LockingState_1
 
-		/// <summary>
-		/// A 16-bit bit-enumerated object named as a dependency by every burst setting in this
-		/// file, so each of them is re-evaluated when it changes.
-		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject();
 		#endregion
 		#endregion
 	}

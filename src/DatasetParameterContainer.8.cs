@@ -19,9 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		public EDDStringASCIIDataObject Tag;
 
-		public EDDEnumerated8DataObject HBM_BurstTriggerMode_3;
 
-		public EDDEnumerated8DataObject HBM_BurstCommand_3;
 
 		/// <summary>
 		/// The LE_, SMR_ and STD_ fields are declared here because their names appear in the
@@ -29,19 +27,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		public EDDEnumerated16DataObject LE_TotalizerControl_1;
 
-		public EDDEnumerated16DataObject LE_ApplicationType_1;
 
-		public EDDEnumerated16DataObject SMR_FoamDetection_1;
 
-		public EDDEnumerated16DataObject SMR_BuildUpMonitoring_1;
 
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-		/// <summary>
-		/// STD_LockingState_1 appears in every dependency list in this part. A change to it
-		/// therefore re-evaluates every burst entry and the process unit tag.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// The trigger mode's allowed values come from a dynamic list, and its dependency class

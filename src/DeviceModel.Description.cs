@@ -23,30 +23,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
     #region Data Objects
-    /// <summary>
-    /// LocalUserLevel is a 32-bit integer while STD_UserLevel_1 is enumerated. Both appear in the
-    /// PLL selector's dependency list, so neither name may change without updating the string lists
-    /// that refer to it.
-    /// </summary>
-    public EDDI32DataObject LocalUserLevel;
-    public EDDU16DataObject HO_ExpandedDeviceType_1;
-    public EDDU8DataObject SMR_NumberOfEchosFound_1;
     public EDDFloatDataObject SMR_EchoJumpDelay_1;
-    public EDDEnumerated16DataObject SMR_ShowPossibleSignalsIn_1;
     public EDDFloatDataObject SMR_EchoLostRecoverDelay_1;
-    public EDDEnumerated16DataObject SMR_SolidDrainingSpeedRange_1;
     public EDDU16DataObject SMR_BuildUpCycleTime_1;
-    public EDDFloatDataObject SMR_EcSmoothingWindowSizeLP_1;
-    public EDDFloatDataObject SMR_EchoHoldDelayFloat_1;
     public EDDEnumerated16DataObject SMR_MTIMode_1;
     public EDDU16DataObject SMR_SensormoduleType_1;
-    public EDDEnumerated16DataObject SMR_MediumType_1;
     public EDDEnumerated16DataObject SMR_RefineMode_1;
-    public EDDEnumerated16DataObject SMR_SolidFillingSpeedRange_1;
-    public EDDU16DataObject SIL_CRCOperatorCurrent_1;
-    public EDDEnumerated16DataObject STD_UserLevel_1;
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    public EDDEnumerated16DataObject SU_Length_1;
     /// <summary>
     /// Each field named here is referenced by string in the dependency and refresh lists below.
     /// Spelling must match exactly.

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute( CommandNumber: (short) 213 ),
+                new CommunicationConfigHARTAttribute( (short) 213 ),
                 new ConstantHelpLinkAttribute( "SMR_FirstEchoSensitivity_1_1.html" ),
                 new ConstantU16DefaultAttribute( DefaultValue: (ushort)616 ),
                 new ConstantEDDEnumeratedListAttribute( lowmediumhigh_enum16_list ),
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute( CommandNumber: (short) 1449 ),
+                new CommunicationConfigHARTAttribute( (short) 1449 ),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute( "SMR_BuildUpThresholdValue_1_1.html" ),
                 new ConstantFloatDefaultAttribute( DefaultValue: 40f ),
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPersistentAttribute(),
-                new DeviceReadableWritableAttribute( ReadDisabled: true, WriteDisabled: false, DefaultEnabled: false ),
+                new DeviceReadableWritableAttribute( true, false, false ),
                 new CommunicationConfigHARTAttribute( CommandNumber: (short) 1346, Subscribe: true ),
                 new ConstantHelpLinkAttribute( "SMR_NotFilteredDistance_1_1.html" ),
                 new DynamicFloatDefaultAttribute( DefaultValue: 0f ),
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute( CommandNumber: (short) 1444 ),
+                new CommunicationConfigHARTAttribute( (short) 1444 ),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute( "SMR_FoamDetectedEventCategory_1_1.html" ),
                 new ConstantU16DefaultAttribute( DefaultValue: (ushort)192 ),
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute( CommandNumber: (short) 1355 ),
+                new CommunicationConfigHARTAttribute( (short) 1355 ),
                 new ConstantHelpLinkAttribute( "" ),
                 new ConstantU16DefaultAttribute( DefaultValue: (ushort)2 ),
                 new ConstantRangeAttribute( MinValue: (ushort) 0, MaxValue: (ushort) 100 ),
@@ -163,8 +163,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute( ReadDisabled: true, WriteDisabled: false, DefaultEnabled: false ),
-                new CommunicationConfigHARTAttribute( CommandNumber: (short) 1612 ),
+                new DeviceReadableWritableAttribute( true, false, false ),
+                new CommunicationConfigHARTAttribute( (short) 1612 ),
                 new ConstantHelpLinkAttribute( "" ),
                 new ConstraintAttribute( typeof( U32MinMaxRule ) ),
                 new ConstantLabelAttribute( "DeviceModelResources", "MeasurementState", "f3c4d8fc-bff9-aba1-c856-7d926d858c8d", "Measurement state", "no description available" ),
@@ -205,9 +205,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPersistentAttribute(),
-                new DeviceReadableWritableAttribute( ReadDisabled: true, WriteDisabled: false, DefaultEnabled: false ),
+                new DeviceReadableWritableAttribute( true, false, false ),
                 new NotPrintableAttribute(),
-                new CommunicationConfigHARTAttribute( CommandNumber: (short) 1427 ),
+                new CommunicationConfigHARTAttribute( (short) 1427 ),
                 new ConstantHelpLinkAttribute( "" ),
                 new ConstantU16DefaultAttribute( DefaultValue: (ushort)32979 ),
                 new ConstantEDDEnumeratedListAttribute( noyes_enum16_list ),
@@ -225,8 +225,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute( ReadDisabled: true, WriteDisabled: false, DefaultEnabled: false ),
-                new CommunicationConfigHARTAttribute( CommandNumber: (short) 1569 ),
+                new DeviceReadableWritableAttribute( true, false, false ),
+                new CommunicationConfigHARTAttribute( (short) 1569 ),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute( "SMR_EchoDistance2_1_1.html" ),
                 new DynamicFloatDefaultAttribute( DefaultValue: 0f ),
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute( CommandNumber: (short) 1643 ),
+                new CommunicationConfigHARTAttribute( (short) 1643 ),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute( "SMR_ShowPossibleSignalsIn_1_1.html" ),
                 new ConstantU16DefaultAttribute( DefaultValue: (ushort)32949 ),
@@ -276,7 +276,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute( CommandNumber: (short) 1384 ),
+                new CommunicationConfigHARTAttribute( (short) 1384 ),
                 new ConstantHelpLinkAttribute( "" ),
                 new ConstantRangeAttribute( MinValue: 0f, MaxValue: 200000f ),
                 new ConstantEDDEditDisplayFormatAttribute( edit: "6.2f" ),
@@ -298,8 +298,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute( ReadDisabled: true, WriteDisabled: false, DefaultEnabled: false ),
-                new CommunicationConfigHARTAttribute( CommandNumber: (short) 1610 ),
+                new DeviceReadableWritableAttribute( true, false, false ),
+                new CommunicationConfigHARTAttribute( (short) 1610 ),
                 new ConstantHelpLinkAttribute( "" ),
                 new ConstantU16DefaultAttribute( DefaultValue: (ushort)33004 ),
                 new ConstantEDDEnumeratedListAttribute( offon_enum16_list ),
@@ -322,7 +322,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPersistentAttribute(),
-                new CommunicationConfigHARTAttribute( CommandNumber: (short) 1359 ),
+                new CommunicationConfigHARTAttribute( (short) 1359 ),
                 new ConstantHelpLinkAttribute( "" ),
                 new ConstantU16DefaultAttribute( DefaultValue: (ushort)32862 ),
                 new ConstantEDDEnumeratedListAttribute( distanceselectionctrl_enum16_withlegend_list ),
@@ -347,7 +347,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute( CommandNumber: (short) 1454 ),
+                new CommunicationConfigHARTAttribute( (short) 1454 ),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute( "SMR_BuildUpEventDiagCategory_1_1.html" ),
                 new ConstantU16DefaultAttribute( DefaultValue: (ushort)191 ),
