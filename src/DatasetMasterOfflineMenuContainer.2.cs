@@ -20,13 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// </summary>
     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
     {
-        /// <summary>
-        /// Passed as the second argument of every UserLevelValidityAttribute built below, next to
-        /// the numeric level of that menu. Because it is static readonly, it can only be assigned
-        /// during type initialization of this partial class. Every attribute array built afterwards
-        /// therefore sees the same value, however many times the factories are called.
-        /// </summary>
-        static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Attributes of signal Offline_MeasurementAdjustmentUnits_HelpArea_457540253_962483123_1

@@ -21,13 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
     {
 
-        /// <summary>
-        /// Shared by every UserLevelValidityAttribute built below as its second argument, while the
-        /// first argument carries the level each menu needs. Because it is static readonly, it can
-        /// only be set by a static initializer or static constructor of this partial class, and it
-        /// is read each time an attribute array is built.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Help area for the burst configuration 1 page. It carries the same label key and

@@ -9,16 +9,16 @@
  */
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Containers;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Containers;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
     /// <summary>
     /// Implements a container base, that represents a menu page.
@@ -31,14 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         
         #region DataObject - Non-announceable - DOI_Parameters_LocalUserLevel - Offline_HartConfiguration20Page_1604232685_282921158_1_Attrs
         
-        /// <summary>
-        /// Parameter path that every UserLevelValidityAttribute in this class compares against. As
-        /// a static readonly field it is assigned once, when the class is first initialised, and
-        /// cannot be reassigned. The Finish page's DependencyAttribute spells the same path as a
-        /// literal rather than using this field, so a rename of the path has to be made in both
-        /// places.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
         
         /// <summary>
         /// Attributes for the top-level configuration page, shown as a plain menu and visible from

@@ -9,7 +9,6 @@
  */
 using System;
 
-using ZenbeFen.Components.CoDIA.DTM_HelperFunctions;
 
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using CoDIA.BasicDataTypes;
@@ -31,11 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 public partial class DatasetMasterOfflineMenuContainer : 
 	HARTOfflineDeviceModelBase
 {
-	/// <summary>
-	/// Passed as the second argument of every UserLevelValidityAttribute below; being static
-	/// readonly, it is fixed once the type is initialised, so all menus use the same value.
-	/// </summary>
-	static readonly string _String_Parameters_LocalUserLevel;
 	/// <summary>
 	/// Advanced settings menu: list-selection layout, read-only access, a constant item list and
 	/// threshold 1 in its user-level rule. ConstantLabelAttribute here and below takes the resource

@@ -51,12 +51,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         #region EDD Generated Code : Menus 
 
         /// <summary>
-        /// Passed as the second argument of every UserLevelValidityAttribute in this part, so all
-        /// the user-level rules below point at one shared string. Because the field is static, that
-        /// string is the same for every instance of the container.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Describes the system unit menu as an ACTION menu with Read access and no constraints,
         /// whose entries come from the nested items type it names. Unlike the EDD menus further
         /// down, it carries no label and no user-level rule.

@@ -589,62 +589,62 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_BinType_Instance_1_SiloCP_Image = new EDDImageDataObject(new AttributesProvider(SensorFMRBasicSettings20_1700469212_1723088262_1_BinType_Instance_1_SiloCP_Image_Attrs));
 		public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_BinType_Instance_1_SolidWorkbenchTest_Image = new EDDImageDataObject(new AttributesProvider(SensorFMRBasicSettings20_1700469212_1723088262_1_BinType_Instance_1_SolidWorkbenchTest_Image_Attrs));
 		public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_BinType_Instance_1_StockpileCP_Image = new EDDImageDataObject(new AttributesProvider(SensorFMRBasicSettings20_1700469212_1723088262_1_BinType_Instance_1_StockpileCP_Image_Attrs));
-		public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_CommonWaterCP_Image = new EDDImageDataObject(new AttributesProvider(SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_CommonWaterCP_Image_Attrs));
-		public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_DosingVesselCP_Image = new EDDImageDataObject(new AttributesProvider(SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_DosingVesselCP_Image_Attrs));
-		public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_LiquidWorkbenchTest_Image = new EDDImageDataObject(new AttributesProvider(SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_LiquidWorkbenchTest_Image_Attrs));
-		public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StirredVesselCP_Image = new EDDImageDataObject(new AttributesProvider(SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StirredVesselCP_Image_Attrs));
-		public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StorageVesselCP_Image = new EDDImageDataObject(new AttributesProvider(SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StorageVesselCP_Image_Attrs));
-		public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_VesselWithAgitatorCP_Image = new EDDImageDataObject(new AttributesProvider(SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_VesselWithAgitatorCP_Image_Attrs));
+		public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_CommonWaterCP_Image = new EDDImageDataObject(new AttributesProvider(DatasetMasterOnlineMenuContainer.SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_CommonWaterCP_Image_Attrs));
+		public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_DosingVesselCP_Image = new EDDImageDataObject(new AttributesProvider(DatasetMasterOnlineMenuContainer.SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_DosingVesselCP_Image_Attrs));
+		public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_LiquidWorkbenchTest_Image = new EDDImageDataObject(new AttributesProvider(DatasetMasterOnlineMenuContainer.SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_LiquidWorkbenchTest_Image_Attrs));
+		public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StirredVesselCP_Image = new EDDImageDataObject(new AttributesProvider(DatasetMasterOnlineMenuContainer.SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StirredVesselCP_Image_Attrs));
+		public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StorageVesselCP_Image = new EDDImageDataObject(new AttributesProvider(DatasetMasterOnlineMenuContainer.SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StorageVesselCP_Image_Attrs));
+		public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_VesselWithAgitatorCP_Image = new EDDImageDataObject(new AttributesProvider(DatasetMasterOnlineMenuContainer.SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_VesselWithAgitatorCP_Image_Attrs));
 		/// <summary>
 		/// Each SPD page that has images owns a plain _Image field, a _Progress_Image field, or
 		/// both. SPDFinish, SPDInformation and SPDBaseline have both.
 		/// </summary>
-		public EDDImageDataObject SPDFinish_1717611987_547247777_1_Image = new EDDImageDataObject(new AttributesProvider(SPDFinish_1717611987_547247777_1_Image_Attrs));
-		public EDDImageDataObject SPDFinish_1717611987_547247777_1_Progress_Image = new EDDImageDataObject(new AttributesProvider(SPDFinish_1717611987_547247777_1_Progress_Image_Attrs));
-		public EDDImageDataObject SPDConfiguration_1743787440_547247777_1_Progress_Image = new EDDImageDataObject(new AttributesProvider(SPDConfiguration_1743787440_547247777_1_Progress_Image_Attrs));
-		public EDDImageDataObject MeasurementAdjustLin_Sphere_1885689179_962483123_1_Image = new EDDImageDataObject(new AttributesProvider(MeasurementAdjustLin_Sphere_1885689179_962483123_1_Image_Attrs));
-		public EDDImageDataObject SPDInformation_1895472939_547247777_1_Image = new EDDImageDataObject(new AttributesProvider(SPDInformation_1895472939_547247777_1_Image_Attrs));
-		public EDDImageDataObject SPDInformation_1895472939_547247777_1_Progress_Image = new EDDImageDataObject(new AttributesProvider(SPDInformation_1895472939_547247777_1_Progress_Image_Attrs));
-		public EDDImageDataObject SPDBaseline_1904843212_547247777_1_Image = new EDDImageDataObject(new AttributesProvider(SPDBaseline_1904843212_547247777_1_Image_Attrs));
-		public EDDImageDataObject SPDBaseline_1904843212_547247777_1_Progress_Image = new EDDImageDataObject(new AttributesProvider(SPDBaseline_1904843212_547247777_1_Progress_Image_Attrs));
-		public EDDImageDataObject HARTOutputSettings_2052310154_962483123_1_Image = new EDDImageDataObject(new AttributesProvider(HARTOutputSettings_2052310154_962483123_1_Image_Attrs));
-		public EDDImageDataObject HARTOutputSettings_2052310154_962483123_1_Progress_Image = new EDDImageDataObject(new AttributesProvider(HARTOutputSettings_2052310154_962483123_1_Progress_Image_Attrs));
+		public EDDImageDataObject SPDFinish_1717611987_547247777_1_Image = new EDDImageDataObject(new AttributesProvider(DatasetMasterOnlineMenuContainer.SPDFinish_1717611987_547247777_1_Image_Attrs));
+		public EDDImageDataObject SPDFinish_1717611987_547247777_1_Progress_Image = new EDDImageDataObject(new AttributesProvider(DatasetMasterOnlineMenuContainer.SPDFinish_1717611987_547247777_1_Progress_Image_Attrs));
+		public EDDImageDataObject SPDConfiguration_1743787440_547247777_1_Progress_Image = new EDDImageDataObject(new AttributesProvider(DatasetMasterOnlineMenuContainer.SPDConfiguration_1743787440_547247777_1_Progress_Image_Attrs));
+		public EDDImageDataObject MeasurementAdjustLin_Sphere_1885689179_962483123_1_Image = new EDDImageDataObject(new AttributesProvider(DatasetMasterOnlineMenuContainer.MeasurementAdjustLin_Sphere_1885689179_962483123_1_Image_Attrs));
+		public EDDImageDataObject SPDInformation_1895472939_547247777_1_Image = new EDDImageDataObject(new AttributesProvider(DatasetMasterOnlineMenuContainer.SPDInformation_1895472939_547247777_1_Image_Attrs));
+		public EDDImageDataObject SPDInformation_1895472939_547247777_1_Progress_Image = new EDDImageDataObject(new AttributesProvider(DatasetMasterOnlineMenuContainer.SPDInformation_1895472939_547247777_1_Progress_Image_Attrs));
+		public EDDImageDataObject SPDBaseline_1904843212_547247777_1_Image = new EDDImageDataObject(new AttributesProvider(DatasetMasterOnlineMenuContainer.SPDBaseline_1904843212_547247777_1_Image_Attrs));
+		public EDDImageDataObject SPDBaseline_1904843212_547247777_1_Progress_Image = new EDDImageDataObject(new AttributesProvider(DatasetMasterOnlineMenuContainer.SPDBaseline_1904843212_547247777_1_Progress_Image_Attrs));
+		public EDDImageDataObject HARTOutputSettings_2052310154_962483123_1_Image = new EDDImageDataObject(new AttributesProvider(DatasetMasterOnlineMenuContainer.HARTOutputSettings_2052310154_962483123_1_Image_Attrs));
+		public EDDImageDataObject HARTOutputSettings_2052310154_962483123_1_Progress_Image = new EDDImageDataObject(new AttributesProvider(DatasetMasterOnlineMenuContainer.HARTOutputSettings_2052310154_962483123_1_Progress_Image_Attrs));
 		/// <summary>
 		/// This is the last image field. After it come 36 more EDDMenuDataObject fields, built
 		/// exactly like the first menu block.
 		/// </summary>
-		public EDDImageDataObject HARTInformationLP_2147143859_962483123_1_Image = new EDDImageDataObject(new AttributesProvider(HARTInformationLP_2147143859_962483123_1_Image_Attrs));
-		public EDDImageDataObject HARTInformationLP_2147143859_962483123_1_Progress_Image = new EDDImageDataObject(new AttributesProvider(HARTInformationLP_2147143859_962483123_1_Progress_Image_Attrs));
+		public EDDImageDataObject HARTInformationLP_2147143859_962483123_1_Image = new EDDImageDataObject(new AttributesProvider(DatasetMasterOnlineMenuContainer.HARTInformationLP_2147143859_962483123_1_Image_Attrs));
+		public EDDImageDataObject HARTInformationLP_2147143859_962483123_1_Progress_Image = new EDDImageDataObject(new AttributesProvider(DatasetMasterOnlineMenuContainer.HARTInformationLP_2147143859_962483123_1_Progress_Image_Attrs));
 		/// <summary>
 		/// Download_Root and Upload_Root lack the Offline_ prefix but are constructed like every
 		/// other menu field. Their names carry no behaviour in this class.
 		/// </summary>
-		public EDDMenuDataObject Download_Root = new EDDMenuDataObject(new AttributesProvider(Download_Root_Attrs));
-		public EDDMenuDataObject Download_Dataset_Restore = new EDDMenuDataObject(new AttributesProvider(Download_Dataset_Restore_Attrs));
+		public EDDMenuDataObject Download_Root = new EDDMenuDataObject(new AttributesProvider(DatasetSessionOfflineMenuContainer.Download_Root_Attrs));
+		public EDDMenuDataObject Download_Dataset_Restore = new EDDMenuDataObject(new AttributesProvider(DatasetSessionOfflineMenuContainer.Download_Dataset_Restore_Attrs));
 		/// <summary>
 		/// Download_Dataset_Restore and this NotSameDevice variant are separate objects with
 		/// separate attribute sets. Choosing between them is not decided anywhere in this class.
 		/// </summary>
-		public EDDMenuDataObject Download_Dataset_Restore_NotSameDevice = new EDDMenuDataObject(new AttributesProvider(Download_Dataset_Restore_NotSameDevice_Attrs));
-		public EDDMenuDataObject Upload_Root = new EDDMenuDataObject(new AttributesProvider(Upload_Root_Attrs));
+		public EDDMenuDataObject Download_Dataset_Restore_NotSameDevice = new EDDMenuDataObject(new AttributesProvider(DatasetSessionOfflineMenuContainer.Download_Dataset_Restore_NotSameDevice_Attrs));
+		public EDDMenuDataObject Upload_Root = new EDDMenuDataObject(new AttributesProvider(DatasetMasterOnlineMenuContainer.Upload_Root_Attrs));
 		/// <summary>
 		/// Names ending in _Menu_Instance_N carry an instance index. Where several indices exist,
 		/// as for HARTBurstMessage (1 to 3) and ModuleInfo (1 to 4), each index is its own field
 		/// and object.
 		/// </summary>
-		public EDDMenuDataObject Supervision_Menu_Instance_1 = new EDDMenuDataObject(new AttributesProvider(Supervision_Menu_Instance_1_Attrs));
-		public EDDMenuDataObject StandardCurrentOutput_Menu_Instance_1 = new EDDMenuDataObject(new AttributesProvider(StandardCurrentOutput_Menu_Instance_1_Attrs));
-		public EDDMenuDataObject Display_Menu_Instance_1 = new EDDMenuDataObject(new AttributesProvider(Display_Menu_Instance_1_Attrs));
-		public EDDMenuDataObject SensorModuleRadar_Menu_Instance_1 = new EDDMenuDataObject(new AttributesProvider(SensorModuleRadar_Menu_Instance_1_Attrs));
+		public EDDMenuDataObject Supervision_Menu_Instance_1 = new EDDMenuDataObject(new AttributesProvider(DatasetMasterOnlineMenuContainer.Supervision_Menu_Instance_1_Attrs));
+		public EDDMenuDataObject StandardCurrentOutput_Menu_Instance_1 = new EDDMenuDataObject(new AttributesProvider(DatasetSessionOfflineMenuContainer.StandardCurrentOutput_Menu_Instance_1_Attrs));
+		public EDDMenuDataObject Display_Menu_Instance_1 = new EDDMenuDataObject(new AttributesProvider(DatasetSessionOfflineMenuContainer.Display_Menu_Instance_1_Attrs));
+		public EDDMenuDataObject SensorModuleRadar_Menu_Instance_1 = new EDDMenuDataObject(new AttributesProvider(DatasetSessionOfflineMenuContainer.SensorModuleRadar_Menu_Instance_1_Attrs));
 		/// <summary>
 		/// The X and Y ArrayElement_1_1 menu fields are a separate pair. No other ArrayElement
 		/// indices are declared here, so only element 1_1 exists as a field.
 		/// </summary>
-		public EDDMenuDataObject SMR_LineMappingX_ArrayElement_1_1_Menu = new EDDMenuDataObject(new AttributesProvider(SMR_LineMappingX_ArrayElement_1_1_Menu_Attrs));
-		public EDDMenuDataObject SMR_LineMappingY_ArrayElement_1_1_Menu = new EDDMenuDataObject(new AttributesProvider(SMR_LineMappingY_ArrayElement_1_1_Menu_Attrs));
-		public EDDMenuDataObject Standard_Menu_Instance_1 = new EDDMenuDataObject(new AttributesProvider(Standard_Menu_Instance_1_Attrs));
-		public EDDMenuDataObject Level_Menu_Instance_1 = new EDDMenuDataObject(new AttributesProvider(Level_Menu_Instance_1_Attrs));
-		public EDDMenuDataObject HARTOutput_Menu_Instance_1 = new EDDMenuDataObject(new AttributesProvider(HARTOutput_Menu_Instance_1_Attrs));
+		public EDDMenuDataObject SMR_LineMappingX_ArrayElement_1_1_Menu = new EDDMenuDataObject(new AttributesProvider(DatasetSessionOfflineMenuContainer.SMR_LineMappingX_ArrayElement_1_1_Menu_Attrs));
+		public EDDMenuDataObject SMR_LineMappingY_ArrayElement_1_1_Menu = new EDDMenuDataObject(new AttributesProvider(DatasetSessionOfflineMenuContainer.SMR_LineMappingY_ArrayElement_1_1_Menu_Attrs));
+		public EDDMenuDataObject Standard_Menu_Instance_1 = new EDDMenuDataObject(new AttributesProvider(DatasetSessionOfflineMenuContainer.Standard_Menu_Instance_1_Attrs));
+		public EDDMenuDataObject Level_Menu_Instance_1 = new EDDMenuDataObject(new AttributesProvider(DatasetSessionOfflineMenuContainer.Level_Menu_Instance_1_Attrs));
+		public EDDMenuDataObject HARTOutput_Menu_Instance_1 = new EDDMenuDataObject(new AttributesProvider(DatasetSessionOfflineMenuContainer.HARTOutput_Menu_Instance_1_Attrs));
 		public EDDMenuDataObject SystemUnit_Menu_Instance_1 = new EDDMenuDataObject(new AttributesProvider(SystemUnit_Menu_Instance_1_Attrs));
 		/// <summary>
 		/// There are three HARTBurstMessage menu instances. Each has its own attribute member, so

@@ -4,7 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineDeviceModelBase
 	{
-		private static readonly System.String _String_Parameters_LocalUserLevel;
 		
 		static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SensorFMREchoTracking20_HelpArea_1329502661_970903210_1_Attrs()
 		{

@@ -16,13 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineDeviceModelBase
 	{
-		/// <summary>
-		/// Every UserLevelValidityAttribute in this class gets this field as its second argument,
-		/// so one change here affects every threshold below. It is static readonly and is not
-		/// initialized at this declaration, so it can only be assigned during type initialization.
-		/// Each array stores the string reference that the field holds when its method runs.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// Sets attributes for the HART output menu: a navigation panel with write access and user

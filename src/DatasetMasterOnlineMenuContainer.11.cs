@@ -46,12 +46,6 @@ using CoDIA.Extension.DataTypes.DeviceParameters.TimeSlot;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase {
         
-        /// <summary>
-        /// Parameter name passed to every user-level attribute in this file. Because it is static
-        /// and readonly, it can only be set where it is declared or in a static constructor of this
-        /// partial class. Changing it changes the reference for every menu below at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// Help page for the solid measurement adjustments menu. Unlike most help pages here, it

@@ -32,7 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
  : HARTOnlineDeviceModelBase
 	{
 // Locallevel :
-private static readonly string _String_Parameters_LocalUserLevel;
 //<AutoGenCode_DEV261887499>
      private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_InSafetyDistancePage_1532443330_1558663853_1_Attrs()
       {

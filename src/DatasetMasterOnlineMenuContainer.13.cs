@@ -20,14 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
         
-        /// <summary>
-        /// This field is static readonly, so only a field initializer or the static constructor of
-        /// this class can assign it. Every UserLevelValidityAttribute below gets it as its second
-        /// argument, so all of these menus check the user level against the same value. The
-        /// dependency lists name the user level separately, as the literal
-        /// "Parameters.LocalUserLevel".
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Builds the help area for the proof-test menu. It has the same six attributes as most

@@ -31,13 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
    public partial class DatasetMasterOnlineMenuContainer:HARTOnlineDeviceModelBase
    {
       #region static attributes for parameter string
-      /// <summary>
-      /// Parameter path passed as the second argument of every UserLevelValidityAttribute in this
-      /// class, so all gates read the same parameter while the first argument carries each entry's
-      /// own level (1, 2 or 3 here). Editing this one string changes the gate of every entry at
-      /// once. Being static readonly, it is assigned once, when the class is initialized.
-      /// </summary>
-      private static readonly string _String_Parameters_LocalUserLevel="Parameters.LocalUserLevel";
       #endregion
       #region AttributListForInterfaceDataObject_Online_FDFMR6xBDiagnosticSettings_1749759851_472995744_1
       /// <summary>

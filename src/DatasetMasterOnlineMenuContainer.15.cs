@@ -20,12 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
-		/// <summary>
-		/// Second argument of every UserLevelValidityAttribute in this class. Each menu pairs its
-		/// own numeric level (1, 2 or 3 here) with this single shared value, so changing the field
-		/// affects every menu at once.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 		
 		#region Menu Global:Application - 'Application'
 		

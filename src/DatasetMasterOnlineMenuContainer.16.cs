@@ -35,13 +35,6 @@ public partial class DatasetMasterOnlineMenuContainer: HARTOnlineDeviceModelBase
 {
 
 /// <summary>
-/// Every UserLevelValidityAttribute in this file receives this field together with its required
-/// level, so all gated menus refer to the same value. Because it is static readonly, only an
-/// initializer or the static constructor can set it. The static constructor runs before the first
-/// static member is used, so the value is fixed before any attribute set is built.
-/// </summary>
-private static readonly string _String_Parameters_LocalUserLevel;
-/// <summary>
 /// Builds the set for the display menu. It is the only menu here whose item list is dynamic and
 /// whose items depend on parameters, which is why it has seven entries where the other labelled
 /// menus have six.

@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// values 5491, 5433, 730, 5489, 5490 and 5492 each pick one liquid vessel picture, and
         /// this standard picture takes 5491.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_CommonWaterCP_Image_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_CommonWaterCP_Image_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Dosing vessel picture for tank type value 5433.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_DosingVesselCP_Image_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_DosingVesselCP_Image_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Liquid workbench picture, selected by tank type value 730. Its file is separate from the
         /// solid workbench file used by the bin-type entry.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_LiquidWorkbenchTest_Image_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_LiquidWorkbenchTest_Image_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Stirred vessel picture, keyed on tank type value 5489.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StirredVesselCP_Image_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StirredVesselCP_Image_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Storage vessel picture for tank type value 5490.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StorageVesselCP_Image_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StorageVesselCP_Image_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// This entry loads the same agitator file as the stirred vessel entry, under value 5492
         /// instead of 5489. Either selection therefore shows that one picture.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_VesselWithAgitatorCP_Image_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_VesselWithAgitatorCP_Image_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// This entry has no visibility list. The picture carries no selection condition, only its
         /// fixed path.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] SPDFinish_1717611987_547247777_1_Image_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] SPDFinish_1717611987_547247777_1_Image_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// all point to the same arrow file. Replacing that one file changes every such step's
         /// indicator at once.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] SPDFinish_1717611987_547247777_1_Progress_Image_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] SPDFinish_1717611987_547247777_1_Progress_Image_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Configuration step progress picture, which shares the arrow file with the other SPD
         /// steps.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] SPDConfiguration_1743787440_547247777_1_Progress_Image_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] SPDConfiguration_1743787440_547247777_1_Progress_Image_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
@@ -341,7 +341,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Fixed picture for the sphere linearization setup. It has no dependency and no visibility
         /// list.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] MeasurementAdjustLin_Sphere_1885689179_962483123_1_Image_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] MeasurementAdjustLin_Sphere_1885689179_962483123_1_Image_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
@@ -352,7 +352,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Information step picture, a fixed path with no condition.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] SPDInformation_1895472939_547247777_1_Image_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] SPDInformation_1895472939_547247777_1_Image_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
@@ -363,7 +363,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Information step progress picture, which shares the arrow file with the other SPD steps.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] SPDInformation_1895472939_547247777_1_Progress_Image_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] SPDInformation_1895472939_547247777_1_Progress_Image_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
@@ -374,7 +374,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Baseline step picture, a fixed path.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] SPDBaseline_1904843212_547247777_1_Image_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] SPDBaseline_1904843212_547247777_1_Image_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
@@ -385,7 +385,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Baseline step progress picture, again the shared arrow file.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] SPDBaseline_1904843212_547247777_1_Progress_Image_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] SPDBaseline_1904843212_547247777_1_Progress_Image_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
@@ -492,7 +492,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Large HART picture for the output settings entry. The same file is reused by the HART
         /// information entry.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] HARTOutputSettings_2052310154_962483123_1_Image_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] HARTOutputSettings_2052310154_962483123_1_Image_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
@@ -503,7 +503,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// HART output progress picture, the second small progress bar file.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] HARTOutputSettings_2052310154_962483123_1_Progress_Image_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] HARTOutputSettings_2052310154_962483123_1_Progress_Image_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
@@ -538,7 +538,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Large HART picture for the information entry, the same file as the output settings
         /// entry.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] HARTInformationLP_2147143859_962483123_1_Image_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] HARTInformationLP_2147143859_962483123_1_Image_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
@@ -549,7 +549,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// HART information progress picture, the second small progress bar file.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] HARTInformationLP_2147143859_962483123_1_Progress_Image_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] HARTInformationLP_2147143859_962483123_1_Progress_Image_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
@@ -564,7 +564,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// dependency attribute names a GlobalDep type but lists no parameters, unlike the image
         /// dependencies above.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] Upload_Root_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] Upload_Root_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),
@@ -580,7 +580,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// the constant list attribute and has no dependency attribute, so this array binds the
         /// list type with no flags and no parameter links.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] Supervision_Menu_Instance_1_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] Supervision_Menu_Instance_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NoConstraintsAttribute(),

@@ -43,11 +43,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
   public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
   {
-    /// <summary>
-    /// Every UserLevelValidityAttribute here and the heartbeat DependencyAttribute reference this
-    /// one path string. Changing it moves all of them to another parameter at once.
-    /// </summary>
-    private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
     
     /// <summary>
     /// Event menu for 941 in Ddl style, returning six entries, with validity level 1. Each call

@@ -22,12 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineDeviceModelBase
     {
         
-        /// <summary>
-        /// Passed as the second argument to every UserLevelValidityAttribute in this class, so all
-        /// pages tie their level number to the same value; since it is static readonly, each array
-        /// built here reads whatever value the type holds at that call.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Tree-style page at user level 1 whose entries come from its own constant items type.

@@ -12,7 +12,6 @@
  */
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using ZenbeFen.Components.CoDIA.EDDDataObjects;
     
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.BasicDataTypes.EDD;
@@ -34,13 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
         /// <summary>
-        /// Passed as the second argument of every UserLevelValidityAttribute in this class, next to
-        /// that menu's level number. Being static readonly, it can only be assigned in a field
-        /// initializer or a static constructor of this class, so every menu built here sees the
-        /// same value.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Attribute set for the password-change screen: Subscreen style, read-write access,
         /// entries from its own nested MenuItemsList, the ChangePassword label and a level number
         /// of 2 checked against the shared user-level field. Like the event logbook, it has no
@@ -55,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Subscreen),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_EHPasswordChange_435533468_589017162_1_MenuItemsList)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_EHPasswordChange_435533468_589017162_1_MenuItemsList)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ChangePassword","bddfdf22-cbd2-6c80-9b94-b1ebd0ad3865", "Change password", "no description available"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
         }
@@ -73,7 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_InfoElectronics_HelpArea_450881352_1400381633_1_MenuItemsList)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_InfoElectronics_HelpArea_450881352_1400381633_1_MenuItemsList)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Electronics","c5ebd823-d2b5-b09b-9659-ad6457484791", "Electronics", "no description available"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel)};
         }
@@ -90,7 +82,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Subscreen),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_InfoElectronics_450881352_1400381633_1_MenuItemsList)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_InfoElectronics_450881352_1400381633_1_MenuItemsList)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Electronics","c5ebd823-d2b5-b09b-9659-ad6457484791", "Electronics", "no description available"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel)};
         }
@@ -108,7 +100,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_MeasurementAdjustmentUnits_HelpArea_457540253_962483123_1_MenuItemsList))};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentUnits_HelpArea_457540253_962483123_1_MenuItemsList))};
         }
         /// <summary>
         /// Units menu in Menu style. It is one of two menus here whose entries come through
@@ -125,8 +117,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_MeasurementAdjustmentUnits_457540253_962483123_1_MenuItemsList), new bool[6]{true, true, true, true, true, true}, new bool[6]{true, true, true, true, true, true}),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_MeasurementAdjustmentUnits_457540253_962483123_1_MenuItemsList_MenuTextDep), new string[] {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentUnits_457540253_962483123_1_MenuItemsList), new bool[6]{true, true, true, true, true, true}, new bool[6]{true, true, true, true, true, true}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_MeasurementAdjustmentUnits_457540253_962483123_1_MenuItemsList_MenuTextDep), new string[] {
                                 "Parameters.LocalUserLevel"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","MeasurementAdjustments","f11e1264-1ffe-07f9-183a-1f745b5c6d7c", "Measurement adjustments", "no description available"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
@@ -145,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_SILApplicationFMRxxB_HelpArea_459704332_1226187659_1_MenuItemsList))};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SILApplicationFMRxxB_HelpArea_459704332_1226187659_1_MenuItemsList))};
         }
         /// <summary>
         /// Confirmation menu in Menu style, with label key Confirmation and level 2. Its entries
@@ -160,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_SILApplicationFMRxxB_459704332_1226187659_1_MenuItemsList)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SILApplicationFMRxxB_459704332_1226187659_1_MenuItemsList)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Confirmation","21bbb3cb-abb1-cfc9-77b6-a9d9baae9dde", "Confirmation", "no description available"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
         }
@@ -177,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_FMRxxBSensor_HelpArea_466773800_87794600_1_MenuItemsList))};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_FMRxxBSensor_HelpArea_466773800_87794600_1_MenuItemsList))};
         }
         /// <summary>
         /// Sensor module menu in Menu style, with label key ModuleSensor, display text "Sensor
@@ -192,7 +184,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_FMRxxBSensor_466773800_87794600_1_MenuItemsList)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_FMRxxBSensor_466773800_87794600_1_MenuItemsList)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ModuleSensor","e9c8adf1-a9b7-921f-3626-376e92738a9e", "Sensor module", "no description available"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
@@ -209,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Subscreen),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_EventLogBook20_467058954_2120827290_1_MenuItemsList)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_EventLogBook20_467058954_2120827290_1_MenuItemsList)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","EventLogbook","f3adae20-7dae-ae8e-a393-846f5e137077", "Event logbook", "no description available"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
@@ -229,11 +221,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Graph),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.SequenceDependencyAttribute("Sequence_FoamDetectionFMR6xB_472995744_1455207745_1_Container", typeof(DatasetMasterOnlineMenuContainer.Online_FoamDetectionFMR6xB_472995744_1455207745_1_SequenceDep), new string[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.SequenceDependencyAttribute("Sequence_FoamDetectionFMR6xB_472995744_1455207745_1_Container", typeof(Online_FoamDetectionFMR6xB_472995744_1455207745_1_SequenceDep), new string[] {
                                 "Parameters.SMR_FoamZeroRelEchoAmplitude_1",
                                 "Parameters.SMR_FoamDetection_1",
                                 "Parameters.Local_AssignHartVariables_1"}),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute("Sequence_FoamDetectionFMR6xB_472995744_1455207745_1_Container", typeof(DatasetMasterOnlineMenuContainer.Online_FoamDetectionFMR6xB_472995744_1455207745_1_MenuItemsList)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute("Sequence_FoamDetectionFMR6xB_472995744_1455207745_1_Container", typeof(Online_FoamDetectionFMR6xB_472995744_1455207745_1_MenuItemsList)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","FoamDetection","27b88bf8-97b4-e7a7-9e58-a3dcbbaaafd2", "Foam detection", "no description available"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
         }
@@ -250,7 +242,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_MeasurementAdjustmentManningPipe_HelpArea_483178500_962483123_1_MenuItemsList)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentManningPipe_HelpArea_483178500_962483123_1_MenuItemsList)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","MeasurementAdjustments","7c9daa14-c1cf-1001-070a-02092f112278", "Measurement adjustments", "no description available"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
         }
@@ -266,7 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_MeasurementAdjustmentManningPipe_483178500_962483123_1_MenuItemsList)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentManningPipe_483178500_962483123_1_MenuItemsList)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","MeasurementAdjustments","7c9daa14-c1cf-1001-070a-02092f112278", "Measurement adjustments", "no description available"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
         }
@@ -283,7 +275,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_HeartbeatFoamDetectionPage_HelpArea_489381056_1311339528_1_MenuItemsList)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatFoamDetectionPage_HelpArea_489381056_1311339528_1_MenuItemsList)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","FoamDetection","0a2bea46-1b13-1010-9b99-c5c9efddbad5", "Foam detection", "no description available"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
@@ -299,7 +291,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Subscreen),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_HeartbeatFoamDetectionPage_489381056_1311339528_1_MenuItemsList)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatFoamDetectionPage_489381056_1311339528_1_MenuItemsList)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","FoamDetection","0a2bea46-1b13-1010-9b99-c5c9efddbad5", "Foam detection", "no description available"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
@@ -315,7 +307,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_MeasurementAdjustmentStandardFormula_HelpArea_490146666_962483123_1_MenuItemsList)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentStandardFormula_HelpArea_490146666_962483123_1_MenuItemsList)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","MeasurementAdjustments","5b7b6904-a6ca-adab-baac-f94b2417210d", "Measurement adjustments", "no description available"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
         }
@@ -332,7 +324,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_MeasurementAdjustmentStandardFormula_490146666_962483123_1_MenuItemsList)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentStandardFormula_490146666_962483123_1_MenuItemsList)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","MeasurementAdjustments","5b7b6904-a6ca-adab-baac-f94b2417210d", "Measurement adjustments", "no description available"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
         }
@@ -348,7 +340,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_DeviceManagement20_HelpArea_493499730_1088404693_1_MenuItemsList)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_DeviceManagement20_HelpArea_493499730_1088404693_1_MenuItemsList)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","DeviceManagement","162549fe-d8b5-9dcf-8d5e-94c1b4a69ccd", "Device management", "no description available"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
@@ -364,7 +356,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Subscreen),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_DeviceManagement20_493499730_1088404693_1_MenuItemsList)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_DeviceManagement20_493499730_1088404693_1_MenuItemsList)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","DeviceManagement","162549fe-d8b5-9dcf-8d5e-94c1b4a69ccd", "Device management", "no description available"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
@@ -379,7 +371,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_SPDActivationDeactivation_HelpArea_496190816_547247777_1_MenuItemsList))};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SPDActivationDeactivation_HelpArea_496190816_547247777_1_MenuItemsList))};
         }
         /// <summary>
         /// Activation/deactivation menu in Menu style, with label key ActivateDeactivate, display
@@ -394,7 +386,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite), 
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_SPDActivationDeactivation_496190816_547247777_1_MenuItemsList)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SPDActivationDeactivation_496190816_547247777_1_MenuItemsList)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ActivateDeactivate","1b00eb47-fa2b-04f1-06f7-47150de6d6d5", "Activate/Deactivate", "no description available"),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
         }

@@ -26,7 +26,6 @@ using CoDIA.Extension.Services;
 using CoDIA.Infrastructure;
 
 
-using ZenbeFen.Components.CoDIA.Workspace.DatasetMaster_Online;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
@@ -35,12 +34,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		
 		
-		/// <summary>
-		/// Parameter path passed to every UserLevelValidityAttribute in this class, so all menus
-		/// here are checked against the same parameter; changing the text moves every menu to a
-		/// different parameter at once.
-		/// </summary>
-		static string _String_Parameters_LocalUserLevel="Parameters.LocalUserLevel";
 		
 		
 		/// <summary>

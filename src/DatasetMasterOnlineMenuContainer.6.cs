@@ -29,12 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineDeviceModelBase
 	{
 
-		/// <summary>
-		/// Name passed to every UserLevelValidityAttribute below, so all nodes check against the
-		/// same value. Being static readonly, it can only be assigned by a field initializer or a
-		/// static constructor of this class.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// Compare submenu, available from user level 1. The label arguments are the resource set,

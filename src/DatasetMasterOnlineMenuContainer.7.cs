@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineDeviceModelBase
     {
         
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Gets the decorator attributes of the menu.

@@ -9,7 +9,6 @@
  * level parameter.
  */
 using System.ComponentModel;
-using System.Windows.Forms;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
@@ -47,12 +46,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
 	{
 
-		/// <summary>
-		/// Parameter path passed to every UserLevelValidityAttribute below, so all entries read the
-		/// same parameter. The proof test dependency writes the same path as a literal string, so a
-		/// rename must change both places or they will point at different parameters.
-		/// </summary>
-		static readonly string _String_Parameters_LocalUserLevel = @"Parameters.LocalUserLevel";
 
 		/// <summary>
 		/// Label: 'Monitoring'

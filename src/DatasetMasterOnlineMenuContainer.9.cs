@@ -34,14 +34,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
 
-        /// <summary>
-        /// Passed as the second argument to every UserLevelValidityAttribute below, so all menus
-        /// share one user-level source. Because it is static readonly, it can only be assigned in a
-        /// static initializer or static constructor of this partial class. Each attribute array is
-        /// built when its method runs, so the array gets whatever value the field holds at that
-        /// moment.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         private static DataObjectDecoratorAttributeBase[] Online_Record_BurstMessage_2014114509_1074035405_1_Attrs()
         {

@@ -23,13 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
         
-        /// <summary>
-        /// Parameter name passed as the second argument to every UserLevelValidityAttribute below.
-        /// All level-gated pages are therefore checked against the same parameter, and changing
-        /// this one field moves the condition for all of them at once. Because the field is static
-        /// readonly, it is set once for the type and then only read by the attribute factories.
-        /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Attributes for the root panel page that shows the device image; its items come from

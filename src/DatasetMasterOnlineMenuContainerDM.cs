@@ -21,13 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
     {
         /// <summary>
-        /// Passed as the second argument to every UserLevelValidityAttribute in this file, together
-        /// with that menu's numeric level (1 or 2), so all user-level checks here are tied to this
-        /// one field. Being static readonly, it can be assigned only in a field initializer or a
-        /// static constructor, and it is then the same for every menu.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Describes the "Finish" container that ends SIL locking, at user level 2. It is the only
         /// menu here built with DynamicEDDMenuValueListAttribute, and the only one with a
         /// DependencyAttribute. That attribute names its menu-text dependency type and lists

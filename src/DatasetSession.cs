@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>
     /// This container contains all data items for the offline device model dataset (template file).
     /// </summary>
-    public class UpDownloadOfflineDeviceModelDatasetSession : UpDownloadDatasetOfflineMenuContainer {
+    public class UpDownloadOfflineDeviceModelDatasetSession : DatasetSessionOfflineMenuContainer {
         
         #region Fields
         

@@ -62,12 +62,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
         /// <summary>
-        /// Passed as the second argument to every UserLevelValidityAttribute in this class, so all
-        /// user-level checks here read this one value. Being static readonly, it can only be set by
-        /// a static initializer or a static constructor of the class.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// System unit window menu. It sets the pattern shared by the next eight methods:
         /// NoConstraintsAttribute, WINDOW style, OFFLINE access and a constant item list. It has no
         /// label and no user-level attribute, so nothing in this array limits it by user level.

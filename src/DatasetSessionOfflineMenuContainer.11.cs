@@ -896,44 +896,44 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_BinType_Instance_1_StockpileCP_Image = new EDDImageDataObject(SensorFMRBasicSettings20_1700469212_1723088262_1_BinType_Instance_1_StockpileCP_Image_Attrs);
 
-        public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_CommonWaterCP_Image = new EDDImageDataObject(SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_CommonWaterCP_Image_Attrs);
+        public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_CommonWaterCP_Image = new EDDImageDataObject(DatasetSessionOnlineMenuContainer.SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_CommonWaterCP_Image_Attrs);
 
-        public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_DosingVesselCP_Image = new EDDImageDataObject(SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_DosingVesselCP_Image_Attrs);
+        public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_DosingVesselCP_Image = new EDDImageDataObject(DatasetSessionOnlineMenuContainer.SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_DosingVesselCP_Image_Attrs);
 
-        public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_LiquidWorkbenchTest_Image = new EDDImageDataObject(SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_LiquidWorkbenchTest_Image_Attrs);
+        public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_LiquidWorkbenchTest_Image = new EDDImageDataObject(DatasetSessionOnlineMenuContainer.SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_LiquidWorkbenchTest_Image_Attrs);
 
-        public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StirredVesselCP_Image = new EDDImageDataObject(SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StirredVesselCP_Image_Attrs);
+        public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StirredVesselCP_Image = new EDDImageDataObject(DatasetSessionOnlineMenuContainer.SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StirredVesselCP_Image_Attrs);
 
-        public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StorageVesselCP_Image = new EDDImageDataObject(SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StorageVesselCP_Image_Attrs);
+        public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StorageVesselCP_Image = new EDDImageDataObject(DatasetSessionOnlineMenuContainer.SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StorageVesselCP_Image_Attrs);
 
-        public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_VesselWithAgitatorCP_Image = new EDDImageDataObject(SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_VesselWithAgitatorCP_Image_Attrs);
+        public EDDImageDataObject SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_VesselWithAgitatorCP_Image = new EDDImageDataObject(DatasetSessionOnlineMenuContainer.SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_VesselWithAgitatorCP_Image_Attrs);
 
-        public EDDImageDataObject SPDFinish_1717611987_547247777_1_Image = new EDDImageDataObject(SPDFinish_1717611987_547247777_1_Image_Attrs);
+        public EDDImageDataObject SPDFinish_1717611987_547247777_1_Image = new EDDImageDataObject(DatasetSessionOnlineMenuContainer.SPDFinish_1717611987_547247777_1_Image_Attrs);
 
-        public EDDImageDataObject SPDFinish_1717611987_547247777_1_Progress_Image = new EDDImageDataObject(SPDFinish_1717611987_547247777_1_Progress_Image_Attrs);
+        public EDDImageDataObject SPDFinish_1717611987_547247777_1_Progress_Image = new EDDImageDataObject(DatasetSessionOnlineMenuContainer.SPDFinish_1717611987_547247777_1_Progress_Image_Attrs);
 
-        public EDDImageDataObject SPDConfiguration_1743787440_547247777_1_Progress_Image = new EDDImageDataObject(SPDConfiguration_1743787440_547247777_1_Progress_Image_Attrs);
+        public EDDImageDataObject SPDConfiguration_1743787440_547247777_1_Progress_Image = new EDDImageDataObject(DatasetSessionOnlineMenuContainer.SPDConfiguration_1743787440_547247777_1_Progress_Image_Attrs);
 
-        public EDDImageDataObject MeasurementAdjustLin_Sphere_1885689179_962483123_1_Image = new EDDImageDataObject(MeasurementAdjustLin_Sphere_1885689179_962483123_1_Image_Attrs);
+        public EDDImageDataObject MeasurementAdjustLin_Sphere_1885689179_962483123_1_Image = new EDDImageDataObject(DatasetSessionOnlineMenuContainer.MeasurementAdjustLin_Sphere_1885689179_962483123_1_Image_Attrs);
 
-        public EDDImageDataObject SPDInformation_1895472939_547247777_1_Image = new EDDImageDataObject(SPDInformation_1895472939_547247777_1_Image_Attrs);
+        public EDDImageDataObject SPDInformation_1895472939_547247777_1_Image = new EDDImageDataObject(DatasetSessionOnlineMenuContainer.SPDInformation_1895472939_547247777_1_Image_Attrs);
 
-        public EDDImageDataObject SPDInformation_1895472939_547247777_1_Progress_Image = new EDDImageDataObject(SPDInformation_1895472939_547247777_1_Progress_Image_Attrs);
+        public EDDImageDataObject SPDInformation_1895472939_547247777_1_Progress_Image = new EDDImageDataObject(DatasetSessionOnlineMenuContainer.SPDInformation_1895472939_547247777_1_Progress_Image_Attrs);
 
-        public EDDImageDataObject SPDBaseline_1904843212_547247777_1_Image = new EDDImageDataObject(SPDBaseline_1904843212_547247777_1_Image_Attrs);
+        public EDDImageDataObject SPDBaseline_1904843212_547247777_1_Image = new EDDImageDataObject(DatasetSessionOnlineMenuContainer.SPDBaseline_1904843212_547247777_1_Image_Attrs);
 
-        public EDDImageDataObject SPDBaseline_1904843212_547247777_1_Progress_Image = new EDDImageDataObject(SPDBaseline_1904843212_547247777_1_Progress_Image_Attrs);
+        public EDDImageDataObject SPDBaseline_1904843212_547247777_1_Progress_Image = new EDDImageDataObject(DatasetSessionOnlineMenuContainer.SPDBaseline_1904843212_547247777_1_Progress_Image_Attrs);
 
-        public EDDImageDataObject HARTOutputSettings_2052310154_962483123_1_Image = new EDDImageDataObject(HARTOutputSettings_2052310154_962483123_1_Image_Attrs);
+        public EDDImageDataObject HARTOutputSettings_2052310154_962483123_1_Image = new EDDImageDataObject(DatasetSessionOnlineMenuContainer.HARTOutputSettings_2052310154_962483123_1_Image_Attrs);
 
-        public EDDImageDataObject HARTOutputSettings_2052310154_962483123_1_Progress_Image = new EDDImageDataObject(HARTOutputSettings_2052310154_962483123_1_Progress_Image_Attrs);
+        public EDDImageDataObject HARTOutputSettings_2052310154_962483123_1_Progress_Image = new EDDImageDataObject(DatasetSessionOnlineMenuContainer.HARTOutputSettings_2052310154_962483123_1_Progress_Image_Attrs);
 
         /// <summary>
         /// The last image fields: HARTInformationLP's page and Progress images.
         /// </summary>
-        public EDDImageDataObject HARTInformationLP_2147143859_962483123_1_Image = new EDDImageDataObject(HARTInformationLP_2147143859_962483123_1_Image_Attrs);
+        public EDDImageDataObject HARTInformationLP_2147143859_962483123_1_Image = new EDDImageDataObject(DatasetSessionOnlineMenuContainer.HARTInformationLP_2147143859_962483123_1_Image_Attrs);
 
-        public EDDImageDataObject HARTInformationLP_2147143859_962483123_1_Progress_Image = new EDDImageDataObject(HARTInformationLP_2147143859_962483123_1_Progress_Image_Attrs);
+        public EDDImageDataObject HARTInformationLP_2147143859_962483123_1_Progress_Image = new EDDImageDataObject(DatasetSessionOnlineMenuContainer.HARTInformationLP_2147143859_962483123_1_Progress_Image_Attrs);
 
         /// <summary>
         /// Menu objects resume after the image block. Download_Root and Upload_Root carry no
@@ -950,13 +950,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         public EDDMenuDataObject Download_Dataset_Restore_NotSameDevice = new EDDMenuDataObject(Download_Dataset_Restore_NotSameDevice_Attrs);
 
-        public EDDMenuDataObject Upload_Root = new EDDMenuDataObject(Upload_Root_Attrs);
+        public EDDMenuDataObject Upload_Root = new EDDMenuDataObject(DatasetSessionOnlineMenuContainer.Upload_Root_Attrs);
 
         /// <summary>
         /// The numbered _Menu_Instance_ fields start here. The number is part of the name, and each
         /// instance has its own attribute member.
         /// </summary>
-        public EDDMenuDataObject Supervision_Menu_Instance_1 = new EDDMenuDataObject(Supervision_Menu_Instance_1_Attrs);
+        public EDDMenuDataObject Supervision_Menu_Instance_1 = new EDDMenuDataObject(DatasetSessionOnlineMenuContainer.Supervision_Menu_Instance_1_Attrs);
 
         public EDDMenuDataObject StandardCurrentOutput_Menu_Instance_1 = new EDDMenuDataObject(StandardCurrentOutput_Menu_Instance_1_Attrs);
 

@@ -22,13 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
-        /// <summary>
-        /// Passed as the second argument to every UserLevelValidityAttribute below, after the
-        /// required level. Because it is static readonly, only a static initializer or static
-        /// constructor of this class can assign it, and that runs before any of these static
-        /// methods can be called.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Attributes for the help page that belongs to the measurement adjustment units menu

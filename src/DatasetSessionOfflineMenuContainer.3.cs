@@ -20,12 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
     {
-        /// <summary>
-        /// Second argument of every UserLevelValidityAttribute in this file, so all thresholds are
-        /// checked against the same source. Being static readonly, it can only be given a value by
-        /// its own initializer or by a static constructor of this class.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Display-style menu at user level 1. It uses the same "MeasurementAdjustments" resource

@@ -41,13 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public
 	partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase		
 	{
-		/// <summary>
-		/// Every UserLevelValidityAttribute in this file takes this value as its second argument,
-		/// so all page level rules are tied to it. Being static readonly, it can be assigned only
-		/// in a static initializer or static constructor, so every array built afterwards sees that
-		/// same value.
-		/// </summary>
-		private static readonly String _String_Parameters_LocalUserLevel;
 		#region Dataset offline menus having HELPAREA component
 
 		/// <summary>

@@ -17,12 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineSessionBase {
 
         /// <summary>
-        /// Passed as the second argument to every UserLevelValidityAttribute below, beside each
-        /// page's fixed minimum level. It is a single static field, so whatever it holds applies to
-        /// the visibility of all pages at once.
-        /// </summary>
-        static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Help area for the echo tracking page. Its style is passed as the literal string HELPPAGE
         /// instead of an EnumMenuStyle value, so the compiler does not catch a misspelling there,
         /// and every help area in this file must use exactly the same text.

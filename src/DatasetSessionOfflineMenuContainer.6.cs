@@ -13,13 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineSessionBase
     {
         
-        /// <summary>
-        /// Passed as the second argument to every UserLevelValidityAttribute, so all user-level
-        /// rules in this class read the same value. Because it is static readonly, it can be set
-        /// only in a static field initializer or a static constructor, and that happens before any
-        /// of these methods runs.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Configuration page shown as a SUBMENU with read access and user level 1. Its label

@@ -22,14 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase {
         
         #region 'Offline' - Method:'Menu Bar'
-        /// <summary>
-        /// Passed as the second argument of every UserLevelValidityAttribute below, so one value
-        /// governs the user-level check of all menus, while the first argument sets each menu's own
-        /// level (1 or 2 here). Because it is static readonly, it can be assigned only in a static
-        /// initializer or static constructor of this class. It therefore holds one value for the
-        /// life of the type, and changing it affects every menu at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
                 #region Offline_SensorFMRAdvancedSettings20_1939756671_1103316216_1 menu
                 /// <summary>

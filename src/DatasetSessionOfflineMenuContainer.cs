@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// assigned before any of these arrays is built; changing it moves the gate for every page
 		/// at once.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
+		private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 
 		/// <summary>
 		/// Root page of the offline view, styled as an implicit help menu with read access. It

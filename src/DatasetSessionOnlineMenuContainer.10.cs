@@ -34,13 +34,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase	{
         /// <summary>
-        /// Passed as the second argument of every UserLevelValidityAttribute in this part of the
-        /// class, so all gated menus here are checked against one shared value. Because the field
-        /// is static readonly, only a field initializer or the static constructor can assign it;
-        /// none of these factory methods can.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
-        /// <summary>
         /// Builds the attributes for the HART output entry, which is styled as a SEPARATOR rather
         /// than a submenu and passes level 1. Its items come from a fixed list type through
         /// ConstantEDDMenuValueListAttribute, so nothing in this array makes the item set depend on

@@ -20,12 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOnlineMenuContainer
         : HARTOnlineSessionBase
     {
-        /// <summary>
-        /// Every UserLevelValidityAttribute in this part of the class is handed this one field, so
-        /// its value governs the level check of all these menus at once. Being static readonly, it
-        /// can be set only by its initializer or a static constructor.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Help area for the solid measurement adjustment page. Like the output settings and

@@ -11,29 +11,24 @@
  */
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	using CoDIA.Extension;
-	using CoDIA.Extension.BasicDataTypes;
-	using CoDIA.Extension.DataTypes;
-	using CoDIA.Extension.EDDDataTypes;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.DataObjects;
-	using CoDIA.Services;
-	using CoDIA.Extension.Services;
+	using global::CoDIA.Extension;
+	using global::CoDIA.Extension.BasicDataTypes;
+	using global::CoDIA.Extension.DataTypes;
+	using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects;
+	using global::CoDIA.Services;
+	using global::CoDIA.Extension.Services;
 	using System;
 	
 	
 	public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineSessionBase {
-		/// <summary>
-		/// Parameter path that every UserLevelValidityAttribute in this class is checked against;
-		/// changing it moves the user level check of every entry here to another parameter at once.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 		
 		/// <summary>
 		/// Attributes for the safety distance entry, shown as a read-only method page at user level

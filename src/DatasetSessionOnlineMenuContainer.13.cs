@@ -14,13 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineSessionBase
 {
 
-	/// <summary>
-	/// Initialized to null and passed as the second argument of every UserLevelValidityAttribute
-	/// built here, next to a first argument of 1 or 2, so a change to it reaches all menus at once.
-	/// The dependency lists of the proof-test and finish menus name the Parameters.LocalUserLevel
-	/// path as a literal string instead, so this field has no effect on them.
-	/// </summary>
-	private static readonly global::System.String _String_Parameters_LocalUserLevel = null;
 	
 	/// <summary>
 	/// Help page for the proof-test message menu below. Its style is given as the string "HELPPAGE"
@@ -32,12 +25,12 @@ public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension
 	{ 
 		// Every call allocates both a new array and new attribute objects, so callers never share
 		// instances between calls.
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
-			new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SILProofFMRxxBProcedureA_HelpArea_1613996762_229517754_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ProofTest", "38c383d3-a8c0-7fa7-92d7-e612cb9a86ba", "Proof test", "no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2 ,_String_Parameters_LocalUserLevel)
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+			new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SILProofFMRxxBProcedureA_HelpArea_1613996762_229517754_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ProofTest", "38c383d3-a8c0-7fa7-92d7-e612cb9a86ba", "Proof test", "no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2 ,_String_Parameters_LocalUserLevel)
 	};
 	}
 	/// <summary>
@@ -51,16 +44,16 @@ public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension
 	{ 
 		// The dependency paths in this array are plain strings, so the compiler will not catch a
 		// renamed parameter. They must be edited by hand to match the parameter names.
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_Message),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Online_SILProofFMRxxBProcedureA_1613996762_229517754_1_MenuItemsList), new Boolean[] {true, true, true, true, true, true, true, true, true, true, true}, new Boolean[] {true, true, true, true, true, true, true, true, true, true, true}),
-			new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_SILProofFMRxxBProcedureA_1613996762_229517754_1_MenuItemsList_MenuTextDep),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_Message),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Online_SILProofFMRxxBProcedureA_1613996762_229517754_1_MenuItemsList), new Boolean[] {true, true, true, true, true, true, true, true, true, true, true}, new Boolean[] {true, true, true, true, true, true, true, true, true, true, true}),
+			new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_SILProofFMRxxBProcedureA_1613996762_229517754_1_MenuItemsList_MenuTextDep),
 				new String[] { "Parameters.SILProof_CurrentDeviation1_1"
 				, "Parameters.LocalUserLevel"
 				}), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ProofTest", "38c383d3-a8c0-7fa7-92d7-e612cb9a86ba", "Proof test", "no description available"),
-			new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2 ,_String_Parameters_LocalUserLevel)
+			new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2 ,_String_Parameters_LocalUserLevel)
 	};
 	}
 	/// <summary>
@@ -75,14 +68,14 @@ public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension
 	{ 
 		// The sequence-dependency attribute in this array comes before the item list that names
 		// the same container.
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_Procedure),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_Procedure),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
 			new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.SequenceDependencyAttribute("Sequence_BuildUpDetectionFMR6xB_1622710952_1455207745_1_Container", typeof(Online_BuildUpDetectionFMR6xB_1622710952_1455207745_1_SequenceDep), new global::System.String[]{"Parameters.SMR_BuildUpMinIncoupling_1", "Parameters.SMR_BuildUpMonitoring_1", "Parameters.Local_AssignHartVariables_1"}),
-			new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute("Sequence_BuildUpDetectionFMR6xB_1622710952_1455207745_1_Container",typeof(Online_BuildUpDetectionFMR6xB_1622710952_1455207745_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BuildUpDetection", "1c201467-0bf5-2f94-a5c3-990288aa8fc2", "Buildup detection", "no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2 ,_String_Parameters_LocalUserLevel)
+			new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute("Sequence_BuildUpDetectionFMR6xB_1622710952_1455207745_1_Container",typeof(Online_BuildUpDetectionFMR6xB_1622710952_1455207745_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BuildUpDetection", "1c201467-0bf5-2f94-a5c3-990288aa8fc2", "Buildup detection", "no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2 ,_String_Parameters_LocalUserLevel)
 	};
 	}
 	/// <summary>
@@ -94,12 +87,12 @@ public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension
 	{ 
 		// There is no DependencyAttribute, so nothing in this array ties the item list to a
 		// parameter value.
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_SubMenu),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_ActualDiagnostic20_1632636299_1816647027_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ActiveDiagnostics", "282a476a-c5b0-9be0-995b-9ca9c4a4afd4", "Active diagnostics", "no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_SubMenu),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_ActualDiagnostic20_1632636299_1816647027_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ActiveDiagnostics", "282a476a-c5b0-9be0-995b-9ca9c4a4afd4", "Active diagnostics", "no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
 	};
 	}
 	/// <summary>
@@ -109,12 +102,12 @@ public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension
 	/// </summary>
 	private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_MinMaxValues20_1634642811_1816647027_1_Attrs()
 	{ 
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_SubMenu),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_MinMaxValues20_1634642811_1816647027_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MinimumMaximumValuesX", "641c1d71-a5bb-869c-897c-b2c9be9ad7e1", "Minimum/maximum values", "no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_SubMenu),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_MinMaxValues20_1634642811_1816647027_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MinimumMaximumValuesX", "641c1d71-a5bb-869c-897c-b2c9be9ad7e1", "Minimum/maximum values", "no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
 	};
 	}
 	/// <summary>
@@ -123,12 +116,12 @@ public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension
 	/// </summary>
 	private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_BluetoothCommPage20_HelpArea_1669750565_897496333_1_Attrs()
 	{ 
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
-			new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_BluetoothCommPage20_HelpArea_1669750565_897496333_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BluetoothConfiguration", "1c1e3562-345a-0c20-3099-b2dca9b189cb", "Bluetooth configuration", "no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+			new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_BluetoothCommPage20_HelpArea_1669750565_897496333_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BluetoothConfiguration", "1c1e3562-345a-0c20-3099-b2dca9b189cb", "Bluetooth configuration", "no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
 	};
 	}
 	/// <summary>
@@ -139,12 +132,12 @@ public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension
 	{ 
 		// Apart from the style, this array matches its help-page companion except for the list
 		// type.
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_Collection),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
-			new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_BluetoothCommPage20_1669750565_897496333_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BluetoothConfiguration", "1c1e3562-345a-0c20-3099-b2dca9b189cb", "Bluetooth configuration", "no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_Collection),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+			new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_BluetoothCommPage20_1669750565_897496333_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BluetoothConfiguration", "1c1e3562-345a-0c20-3099-b2dca9b189cb", "Bluetooth configuration", "no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
 	};
 	}
 	/// <summary>
@@ -155,11 +148,11 @@ public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension
 	private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_BuildUpDetectionFMR6xPage2_HelpArea_1685442248_1622710952_1_Attrs()
 	{ 
 		// With only four entries, the array gives this menu no label and no user-level entry.
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
-			new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_BuildUpDetectionFMR6xPage2_HelpArea_1685442248_1622710952_1_MenuItemsList))
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+			new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_BuildUpDetectionFMR6xPage2_HelpArea_1685442248_1622710952_1_MenuItemsList))
 	};
 	}
 	/// <summary>
@@ -172,12 +165,12 @@ public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension
 	{ 
 		// The item list is constant, unlike the proof-test message, which uses a dynamic list with
 		// dependencies.
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_Message),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
-			new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_BuildUpDetectionFMR6xPage2_1685442248_1622710952_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticSettings", "16342057-08d5-f600-d9f5-094b46ccaff5", "Diagnostic settings", "no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2 ,_String_Parameters_LocalUserLevel)
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_Message),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+			new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_BuildUpDetectionFMR6xPage2_1685442248_1622710952_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticSettings", "16342057-08d5-f600-d9f5-094b46ccaff5", "Diagnostic settings", "no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2 ,_String_Parameters_LocalUserLevel)
 	};
 	}
 	/// <summary>
@@ -186,12 +179,12 @@ public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension
 	/// </summary>
 	private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SensorFMRBasicSettings20_HelpArea_1700469212_1723088262_1_Attrs()
 	{ 
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
-			new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SensorFMRBasicSettings20_HelpArea_1700469212_1723088262_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BasicSettings", "2c270d46-0436-aea0-ce96-dcb9a4b568c0", "Basic settings", "no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+			new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SensorFMRBasicSettings20_HelpArea_1700469212_1723088262_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BasicSettings", "2c270d46-0436-aea0-ce96-dcb9a4b568c0", "Basic settings", "no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
 	};
 	}
 	/// <summary>
@@ -202,12 +195,12 @@ public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension
 	private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SensorFMRBasicSettings20_1700469212_1723088262_1_Attrs()
 	{ 
 		// Only the style and list type differ from the help-page companion above.
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_Collection),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
-			new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SensorFMRBasicSettings20_1700469212_1723088262_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BasicSettings", "2c270d46-0436-aea0-ce96-dcb9a4b568c0", "Basic settings", "no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_Collection),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+			new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SensorFMRBasicSettings20_1700469212_1723088262_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BasicSettings", "2c270d46-0436-aea0-ce96-dcb9a4b568c0", "Basic settings", "no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
 	};
 	}
 	/// <summary>
@@ -220,16 +213,16 @@ public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension
 	{ 
 		// If positions are added or removed, both Boolean arrays here must change together,
 		// because they are written identically.
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_SubMenu),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Online_Guidance20_1710040011_0_1_MenuItemsList), new Boolean[] {true, false, false, false, true, true}, new Boolean[] {true, false, false, false, true, true}),
-			new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_Guidance20_1710040011_0_1_MenuItemsList_GlobalDep),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_SubMenu),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Online_Guidance20_1710040011_0_1_MenuItemsList), new Boolean[] {true, false, false, false, true, true}, new Boolean[] {true, false, false, false, true, true}),
+			new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_Guidance20_1710040011_0_1_MenuItemsList_GlobalDep),
 				new String[] { "Parameters.STD_SWOptionActiveOverview_1"
 				, "Parameters.STD_SWOptionEnabledOverview_1"
 				}), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Guidance", "427557c1-6874-756e-5544-043123d2d122", "Guidance", "no description available"),
-			new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
+			new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
 	};
 	}
 	/// <summary>
@@ -238,11 +231,11 @@ public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension
 	/// </summary>
 	private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SPDFinish_HelpArea_1717611987_547247777_1_Attrs()
 	{ 
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
-			new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SPDFinish_HelpArea_1717611987_547247777_1_MenuItemsList))
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+			new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SPDFinish_HelpArea_1717611987_547247777_1_MenuItemsList))
 	};
 	}
 	/// <summary>
@@ -253,15 +246,15 @@ public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension
 	private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SPDFinish_1717611987_547247777_1_Attrs()
 	{ 
 		// LocalUserLevel is the only parameter path this menu's dependency names.
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_Message),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Online_SPDFinish_1717611987_547247777_1_MenuItemsList), new Boolean[] {true, true}, new Boolean[] {true, true}),
-			new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_SPDFinish_1717611987_547247777_1_MenuItemsList_MenuTextDep),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_Message),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Online_SPDFinish_1717611987_547247777_1_MenuItemsList), new Boolean[] {true, true}, new Boolean[] {true, true}),
+			new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_SPDFinish_1717611987_547247777_1_MenuItemsList_MenuTextDep),
 				new String[] { "Parameters.LocalUserLevel"
 				}), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Finish", "464d4280-3653-2612-332d-6da59a7c69f7", "Finish", "no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2 ,_String_Parameters_LocalUserLevel)
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2 ,_String_Parameters_LocalUserLevel)
 	};
 	}
 /// <summary>
@@ -272,12 +265,12 @@ public partial class DatasetSessionOnlineMenuContainer : global::CoDIA.Extension
 private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_HBBuildUpDetecPage_HelpArea_1719260424_201067784_1_Attrs()
 	{ 
 		// The style string and access here match every other help page in this part.
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
-			new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_HBBuildUpDetecPage_HelpArea_1719260424_201067784_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BuildUpDetection", "2a49b512-c9e4-aa8d-a55b-98d6aeab91c9", "Buildup detection", "no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+			new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_HBBuildUpDetecPage_HelpArea_1719260424_201067784_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BuildUpDetection", "2a49b512-c9e4-aa8d-a55b-98d6aeab91c9", "Buildup detection", "no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
 	};
 	}
 	/// <summary>
@@ -288,12 +281,12 @@ private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObje
 	{ 
 		// The item list is constant, so this collection has no sequence or container link like the
 		// procedure menu.
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_Collection),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
-			new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_HBBuildUpDetecPage_1719260424_201067784_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BuildUpDetection", "2a49b512-c9e4-aa8d-a55b-98d6aeab91c9", "Buildup detection", "no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_Collection),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+			new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_HBBuildUpDetecPage_1719260424_201067784_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BuildUpDetection", "2a49b512-c9e4-aa8d-a55b-98d6aeab91c9", "Buildup detection", "no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
 	};
 	}
 	/// <summary>
@@ -304,12 +297,12 @@ private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObje
 	{ 
 		// Keep the identifier string as it is; it differs from the collection's and separates the
 		// two basic-settings labels.
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_SubMenu),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
-			new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SensorFMRBasicSettings20_1723088262_1103316216_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BasicSettings", "2a27103f-0236-a9a4-ce96-dcb9a4b568ba", "Basic settings", "no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_SubMenu),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+			new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SensorFMRBasicSettings20_1723088262_1103316216_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BasicSettings", "2a27103f-0236-a9a4-ce96-dcb9a4b568ba", "Basic settings", "no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
 	};
 	}
 	/// <summary>
@@ -318,12 +311,12 @@ private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObje
 	private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_MeasuringUnits_1733238842_1968627009_1_Attrs()
 	{ 
 		// Like the other plain submenus, it has no dependency attribute.
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_SubMenu),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_MeasuringUnits_1733238842_1968627009_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MeasuringUnits", "e0ebf621-a2b8-a897-8c93-a8dbcf41567e", "Measuring units", "no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_SubMenu),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_MeasuringUnits_1733238842_1968627009_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MeasuringUnits", "e0ebf621-a2b8-a897-8c93-a8dbcf41567e", "Measuring units", "no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1 ,_String_Parameters_LocalUserLevel)
 	};
 	}
 	/// <summary>
@@ -333,11 +326,11 @@ private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObje
 	private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SPDConfiguration_HelpArea_1743787440_547247777_1_Attrs()
 	{ 
 		// Only four attributes are built, matching the other label-less help pages.
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
-			new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SPDConfiguration_HelpArea_1743787440_547247777_1_MenuItemsList))
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+			new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SPDConfiguration_HelpArea_1743787440_547247777_1_MenuItemsList))
 	};
 	}
 	/// <summary>
@@ -347,12 +340,12 @@ private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObje
 	private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SPDConfiguration_1743787440_547247777_1_Attrs()
 	{ 
 		// The label uses the Configuration key, with the same text as its displayed name.
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_Message),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
-			new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SPDConfiguration_1743787440_547247777_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Configuration", "b6f9e722-d6e2-9981-6993-a1dacc3f4e94", "Configuration", "no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2 ,_String_Parameters_LocalUserLevel)
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EMS_Message),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+			new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SPDConfiguration_1743787440_547247777_1_MenuItemsList)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Configuration", "b6f9e722-d6e2-9981-6993-a1dacc3f4e94", "Configuration", "no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2 ,_String_Parameters_LocalUserLevel)
 	};
 	}
 	/// <summary>
@@ -362,11 +355,11 @@ private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObje
 	private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_FDFMR6xBDiagnosticSettings_HelpArea_1749759851_472995744_1_Attrs()
 	{ 
 		// No label and no user-level entry are attached, so this help page carries neither.
-		return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
+		return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
-		new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
-			new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_FDFMR6xBDiagnosticSettings_HelpArea_1749759851_472995744_1_MenuItemsList))
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute("HELPPAGE"),
+		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.EMMA_Readable),
+			new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_FDFMR6xBDiagnosticSettings_HelpArea_1749759851_472995744_1_MenuItemsList))
 	};
 	}
 };

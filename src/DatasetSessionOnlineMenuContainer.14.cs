@@ -37,10 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase
     {
-        /// <summary>
-        /// Private variable containing the corresponding string from the string tables of the DD.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Generated from Menu FDFMR6xBDiagnosticSettings_1749759851_472995744_1

@@ -30,14 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase
     {
-        /// <summary>
-        /// Every UserLevelValidityAttribute below takes this value as its second argument, beside
-        /// the numeric level. Because the field is static readonly, only a static initializer or
-        /// static constructor of this class can assign it, and its value is fixed once the type is
-        /// initialised. All sixteen menus that set a level therefore carry the same value, so a
-        /// change to it affects every one of them together, not one menu alone.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// I: the decotator array declaration of the container MenuItem  Online_SensorFMRAdvancedSettings20_1939756671_1103316216_1_MenuItemsList

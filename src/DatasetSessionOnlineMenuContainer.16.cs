@@ -22,13 +22,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
 	public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase { 
-		/// <summary>
-		/// Every UserLevelValidityAttribute below takes this field as its second argument, so all
-		/// menus check their level against one shared value. Because it is static readonly, only a
-		/// field initializer or the static constructor of this partial class can set it, and
-		/// setting it there changes the level source for every menu at once.
-		/// </summary>
-		private static readonly String _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// This display menu is the only menu here whose item list is dynamic rather than constant.

@@ -30,11 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase
     {
-        /// <summary>
-        /// Every UserLevelValidityAttribute in this class takes this one static field as its second
-        /// argument, so changing it affects the user-level check of every menu entry below at once.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         #region Menu attributes
 

@@ -160,7 +160,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         /// standard-tank SVG. The tank suffixes used in this class are 5433, 5489, 5490, 5491, 5492
         /// and 730.
         /// </summary>
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_CommonWaterCP_Image_Attrs()
+        internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_CommonWaterCP_Image_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
@@ -174,7 +174,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         /// liquid-tank images. Nothing else in the method differs from its siblings beyond the file
         /// name.
         /// </summary>
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_DosingVesselCP_Image_Attrs()
+        internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_DosingVesselCP_Image_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
@@ -188,7 +188,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         /// counterpart uses 734 on the bin-type parameter. Because the parameter paths differ, the
         /// two bindings stay separate strings even though both are workbench images.
         /// </summary>
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_LiquidWorkbenchTest_Image_Attrs()
+        internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_LiquidWorkbenchTest_Image_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
@@ -203,7 +203,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         /// there. Changing this file name therefore changes the picture for one tank-type suffix
         /// only, and the other keeps the old file unless it is edited too.
         /// </summary>
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StirredVesselCP_Image_Attrs()
+        internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StirredVesselCP_Image_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
@@ -216,7 +216,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         /// The storage-vessel image is bound to suffix 5490 and uses 2_4_LiquiTankTypeStorage.svg.
         /// The structure is identical to the other tank-type image methods.
         /// </summary>
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StorageVesselCP_Image_Attrs()
+        internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_StorageVesselCP_Image_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
@@ -229,7 +229,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         /// This method uses the same SVG as the stirred-vessel method but is bound to suffix 5492
         /// instead of 5489. Keep the two in mind together whenever the agitator image is replaced.
         /// </summary>
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_VesselWithAgitatorCP_Image_Attrs()
+        internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SensorFMRBasicSettings20_1700469212_1723088262_1_TankType_Instance_1_VesselWithAgitatorCP_Image_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
@@ -242,7 +242,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         /// The SPDFinish page image carries only a constant path, with no visibility or dependency
         /// attribute. Nothing in this array ties the image to any parameter value.
         /// </summary>
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SPDFinish_1717611987_547247777_1_Image_Attrs()
+        internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SPDFinish_1717611987_547247777_1_Image_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
@@ -253,7 +253,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         /// 5Arrow1.png is the progress image for every SPD page in this class: Finish,
         /// Configuration, Information and Baseline. Replacing the file changes all four.
         /// </summary>
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SPDFinish_1717611987_547247777_1_Progress_Image_Attrs()
+        internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SPDFinish_1717611987_547247777_1_Progress_Image_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
@@ -264,7 +264,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         /// The SPDConfiguration page has a progress image in this class but no page image method.
         /// Its array holds the shared 5Arrow1.png path and nothing else.
         /// </summary>
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SPDConfiguration_1743787440_547247777_1_Progress_Image_Attrs()
+        internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SPDConfiguration_1743787440_547247777_1_Progress_Image_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
@@ -337,7 +337,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         /// 2_8_SetupLinSphereOrHoriCylind.svg. This page has no progress image method in this
         /// class.
         /// </summary>
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] MeasurementAdjustLin_Sphere_1885689179_962483123_1_Image_Attrs()
+        internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] MeasurementAdjustLin_Sphere_1885689179_962483123_1_Image_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
@@ -349,7 +349,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         /// SPDFinish image only in the symbol part, "Warning_medium_TEST" against
         /// "Check_mediumTEST", and that inconsistent spelling must be matched exactly.
         /// </summary>
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SPDInformation_1895472939_547247777_1_Image_Attrs()
+        internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SPDInformation_1895472939_547247777_1_Image_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
@@ -360,7 +360,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         /// This is the same 5Arrow1.png constant path as the other SPD progress images. Changing it
         /// here alone would make this page differ from its siblings.
         /// </summary>
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SPDInformation_1895472939_547247777_1_Progress_Image_Attrs()
+        internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SPDInformation_1895472939_547247777_1_Progress_Image_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
@@ -371,7 +371,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         /// The baseline page image is the constant Commissioning_Current_Voltage_Baseline.svg, with
         /// no parameter binding.
         /// </summary>
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SPDBaseline_1904843212_547247777_1_Image_Attrs()
+        internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SPDBaseline_1904843212_547247777_1_Image_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
@@ -381,7 +381,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         /// <summary>
         /// The baseline page shares the SPD progress image, 5Arrow1.png, as a constant path.
         /// </summary>
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SPDBaseline_1904843212_547247777_1_Progress_Image_Attrs()
+        internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SPDBaseline_1904843212_547247777_1_Progress_Image_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
@@ -491,7 +491,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         /// Big_HART.svg is the page image for both HART pages here, output settings and
         /// information. It is constant in both, with no binding.
         /// </summary>
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HARTOutputSettings_2052310154_962483123_1_Image_Attrs()
+        internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HARTOutputSettings_2052310154_962483123_1_Image_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
@@ -502,7 +502,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         /// The HART output settings page uses the shared ProgressBar2Small.png constant progress
         /// image.
         /// </summary>
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HARTOutputSettings_2052310154_962483123_1_Progress_Image_Attrs()
+        internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HARTOutputSettings_2052310154_962483123_1_Progress_Image_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
@@ -535,7 +535,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         /// The HART information page uses the same constant Big_HART.svg page image as HART output
         /// settings.
         /// </summary>
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HARTInformationLP_2147143859_962483123_1_Image_Attrs()
+        internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HARTInformationLP_2147143859_962483123_1_Image_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
@@ -546,7 +546,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         /// The HART information page uses the shared ProgressBar2Small.png, matching HART output
         /// settings, so both HART pages show the same progress image.
         /// </summary>
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HARTInformationLP_2147143859_962483123_1_Progress_Image_Attrs()
+        internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HARTInformationLP_2147143859_962483123_1_Progress_Image_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
@@ -561,7 +561,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         /// entries, all true. No entry is treated differently from another by this setting, and the
         /// count is written out literally rather than computed.
         /// </summary>
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Upload_Root_Attrs()
+        internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Upload_Root_Attrs()
         {
             // The style comes before the access, the item list and the dependency. This order is
             // kept the same in the supervision menu array below.
@@ -597,7 +597,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
         /// DependencyAttribute. As a result, nothing in this array links its items to a dependency
         /// type.
         /// </summary>
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Supervision_Menu_Instance_1_Attrs()
+        internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Supervision_Menu_Instance_1_Attrs()
         {
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),

@@ -21,12 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase
     {
         
-        /// <summary>
-        /// Path of the parameter that every UserLevelValidityAttribute here is built with. The
-        /// Heartbeat dependency list spells the same path as a literal, so renaming the parameter
-        /// means changing both places.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
         
 
         

@@ -36,13 +36,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         : HARTOnlineSessionBase
     {
         /// <summary>
-        /// Parameter path passed to every UserLevelValidityAttribute in this class, so all menus
-        /// check against the same user level value. Editing this one string moves the check for all
-        /// of them at once. One dependency further down spells the same path out as a literal, so a
-        /// rename has to be made in both places.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
-        /// <summary>
         /// Returns a new array on every call, so a caller that changes its result doesn't affect
         /// later calls. The Geolocation menu is a plain MENU style entry whose items come from a
         /// constant list type. It needs user level 1, the lower of the two levels used in this

@@ -21,13 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase
     {
 
-    /// <summary>
-    /// Passed as the second argument to every UserLevelValidityAttribute below, so all pages check
-    /// their level against the same value; the dependency on the Measurement adjustments page names
-    /// the matching "Parameters.LocalUserLevel" path as a plain string, so renaming one does not
-    /// rename the other.
-    /// </summary>
-    private static readonly global::System.String _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Change password page, a PANEL with a fixed item list and user level 2; it has no

@@ -26,16 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 	public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase 
 	{
 		#region Constant strings
-		/// <summary>
-		/// Builds, with one static method per menu entry, the fixed set of decorator attributes for
-		/// this HART online session class. Every array starts with an EDDMenuConstraintAttribute,
-		/// then sets a style, read-only access and the list type whose items the menu holds, and
-		/// usually adds a resource label and a user level condition. Most menus come as a pair, a
-		/// help page method and a main method, with the same name suffix and matching label and
-		/// level. Each call allocates a new array and new attributes. The static field is the
-		/// shared second argument of every UserLevelValidityAttribute here.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 		#endregion
 
    		#region Static methods

@@ -42,13 +42,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase
     {
         
-        /// <summary>
-        /// Shared second argument of every UserLevelValidityAttribute in this class, so one change
-        /// here alters the visibility rule of all these pages at once. As a static readonly field,
-        /// it can only be assigned in a static initializer or the static constructor of this
-        /// partial class.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Finish page at the end of SIL locking, and the one page here whose entries are not a
@@ -67,7 +60,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             new Boolean[] {
                                 true, true}, new Boolean[] {
                                 true, true}),
-                    new DependencyAttribute(typeof(Online_EndOfSILLocking_724061741_1226187659_1_MenuItemsList_MenuTextDep), 
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_EndOfSILLocking_724061741_1226187659_1_MenuItemsList_MenuTextDep), 
                             new String[] {
                             "Parameters.LocalUserLevel"}),
                     new ConstantLabelAttribute("DeviceModelResources", "Finish", "c3e8ec1d-d1a7-3f2d-1315-214e40224a85", "Finish", "no description available"),

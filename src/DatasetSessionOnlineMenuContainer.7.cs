@@ -27,12 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase
 	{
 		/// <summary>
-		/// Passed as the second argument of every UserLevelValidityAttribute here, next to the
-		/// numeric level, so all gated menus read one common value. Being static readonly, it can
-		/// only be assigned by a field initializer or the static constructor.
-		/// </summary>
-		private static readonly String _String_Parameters_LocalUserLevel;
-		/// <summary>
 		/// The numeric argument of UserLevelValidityAttribute sets the threshold, and this table
 		/// linearization wizard sits at level 1. The item list comes from the nested MenuItemsList
 		/// type, so adding or removing entries is done there, not in this array.
@@ -44,8 +38,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// easy to spot when the methods are compared.
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentsLin_Table_851396787_962483123_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "87a3c811-b729-15f4-1214-ef15311d424d", "Measurement adjustments", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -61,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute("HELPPAGE"),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentRectangularISO1438Weir_HelpArea_878005024_962483123_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "008e8aba-8780-3942-3d44-6092b8a6bc02", "Measurement adjustments", "no description available"),
 				new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
@@ -77,8 +71,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// each carry their own GUID under the same "MeasurementAdjustments" key.
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentRectangularISO1438Weir_878005024_962483123_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "008e8aba-8780-3942-3d44-6092b8a6bc02", "Measurement adjustments", "no description available"),
 				new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
@@ -94,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute("HELPPAGE"),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_SILChecksumComparison_HelpArea_878202117_1226187659_1_MenuItemsList))
 			};
 		}
@@ -108,8 +102,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// sequence of wizard pages.
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_SILChecksumComparison_878202117_1226187659_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Preparation", "fbbcb3f1-99ed-a1c8-a5c4-bbd4bcbab6d0", "Preparation", "no description available"),
 				new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
@@ -124,7 +118,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute("HELPPAGE"),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_MesurementAdjustmentsLin_Cylindrical_HelpArea_897297325_962483123_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "78869cf6-a7bf-93bb-cda8-e548291106f1", "Measurement adjustments", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -138,8 +132,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_MesurementAdjustmentsLin_Cylindrical_897297325_962483123_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "78869cf6-a7bf-93bb-cda8-e548291106f1", "Measurement adjustments", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -154,8 +148,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// name, so renaming the method leaves the displayed text unchanged.
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Screen),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Screen),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_BluetoothCommunication20_897496333_430835855_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "BluetoothConfiguration", "18fe285e-070d-0955-112f-5d3e464688d9", "Bluetooth configuration", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -170,7 +164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute("HELPPAGE"),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_EndOfPSSILProofTest_HelpArea_931149067_229517754_1_MenuItemsList))
 			};
 		}
@@ -182,8 +176,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_EndOfPSSILProofTest_931149067_229517754_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Finish", "b9b9def8-bce1-e9e2-a416-185a461b254a", "Finish", "no description available"),
 				new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
@@ -198,7 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute("HELPPAGE"),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationPage20_HelpArea_938324485_1482992356_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "SimulationX", "d2d0deeb-a4e7-9aac-a48b-9ed359434549", "Simulation", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -212,8 +206,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Dialog),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Dialog),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationPage20_938324485_1482992356_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "SimulationX", "d2d0deeb-a4e7-9aac-a48b-9ed359434549", "Simulation", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -228,7 +222,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute("HELPPAGE"),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentPalmerBowlusFlume_HelpArea_938370522_962483123_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "425e87ca-90d0-799c-abb6-a7d936170d4c", "Measurement adjustments", "no description available"),
 				new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
@@ -242,8 +236,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentPalmerBowlusFlume_938370522_962483123_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "425e87ca-90d0-799c-abb6-a7d936170d4c", "Measurement adjustments", "no description available"),
 				new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
@@ -258,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute("HELPPAGE"),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_Information20_HelpArea_946001879_617190973_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "InformationX", "b3b8dce3-a4b2-ada4-8529-3a6291537f97", "Information", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -272,8 +266,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Dialog),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Dialog),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_Information20_946001879_617190973_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "InformationX", "b3b8dce3-a4b2-ada4-8529-3a6291537f97", "Information", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -289,8 +283,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// available". The default text keeps its "@1" marker exactly as written.
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Tabular),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Tabular),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_Record_ENPDeviceOrderCodeAPS_1747325428_946001879_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "ExtendedOrderCodeX", "f8d5c905-92f3-96bc-988f-cdd79ec9c4d9", "Extended order code @1", "Record")
 			};
@@ -310,8 +304,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
 				new NotPrintableAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SequenceEditor),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SequenceEditor),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 				new SequenceDependencyAttribute("Sequence_Commissioning20_962483123_1710040011_1_Container", typeof(Online_Commissioning20_962483123_1710040011_1_SequenceDep), "Parameters.STDCO_LoopCurrentMode_1", "Parameters.Local_LoopCurrentMode_1", "Parameters.STD_LockingState_1", "Parameters.HO_DeviceID_1", "Parameters.SMR_MediumType_1", "Parameters.LE_ApplicationType_1", "Parameters.LE_CstLinType_1", "Parameters.SMR_LevelDistanceCorrect_1", "Parameters.Local_DoYouNeedALinearizedVariable_1", "Parameters.Local_SelectedDistance4_1", "Parameters.Local_SelectedDistance3_1", "Parameters.SMR_CurrSelectedEchoDistance_1", "Parameters.Local_SelectedDistance2_1", "Parameters.SMR_MappingRecordingStatus_1", "Parameters.Local_SelectedDistance1_1", "Parameters.Local_IsLevelUnknown_1", "Parameters.Local_IsDistanceUnknown_1", "Parameters.Local_CommissioningStepHelper_1", "Parameters.SMR_DistanceSelectionCtrl_1", "Parameters.Local_SelectedDistance5_1", "Parameters.SMR_ShowPossibleSignalsIn_1", "Parameters.SPV_CurrentSysConditionUnion_1", "Parameters.LE_FlowLinearizationType_1", "Parameters.LE_FlumeType_1", "Parameters.LE_FlowActivation_1", "Parameters.LE_FlowActivationState_1", "Parameters.LE_WeirType_1", "Parameters.LE_CT_ActTable_1", "Parameters.SMR_RefCurveSaveCtrl_1", "Parameters.STD_MessageFlag_1", "Parameters.SMR_RefCurveSaveStatus_1", "Parameters.STD_UserLevel_1", "Parameters.Local_MessageFlagHelper_1", "Parameters.Local_AssignHartVariables_1"),
 				new DynamicEDDMenuValueListAttribute("Sequence_Commissioning20_962483123_1710040011_1_Container", typeof(Online_Commissioning20_962483123_1710040011_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Commissioning", "c3ecafe9-c7b0-b89e-9a85-a6dfbe41418b", "Commissioning", "no description available"),
@@ -326,8 +320,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentMappingActive_965257568_962483123_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "638e9f09-a2e2-c0a2-0e0b-ec3748ea0f42", "Measurement adjustments", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -343,8 +337,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// made in each method separately, because no shared helper builds these arrays.
 			return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Screen),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Screen),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_SensorFMREchoEvaluation20_970903210_1939756671_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "EchoEvaluation", "1525045b-0a28-1f0c-a6b5-bce5a5928bcd", "Echo evaluation", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)

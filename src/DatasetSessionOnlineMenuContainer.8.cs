@@ -378,11 +378,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 										new UserLevelValidityAttribute((Int64) 1, _String_Parameters_LocalUserLevel)
 									};
         }
-        /// <summary>
-        /// Shared by every UserLevelValidityAttribute built above, so all the level checks read the
-        /// same value. It is static and readonly, so it can only be set in a static initializer or
-        /// constructor, and every factory method sees the same value.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
     }
 }

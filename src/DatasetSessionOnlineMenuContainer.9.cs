@@ -20,13 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase
     {
-        /// <summary>
-        /// Passed as the second argument to every UserLevelValidityAttribute in this file, so all
-        /// user level checks here refer to this one string. Because it is static readonly, it can
-        /// only be set by a static field initializer or a static constructor of this partial class,
-        /// and it must be set before any of these methods run, or the attributes receive null.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         private static DataObjectDecoratorAttributeBase[] Online_Record_BurstMessage_2014114509_1074035405_1_Attrs()
         {

@@ -11,21 +11,21 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	using System;
-	using CoDIA.Extension.DataTypes;
-	using CoDIA.Extension.EDDDataTypes;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Enums;
-	using CoDIA.Extension.Frameworks.DataObjects.Item.Constraints;
-	using CoDIA.Extension.Frameworks.DataObjects.Item.Constraints.Prototypes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Enums;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.TypeDescriptors;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.DataTypes;
+	using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Enums;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Item.Constraints;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Item.Constraints.Prototypes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Enums;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.TypeDescriptors;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies;
 	///<summary>
 	///<para>full path: 641 hart.ddf.DDFDigines.DS_6998583.deviceMenu.DeviceModel.DatasetSessionOnlineMenuContainer.Online</para>
 	///<para>menu item type: Container</para>
@@ -33,15 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	///</summary>
 	public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase
 	{
-		/// <summary>
-		/// Computed once, during static initialization of the class, by resolving the EDD
-		/// constraint manager from the IoC container and evaluating the expression with a null
-		/// argument. Every UserLevelValidityAttribute below receives this same string. As a static
-		/// readonly field it is never recomputed, so a later change in what the expression would
-		/// yield is not seen here. If the container cannot supply the manager, the exception
-		/// surfaces as a TypeInitializationException and the whole class becomes unusable.
-		/// </summary>
-		private static readonly String _String_Parameters_LocalUserLevel = new EDDExpression("0x01","ABS_HART_7_DDQuery_40000000resolved",EDDExpression.EnumEDDExpressionEvaluation.Asynchronous,global::CoDIA.Extension.Services.IocContainer.Get<global::CoDIA.Extension.Frameworks.EDDDataObjects.Constraints.EDDConstraintManager>().ConstraintHandlerFactory).EvalString(null);
 		/// <summary>
 		/// <para>guid: 
 		/// <para>fileName: mcadCore:Online_CompareModulPage_634550692_991658587_1

@@ -37,12 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetSessionOnlineMenuContainer : HARTOnlineSessionBase
 	{
-		/// <summary>
-		/// Every UserLevelValidityAttribute in this class receives this field as its second
-		/// argument, so all gated pages test their required level against the same value; changing
-		/// it affects every one of them at once.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		#region menupages OnlineRootPageWithDeviceImage, OnlineDeviceMenu, DoNotShowAgainGroup 
 		#region OnlineRootPageWithDeviceImage, Micropilot Online 
@@ -59,10 +53,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] 
 			{
 				 new EDDMenuConstraintAttribute()
-				, new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Page)
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Page)
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 				, new ConstantEDDMenuValueListAttribute(typeof(OnlineRootPageWithDeviceImage_MenuItemsList))
-				, new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Micropilot_Online", "0f1b0534-0641-14f1-f804-05d3a790c0c0", "Micropilot", "Online menu")
+				, new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Micropilot_Online", "0f1b0534-0641-14f1-f804-05d3a790c0c0", "Micropilot", "Online menu")
 			};
 		}
 					/// <summary>
@@ -78,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						{
 							 new EDDMenuConstraintAttribute()
 							, new ConstantEDDMenuStyleAttribute("HELPPAGE")
-							, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+							, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 							, new ConstantEDDMenuValueListAttribute(typeof(OnlineRootPageWithDeviceImage_HelpArea_MenuItemsList))
 						};
 					}
@@ -94,11 +88,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] 
 			{
 				 new EDDMenuConstraintAttribute()
-				, new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.DeviceOnly)
+				, new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.DeviceOnly)
 				, new ConstantEDDMenuValueListAttribute(typeof(RootOnlineMenuItemsList))
 				, new ConstantEDDMenuEntryRootAttribute()
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
-				, new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Micropilot_Online", "0f1b0534-0641-14ee-fc0b-15d3a790c0c0", "Micropilot", "Online menu")
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Micropilot_Online", "0f1b0534-0641-14ee-fc0b-15d3a790c0c0", "Micropilot", "Online menu")
 			};
 		}
 		#endregion menupages
@@ -116,10 +110,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// in step.
 			return new DataObjectDecoratorAttributeBase[] 
 			{
-				 new CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute()
+				 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute()
 				, new EDDMenuConstraintAttribute()
-				, new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group)
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Group)
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 				, new DynamicEDDMenuValueListAttribute(typeof(DoNotShowAgainGroup_MenuItemsList))
 				, new DependencyAttribute(typeof(DoNotShowAgainGroup_MenuItemsList_GlobalDep), "Parameters.STD_MessageFlag_1")
 			};
@@ -139,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				 new EDDMenuConstraintAttribute()
 				, new ConstantEDDMenuStyleAttribute("HELPPAGE")
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 				, new ConstantEDDMenuValueListAttribute(typeof(Online_CharacterTest_HelpArea_1124153_1226187659_1_MenuItemsList))
 			};
 		}
@@ -155,11 +149,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] 
 			{
 				 new EDDMenuConstraintAttribute()
-				, new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.RegularMenu)
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.RegularMenu)
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 				, new ConstantEDDMenuValueListAttribute(typeof(Online_CharacterTest_1124153_1226187659_1_MenuItemsList))
-				, new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Preparation", "eafad0ef-92b2-a698-a616-2f775c72469a", "Preparation", "no description available")
-				, new UserLevelValidityAttribute(CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+				, new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Preparation", "eafad0ef-92b2-a698-a616-2f775c72469a", "Preparation", "no description available")
+				, new UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
 			};
 		}
 		#endregion menupages
@@ -175,10 +169,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				 new EDDMenuConstraintAttribute()
 				, new ConstantEDDMenuStyleAttribute("HELPPAGE")
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 				, new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentKhafagiVenturiFlume_HelpArea_4693774_962483123_1_MenuItemsList))
-				, new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "54738ca4-7c9c-8c99-77a6-8feadbb11042", "Measurement adjustments", "no description available")
-				, new UserLevelValidityAttribute(CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+				, new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "54738ca4-7c9c-8c99-77a6-8feadbb11042", "Measurement adjustments", "no description available")
+				, new UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
 			};
 		}
 		/// <summary>
@@ -193,11 +187,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] 
 			{
 				 new EDDMenuConstraintAttribute()
-				, new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.RegularMenu)
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.RegularMenu)
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 				, new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentKhafagiVenturiFlume_4693774_962483123_1_MenuItemsList))
-				, new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "54738ca4-7c9c-8c99-77a6-8feadbb11042", "Measurement adjustments", "no description available")
-				, new UserLevelValidityAttribute(CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+				, new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "54738ca4-7c9c-8c99-77a6-8feadbb11042", "Measurement adjustments", "no description available")
+				, new UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
 			};
 		}
 		#endregion menupages
@@ -212,10 +206,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				 new EDDMenuConstraintAttribute()
 				, new ConstantEDDMenuStyleAttribute("HELPPAGE")
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 				, new ConstantEDDMenuValueListAttribute(typeof(Online_ReferenceCurvePage_HelpArea_15603252_526246325_1_MenuItemsList))
-				, new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ReferenceCurve", "b9ebc702-c6e7-dbc1-9685-96b1caae8ecf", "Reference curve", "no description available")
-				, new UserLevelValidityAttribute(CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)
+				, new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ReferenceCurve", "b9ebc702-c6e7-dbc1-9685-96b1caae8ecf", "Reference curve", "no description available")
+				, new UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)
 			};
 		}
 		/// <summary>
@@ -227,11 +221,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] 
 			{
 				 new EDDMenuConstraintAttribute()
-				, new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Page)
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Page)
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 				, new ConstantEDDMenuValueListAttribute(typeof(Online_ReferenceCurvePage_15603252_526246325_1_MenuItemsList))
-				, new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ReferenceCurve", "b9ebc702-c6e7-dbc1-9685-96b1caae8ecf", "Reference curve", "no description available")
-				, new UserLevelValidityAttribute(CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)
+				, new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ReferenceCurve", "b9ebc702-c6e7-dbc1-9685-96b1caae8ecf", "Reference curve", "no description available")
+				, new UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)
 			};
 		}
 		#endregion menupages
@@ -246,10 +240,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				 new EDDMenuConstraintAttribute()
 				, new ConstantEDDMenuStyleAttribute("HELPPAGE")
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 				, new ConstantEDDMenuValueListAttribute(typeof(Online_ConfigureTotalizer_HelpArea_66779092_1314925769_1_MenuItemsList))
-				, new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerSettings", "261f437d-e8e5-e1d0-8e94-93e9bc9d9fdd", "Totalizer settings", "no description available")
-				, new UserLevelValidityAttribute(CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+				, new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerSettings", "261f437d-e8e5-e1d0-8e94-93e9bc9d9fdd", "Totalizer settings", "no description available")
+				, new UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
 			};
 		}
 		/// <summary>
@@ -261,11 +255,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] 
 			{
 				 new EDDMenuConstraintAttribute()
-				, new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Page)
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Page)
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 				, new ConstantEDDMenuValueListAttribute(typeof(Online_ConfigureTotalizer_66779092_1314925769_1_MenuItemsList))
-				, new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerSettings", "261f437d-e8e5-e1d0-8e94-93e9bc9d9fdd", "Totalizer settings", "no description available")
-				, new UserLevelValidityAttribute(CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+				, new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerSettings", "261f437d-e8e5-e1d0-8e94-93e9bc9d9fdd", "Totalizer settings", "no description available")
+				, new UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
 			};
 		}
 		#endregion menupages
@@ -281,10 +275,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				 new EDDMenuConstraintAttribute()
 				, new ConstantEDDMenuStyleAttribute("HELPPAGE")
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 				, new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentParshallFlume_HelpArea_67377108_962483123_1_MenuItemsList))
-				, new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "68b98201-aed9-c0a2-0e0b-ef374aed0e35", "Measurement adjustments", "no description available")
-				, new UserLevelValidityAttribute(CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+				, new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "68b98201-aed9-c0a2-0e0b-ef374aed0e35", "Measurement adjustments", "no description available")
+				, new UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
 			};
 		}
 		/// <summary>
@@ -296,11 +290,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] 
 			{
 				 new EDDMenuConstraintAttribute()
-				, new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.RegularMenu)
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.RegularMenu)
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 				, new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustmentParshallFlume_67377108_962483123_1_MenuItemsList))
-				, new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "68b98201-aed9-c0a2-0e0b-ef374aed0e35", "Measurement adjustments", "no description available")
-				, new UserLevelValidityAttribute(CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+				, new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "68b98201-aed9-c0a2-0e0b-ef374aed0e35", "Measurement adjustments", "no description available")
+				, new UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
 			};
 		}
 		#endregion menupages
@@ -315,7 +309,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				 new EDDMenuConstraintAttribute()
 				, new ConstantEDDMenuStyleAttribute("HELPPAGE")
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 				, new ConstantEDDMenuValueListAttribute(typeof(Online_PSSILPoofStart_HelpArea_69254679_229517754_1_MenuItemsList))
 			};
 		}
@@ -329,11 +323,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] 
 			{
 				 new EDDMenuConstraintAttribute()
-				, new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.RegularMenu)
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.RegularMenu)
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 				, new ConstantEDDMenuValueListAttribute(typeof(Online_PSSILPoofStart_69254679_229517754_1_MenuItemsList))
-				, new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PreparationProofTest", "4c6de51e-92bf-948e-7651-8fe1d0cc990f", "Preparation Proof test", "no description available")
-				, new UserLevelValidityAttribute(CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+				, new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PreparationProofTest", "4c6de51e-92bf-948e-7651-8fe1d0cc990f", "Preparation Proof test", "no description available")
+				, new UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
 			};
 		}
 		#endregion menupages
@@ -348,7 +342,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				 new EDDMenuConstraintAttribute()
 				, new ConstantEDDMenuStyleAttribute("HELPPAGE")
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 				, new ConstantEDDMenuValueListAttribute(typeof(Online_PSSILProofSimulateFailureCurrent_HelpArea_86838257_229517754_1_MenuItemsList))
 			};
 		}
@@ -361,11 +355,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] 
 			{
 				 new EDDMenuConstraintAttribute()
-				, new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.RegularMenu)
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.RegularMenu)
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 				, new ConstantEDDMenuValueListAttribute(typeof(Online_PSSILProofSimulateFailureCurrent_86838257_229517754_1_MenuItemsList))
-				, new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SimulationAndCheckFailureCurrent", "a4ca9efd-aaba-733e-461a-3acdad5356c4", "Simulation and check failure current", "no description available")
-				, new UserLevelValidityAttribute(CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+				, new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SimulationAndCheckFailureCurrent", "a4ca9efd-aaba-733e-461a-3acdad5356c4", "Simulation and check failure current", "no description available")
+				, new UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
 			};
 		}
 		#endregion menupages
@@ -385,13 +379,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] 
 			{
 				 new EDDMenuConstraintAttribute()
-				, new CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute()
-				, new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard)
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute()
+				, new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard)
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 				, new SequenceDependencyAttribute("Sequence_PSHeartbeatVerification_87794600_1455207745_1_Container", typeof(Online_PSHeartbeatVerification_87794600_1455207745_1_SequenceDep), "Parameters.HBTR_UTCTimeInt_1", "Parameters.Local_VerificationMessage_1", "Parameters.HBT_PerformVerification_1", "Parameters.Local_WatchExistingVerification_1", "Parameters.Local_WizardHelper_1", "Parameters.Local_VerificationDateTime_1", "Parameters.Local_DummyExpression_1", "Parameters.Local_PrintProtocol_1")
 				, new DynamicEDDMenuValueListAttribute("Sequence_PSHeartbeatVerification_87794600_1455207745_1_Container", typeof(Online_PSHeartbeatVerification_87794600_1455207745_1_MenuItemsList))
-				, new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HeartbeatVerification", "1204185f-061d-f303-1122-429262999ccd", "Heartbeat Verification", "no description available")
-				, new UserLevelValidityAttribute(CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+				, new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HeartbeatVerification", "1204185f-061d-f303-1122-429262999ccd", "Heartbeat Verification", "no description available")
+				, new UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
 			};
 		}
 		#endregion menupages
@@ -405,7 +399,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				 new EDDMenuConstraintAttribute()
 				, new ConstantEDDMenuStyleAttribute("HELPPAGE")
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 				, new ConstantEDDMenuValueListAttribute(typeof(Online_PSResult_HelpArea_139810657_87794600_1_MenuItemsList))
 			};
 		}
@@ -418,11 +412,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] 
 			{
 				 new EDDMenuConstraintAttribute()
-				, new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.RegularMenu)
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.RegularMenu)
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 				, new ConstantEDDMenuValueListAttribute(typeof(Online_PSResult_139810657_87794600_1_MenuItemsList))
-				, new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "VerificationResult", "b2beb2d4-94bc-c6ab-cc63-74a09b633b6e", "Verification result", "no description available")
-				, new UserLevelValidityAttribute(CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+				, new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "VerificationResult", "b2beb2d4-94bc-c6ab-cc63-74a09b633b6e", "Verification result", "no description available")
+				, new UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
 			};
 		}
 		#endregion menupages
@@ -438,10 +432,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{
 				 new EDDMenuConstraintAttribute()
 				, new ConstantEDDMenuStyleAttribute("HELPPAGE")
-				, new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
+				, new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Online)
 				, new ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatVerificationSDI20_1_HelpArea_143338477_1283345453_1_MenuItemsList))
-				, new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HeartbeatVerification", "97c10a4d-fb1a-02fa-17fd-e6142bf00252", "Heartbeat Verification", "no description available")
-				, new UserLevelValidityAttribute(CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)
+				, new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HeartbeatVerification", "97c10a4d-fb1a-02fa-17fd-e6142bf00252", "Heartbeat Verification", "no description available")
+				, new UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.DataModel.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)
 			};
 		}
 		#endregion menupages

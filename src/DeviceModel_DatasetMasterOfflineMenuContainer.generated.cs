@@ -28,13 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     
     public partial class DatasetMasterOfflineMenuContainer : HARTOfflineDeviceModelBase
     {
-        /// <summary>
-        /// This one string is passed as the second argument of every UserLevelValidityAttribute in
-        /// the class, so every page with a user-level rule checks against the same source. It is
-        /// static readonly with no initializer here, and each method reads its current value when
-        /// it builds its array.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Builds the attributes of the measurement adjustments page whose item list type ends in

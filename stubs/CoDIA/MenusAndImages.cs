@@ -16,6 +16,11 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 		{
 		}
 
+		/// <summary>Some containers hand the _Attrs method itself.</summary>
+		public EDDMenuDataObject(Func<DataObjectDecoratorAttributeBase[]> attributes) : this(new DataObjectContainerBase.AttributesProvider(attributes))
+		{
+		}
+
 		/// <summary>The items of the page, from its provider (none where it names no provider).</summary>
 		public MenuListItem[] GetItems()
 		{
@@ -27,6 +32,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 	public class EDDImageDataObject : BaseDataObject
 	{
 		public EDDImageDataObject(DataObjectContainerBase.AttributesProvider attributes) : base(attributes)
+		{
+		}
+
+		public EDDImageDataObject(Func<DataObjectDecoratorAttributeBase[]> attributes) : this(new DataObjectContainerBase.AttributesProvider(attributes))
 		{
 		}
 
@@ -60,15 +69,47 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 		public Type Provider { get; }
 	}
 
-	/// <summary>The items-list provider of a wizard page, and the wizard container that steps through it.</summary>
+	/// <summary>
+	/// The items-list provider of a page whose items a dependency shows or hides, with the starting
+	/// validity and printability of each item; or of a wizard page, with the wizard container that
+	/// steps through it.
+	/// </summary>
 	public class DynamicEDDMenuValueListAttribute : ConstantEDDMenuValueListAttribute
 	{
+		public DynamicEDDMenuValueListAttribute(Type provider) : base(provider)
+		{
+		}
+
+		public DynamicEDDMenuValueListAttribute(Type provider, bool[] validity) : this(provider, validity, null)
+		{
+		}
+
+		public DynamicEDDMenuValueListAttribute(Type provider, bool[] validity, bool[] printability) : base(provider)
+		{
+			Validity = validity;
+			Printability = printability;
+		}
+
 		public DynamicEDDMenuValueListAttribute(string container, Type provider) : base(provider)
 		{
 			Container = container;
 		}
 
 		public string Container { get; }
+		public bool[] Validity { get; }
+		public bool[] Printability { get; }
+
+		public override void ApplyTo(BaseDataObject dataObject)
+		{
+			for (int i = 0; Validity != null && i < Validity.Length; i++)
+			{
+				dataObject.SetItemValidity(i, Validity[i]);
+			}
+			for (int i = 0; Printability != null && i < Printability.Length; i++)
+			{
+				dataObject.SetItemPrintability(i, Printability[i]);
+			}
+		}
 	}
 
 	public class ConstantEDDImagePathAttribute : DataObjectDecoratorAttributeBase

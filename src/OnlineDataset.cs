@@ -1,0 +1,12 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+  /// <summary>
+  /// Provides the online device model holding the parameter container: what the host creates
+  /// online, as it creates OfflineDeviceModelDataset (Dataset.cs) offline.
+  /// </summary>
+  public class OnlineDeviceModelDataset : DatasetMasterOnlineMenuContainer
+  {
+    public readonly DatasetParameterContainer Parameters =
+         new DatasetParameterContainer(global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders.NoAttribute);
+  }
+}
