@@ -9,7 +9,6 @@
  * depend on.
  */
 using System.ComponentModel.Design;
-using System.Drawing.Design;
 using CoDIA.Extension.Frameworks.DataObjects.Device;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;

@@ -9,7 +9,6 @@
  * share no mutable state; the only shared value is the read-only path string below.
  */
 using CoDIA.BasicDataTypes;
-using System.Drawing.Design;
 using CoDIA.Extension.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.DataTypes.EnhancedListTypes;
