@@ -9,7 +9,6 @@
  * share no mutable state; the only shared value is the read-only path string below.
  */
 using CoDIA.BasicDataTypes;
-using System.Drawing.Design;
 using CoDIA.Extension.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.DataTypes.EnhancedListTypes;
@@ -35,13 +34,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOnlineMenuContainer
         : HARTOnlineSessionBase
     {
-        /// <summary>
-        /// Parameter path passed to every UserLevelValidityAttribute in this class, so all menus
-        /// check against the same user level value. Editing this one string moves the check for all
-        /// of them at once. One dependency further down spells the same path out as a literal, so a
-        /// rename has to be made in both places.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
         /// <summary>
         /// Returns a new array on every call, so a caller that changes its result doesn't affect
         /// later calls. The Geolocation menu is a plain MENU style entry whose items come from a
