@@ -399,9 +399,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 	{
 		public UserLevelValidityAttribute(long level) : this(level, null) { }
 
-		/// <summary>Some pages name the level by a member of a user level enumeration.</summary>
-		public UserLevelValidityAttribute(Enum level, string userLevel) : this(Convert.ToInt64(level), userLevel) { }
-
 		public UserLevelValidityAttribute(long level, string userLevel)
 		{
 			Level = level;

@@ -67,6 +67,18 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 			get { return Parent != null && Parent.IsOnline; }
 		}
 
+		/// <summary>Whether the host may set the object's value now (a model may refuse it, with the reason).</summary>
+		public virtual bool CanWrite(BaseDataObject dataObject, out string reason)
+		{
+			reason = null;
+			return true;
+		}
+
+		/// <summary>Called after the host set the object's value.</summary>
+		public virtual void Written(BaseDataObject dataObject)
+		{
+		}
+
 		/// <summary>The objects of this container, in the order of their fields.</summary>
 		public IEnumerable<BaseDataObject> DataObjects
 		{

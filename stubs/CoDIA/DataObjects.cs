@@ -222,8 +222,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 					return false;
 				}
 			}
+			DataObjectContainerBase root = Container?.Root;
+			if (root != null && !root.CanWrite(this, out reason))
+			{
+				return false;
+			}
 			reason = null;
 			Value = newValue;
+			root?.Written(this);
 			return true;
 		}
 

@@ -87,31 +87,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 	}
 }
 
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
-{
-	/// <summary>The menu a button jumps to: a menu name, or the menus from the root separated by ';'.</summary>
-	public class JumpToMenuAttribute : DataObjectDecoratorAttributeBase
-	{
-		public JumpToMenuAttribute(string menu)
-		{
-			Menu = menu;
-		}
-
-		public string Menu { get; }
-	}
-
-	/// <summary>The module a button opens, with its options separated by ';'.</summary>
-	public class OpenModuleAttribute : DataObjectDecoratorAttributeBase
-	{
-		public OpenModuleAttribute(string module)
-		{
-			Module = module;
-		}
-
-		public string Module { get; }
-	}
-}
-
 namespace CoDIA.Extension.Frameworks.EDDDataObjects
 {
 	/// <summary>User levels by name (the member names the model uses).</summary>
@@ -223,15 +198,5 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 
 		public EDDVariableStyle Style { get; }
 		public string StyleName { get; }
-	}
-}
-
-namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework
-{
-	/// <summary>The attribute providers the host hands containers it creates itself.</summary>
-	public static class CommonContainerAttrProviders
-	{
-		/// <summary>A provider with no attributes.</summary>
-		public static DataObjectContainerBase.AttributesProvider NoAttribute { get; } = new DataObjectContainerBase.AttributesProvider(null);
 	}
 }
