@@ -8,5 +8,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
   {
     public readonly DatasetParameterContainer Parameters =
          new DatasetParameterContainer(global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders.NoAttribute);
+
+    /// <summary>
+    /// The online model on a device (none: not yet connected): it reads and writes its
+    /// parameters there by their HART ids.
+    /// </summary>
+    public OnlineDeviceModelDataset(global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTDevice device = null)
+    {
+      Connect(device);
+    }
   }
 }

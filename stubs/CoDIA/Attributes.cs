@@ -346,6 +346,13 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 		public int Dataset { get; }
 		public Enum DatasetName { get; }
 		public string Selection { get; }
+
+		/// <summary>Whether the parameter belongs to the dataset the selector selects: it names that selector, and Dataset holds the selected dataset's bit.</summary>
+		public bool Includes(BaseDataObject parameter, BaseDataObject selector)
+		{
+			return Selection != null && selector != null && parameter.Container.FindDataObject(Selection) == selector
+				&& (Dataset & (1L << Convert.ToInt32(selector.ObjectValue))) != 0;
+		}
 	}
 
 	public class UserLevelAttribute : DataObjectDecoratorAttributeBase
@@ -429,7 +436,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes
 {
-	/// <summary>The HART id of a parameter; in an array element the element's index is added to it.</summary>
+	/// <summary>The HART id of a parameter; several parameters under one id are told apart by an index (IndexOf).</summary>
 	public class CommunicationConfigHARTAttribute : DataObjectDecoratorAttributeBase
 	{
 		public CommunicationConfigHARTAttribute(short commandId)
@@ -439,7 +446,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribute
 
 		public CommunicationConfigHARTAttribute(short CommandNumber, bool Subscribe) : this(CommandNumber) { }
 
-		public CommunicationConfigHARTAttribute(short id, short subIndex) : this(id) { }
+		/// <summary>One of several parameters under one id (the module or burst message number).</summary>
+		public CommunicationConfigHARTAttribute(short id, short subIndex) : this(id)
+		{
+			SubIndex = subIndex;
+		}
 
 		public CommunicationConfigHARTAttribute(short id, Placeholder index) : this(id)
 		{
@@ -448,6 +459,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribute
 
 		public short Id { get; }
 		public bool Indexed { get; }
+		public int SubIndex { get; } = -1;
+
+		/// <summary>The parameter's index under the id: the element's index in an array, else the sub index (-1 for none).</summary>
+		public int IndexOf(BaseDataObject parameter)
+		{
+			return Indexed ? parameter.Container.Index : SubIndex;
+		}
 	}
 }
 

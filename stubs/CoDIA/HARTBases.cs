@@ -2,7 +2,7 @@
 // A menu container holds one menu object per page and one image object per picture (created from
 // the static _Attrs of each field), finds a page by its name and its root page, and binds the
 // dependencies of its whole tree (its pages and pictures, and the parameters it holds) once its
-// fields exist. The online bases mark their tree as online.
+// fields exist. The online bases talk to the device (Online.cs).
 using System.Collections.Generic;
 using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
@@ -56,20 +56,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART
 	{
 	}
 
-	public abstract class HARTOnlineDeviceModelBase : HARTMenuContainerBase
+	/// <summary>The online device model: it reads and writes its parameters on the device (HARTOnlineMenuContainerBase).</summary>
+	public abstract class HARTOnlineDeviceModelBase : HARTOnlineMenuContainerBase
 	{
-		public override bool IsOnline
-		{
-			get { return true; }
-		}
 	}
 
-	public abstract class HARTOnlineSessionBase : HARTMenuContainerBase
+	/// <summary>An online session: it reads and writes its parameters on the device (HARTOnlineMenuContainerBase).</summary>
+	public abstract class HARTOnlineSessionBase : HARTOnlineMenuContainerBase
 	{
-		public override bool IsOnline
-		{
-			get { return true; }
-		}
 	}
 }
 
