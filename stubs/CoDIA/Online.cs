@@ -64,6 +64,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART
 			return true;
 		}
 
+		public override bool Reread(BaseDataObject dataObject)
+		{
+			return Read(dataObject);
+		}
+
 		/// <summary>Reads every device parameter; the number the device answered.</summary>
 		public int ReadAll()
 		{
