@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using ZenbeFen.Components.CoDIA.DeviceModel;
 
@@ -17,6 +20,8 @@ namespace Host
 	{
 		private readonly TextWriter output;
 		private Dataset offline;
+		private OnlineDeviceModelDataset online;
+		private readonly HARTDevice device = new HARTDevice();
 		private HARTMenuContainerBase current;
 		private WizardSession wizard;
 
@@ -33,9 +38,9 @@ namespace Host
 				return;
 			}
 			string name = words.Length > 1 ? words[1] : null;
-			if (current == null && words[0] != "identity" && words[0] != "offline" && Commands.Contains(words[0]))
+			if (current == null && Commands.Contains(words[0]))
 			{
-				output.WriteLine("no model: start with offline");
+				output.WriteLine("no model: start with offline or online");
 				return;
 			}
 			switch (words[0])
@@ -47,6 +52,27 @@ namespace Host
 					offline = offline ?? new Dataset();
 					current = (HARTMenuContainerBase)offline.Model;
 					output.WriteLine("offline: " + current.GetType().Name);
+					break;
+				case "online":
+					if (online == null)
+					{
+						online = new OnlineDeviceModelDataset(device);
+						output.WriteLine("online: " + online.ReadAll() + " parameters read from the device");
+					}
+					current = online;
+					output.WriteLine("online: " + current.GetType().Name);
+					break;
+				case "download":
+					Transfer("download", offline == null ? null : UpDownload.Download((HARTMenuContainerBase)offline.Model, Online()));
+					break;
+				case "upload":
+					Transfer("upload", offline == null ? null : UpDownload.Upload(Online(), (HARTMenuContainerBase)offline.Model));
+					break;
+				case "press":
+					Press(name);
+					break;
+				case "device":
+					Device(name, words.Length > 2 ? words[2] : "");
 					break;
 				case "get":
 					Get(name);
@@ -78,7 +104,75 @@ namespace Host
 			}
 		}
 
-		private static readonly string[] Commands = { "get", "set", "choices", "menu", "wizard", "next", "previous", "abort" };
+		private static readonly string[] Commands = { "get", "set", "choices", "menu", "wizard", "next", "previous", "abort", "press", "device" };
+
+		/// <summary>Gives the device stand-in a value for the parameter's HART id, as the device would measure it.</summary>
+		private void Device(string name, string text)
+		{
+			BaseDataObject parameter = Parameter(name);
+			CommunicationConfigHARTAttribute hart = parameter?.GetAttribute<CommunicationConfigHARTAttribute>();
+			if (parameter != null && hart == null)
+			{
+				output.WriteLine(name + " has no HART id");
+			}
+			else if (hart != null)
+			{
+				device.Write(hart.Id, hart.IndexOf(parameter), text);
+				output.WriteLine("device: " + name + " (HART id " + hart.Id + ") holds " + text);
+			}
+		}
+
+		private OnlineDeviceModelDataset Online()
+		{
+			return online ?? (online = new OnlineDeviceModelDataset(device));
+		}
+
+		private void Transfer(string what, TransferResult result)
+		{
+			if (result == null)
+			{
+				output.WriteLine(what + ": no offline dataset: start with offline");
+				return;
+			}
+			output.WriteLine(what + ": " + result.Count + " parameters, " + result.Refused.Count + " refused");
+			foreach (KeyValuePair<string, string> refused in what == "upload" ? result.Refused.Take(3) : result.Refused)
+			{
+				output.WriteLine("  refused " + refused.Key + ": " + refused.Value);
+			}
+			if (what == "upload" && result.Refused.Count > 3)
+			{
+				output.WriteLine("  ...");
+			}
+		}
+
+		private void Press(string name)
+		{
+			EDDMethodDataObject button = Parameter(name) as EDDMethodDataObject;
+			if (button == null)
+			{
+				output.WriteLine(name + " is no button");
+				return;
+			}
+			ButtonPressResult result = ButtonPress.Press(button, out string refusal);
+			if (result == null)
+			{
+				output.WriteLine("refused: " + refusal);
+				return;
+			}
+			foreach (BaseDataObject written in result.Written)
+			{
+				output.WriteLine("wrote " + Describe(written));
+			}
+			foreach (string line in result.Refused.Concat(result.Notes))
+			{
+				output.WriteLine("  " + line);
+			}
+			if (result.Reread.Count > 0)
+			{
+				output.WriteLine("reread " + string.Join(", ", result.Reread.Select(p => p.Tag)));
+			}
+			output.WriteLine("leads to " + (result.Page ?? "no page"));
+		}
 
 		private void Identity()
 		{
@@ -107,6 +201,7 @@ namespace Host
 			BaseDataObject parameter = Parameter(name);
 			if (parameter != null)
 			{
+				(current as HARTOnlineMenuContainerBase)?.Read(parameter);
 				output.WriteLine(Describe(parameter));
 			}
 		}
@@ -128,9 +223,29 @@ namespace Host
 			{
 				return;
 			}
-			if (parameter.TrySetText(text, out string reason))
+			List<string> reread = new List<string>();
+			EventHandler onRead = (sender, e) => reread.Add(((BaseDataObject)sender).Tag);
+			HARTOnlineMenuContainerBase model = current as HARTOnlineMenuContainerBase;
+			if (model != null)
+			{
+				model.ParameterRead += onRead;
+			}
+			bool written = parameter.TrySetText(text, out string reason);
+			if (model != null)
+			{
+				model.ParameterRead -= onRead;
+			}
+			if (written)
 			{
 				output.WriteLine("set " + Describe(parameter));
+				if (reread.Count > 0)
+				{
+					output.WriteLine("reread " + string.Join(", ", reread));
+				}
+				foreach (string path in parameter.GetAttributes<RefreshParametersAttribute>().SelectMany(refresh => refresh.Parameters).Where(path => !reread.Contains(path)))
+				{
+					output.WriteLine("  refresh " + path + (model == null ? ": offline, nothing to read" : ": the device holds no value"));
+				}
 				wizard?.ParameterWritten(parameter, true);
 			}
 			else
