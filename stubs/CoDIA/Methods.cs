@@ -142,7 +142,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 		{
 			MethodDependencyAttribute method = button.GetAttribute<MethodDependencyAttribute>();
 			refusal = method == null ? button.Tag + " runs no method"
-				: !button.IsVisible ? button.Tag + " is hidden now (its dependency hid it)"
 				: !button.IsValid ? button.Tag + " is not enabled now (its dependency made it invalid)"
 				: !button.IsDeviceWritable ? button.Tag + " may not be used now (its dependency made it not writable)"
 				: null;
