@@ -242,9 +242,9 @@ namespace Host
 				{
 					output.WriteLine("reread " + string.Join(", ", reread));
 				}
-				foreach (string path in parameter.GetAttributes<RefreshParametersAttribute>().SelectMany(refresh => refresh.Parameters).Where(path => !reread.Contains(path)))
+				foreach (string path in parameter.GetAttributes<RefreshParametersAttribute>().SelectMany(refresh => refresh.Parameters).Where(path => model != null && !reread.Contains(path)))
 				{
-					output.WriteLine("  refresh " + path + (model == null ? ": offline, nothing to read" : ": the device holds no value"));
+					output.WriteLine("  refresh " + path + ": the device holds no value");
 				}
 				wizard?.ParameterWritten(parameter, true);
 			}

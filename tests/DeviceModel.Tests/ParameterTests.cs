@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Reflection;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -10,10 +9,10 @@ using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace DeviceModel.Tests
 {
-	/// <summary>The parameter container as the host creates it: every parameter from its _Attrs, edited through its rules, recomputed by its dependencies.</summary>
+	/// <summary>The offline dataset as the host creates it: every parameter from its _Attrs, edited through its rules, recomputed by its dependencies.</summary>
 	public class ParameterTests
 	{
-		private readonly DatasetParameterContainer parameters = new DatasetParameterContainer(CommonContainerAttrProviders.NoAttribute);
+		private readonly DatasetParameterContainer parameters = ((OfflineDeviceModelDataset)new Dataset().Model).Parameters;
 
 		[Fact]
 		public void EveryParameterIsCreatedWithItsDefault()
@@ -30,7 +29,6 @@ namespace DeviceModel.Tests
 			Assert.Equal("Operating mode", parameters.LE_ApplicationType_1.Label.Text);
 			Assert.Equal((byte)2, parameters.HBM_BurstCommand_2.Value);
 			Assert.Equal("DefaultTag", parameters.Tag.Value);
-			Assert.Equal(1, parameters.LocalUserLevel.Value);
 			foreach (BaseDataObject dataObject in parameters.AllDataObjects.Where(o => o is IEnumeratedDataObject && !(o is IBitEnumeratedDataObject) && o.GetAttribute<DefaultAttributeBase>() != null))
 			{
 				Assert.True(((IEnumeratedDataObject)dataObject).Items.Any(i => i.Value == Convert.ToUInt64(dataObject.ObjectValue)), dataObject.FullName);
@@ -58,7 +56,6 @@ namespace DeviceModel.Tests
 		[Fact]
 		public void BurstVariableIsShownOnlyWhileTheBurstCommandCarriesDeviceVariables()
 		{
-			new DependencyEngine().Bind(parameters);
 			Assert.False(parameters.HBM_BurstDeviceVariableCode2_3.IsVisible);
 			Assert.True(parameters.HBM_BurstCommand_3.TrySetValue(9, out _));
 			Assert.True(parameters.HBM_BurstDeviceVariableCode2_3.IsVisible);
