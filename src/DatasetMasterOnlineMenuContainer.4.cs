@@ -1,9 +1,9 @@
 /*
  * Builds, for each online menu of the device model, the array of decorator attributes the CoDIA
  * framework attaches to it. Each array holds a menu constraint marker, a display style, read-write
- * access, the nested type that lists the menu's entries, and usually a resource-backed label and a
+ * access, the type that lists the menu's entries, and usually a resource-backed label and a
  * user-level gate. Most menus come in pairs: a page styled with the literal string "HELPPAGE" and
- * a main menu styled with an EnumMenuStyle value, each pointing at its own nested MenuItemsList
+ * a main menu styled with an EnumMenuStyle value, each pointing at its own MenuItemsList
  * type. Every method is static, takes no input and returns a newly built array on each call, so
  * callers never share one array instance. The only state they share is the static user-level field
  * passed to every UserLevelValidityAttribute. Two menus leave the plain pattern: the
@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         /// <summary>
         /// Attribute set for the password-change screen: Subscreen style, read-write access,
-        /// entries from its own nested MenuItemsList, the ChangePassword label and a level number
+        /// entries from its own MenuItemsList, the ChangePassword label and a level number
         /// of 2 checked against the shared user-level field. Like the event logbook, it has no
         /// HELPPAGE companion next to it.
         /// </summary>
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] Online_MeasurementAdjustmentUnits_457540253_962483123_1_Attrs()
         {
             // The dynamic list receives the MenuItemsList type and two bool arrays of six entries
-            // each, every entry true. The dependency names the nested MenuTextDep type and one
+            // each, every entry true. The dependency names the MenuTextDep type and one
             // path, "Parameters.LocalUserLevel", written as a literal string rather than through
             // the shared field. It ends with the MeasurementAdjustments label and level 2.
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] Online_SILApplicationFMRxxB_HelpArea_459704332_1226187659_1_Attrs()
         {
             // Its entry-list type is separate from the main confirmation menu's, so the help
-            // content and the menu entries are defined in different nested types and can change
+            // content and the menu entries are defined in different types and can change
             // independently.
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // The container name string appears in both SequenceDependencyAttribute and
             // DynamicEDDMenuValueListAttribute, and the two must stay identical so both attributes
             // name the same container. The sequence dependency lists three parameter paths handled
-            // by the nested SequenceDep type, and the dynamic list uses the nested MenuItemsList
+            // by the SequenceDep type, and the dynamic list uses the MenuItemsList
             // type. The menu is gated at level 2.
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         private static DataObjectDecoratorAttributeBase[] Online_MeasurementAdjustmentManningPipe_483178500_962483123_1_Attrs()
         {
             // No dynamic list or dependency here, unlike the units menu that shares its label key.
-            // Its entries are fixed by the nested MenuItemsList type alone.
+            // Its entries are fixed by the MenuItemsList type alone.
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
