@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			Show(this, calcInfo, IsFlume(calcInfo, _arguments[0], _arguments[2], _arguments[3], Codes), Condition);
-			UnitAndFormat(this, calcInfo, _arguments[4], _arguments[1]);
+			LengthUnitAndFormat(this, calcInfo, _arguments[4], _arguments[1]);
 		}
 	}
 
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			Show(this, calcInfo, IsWeir(calcInfo, _arguments[0], _arguments[2], _arguments[4], Codes), Condition);
-			UnitAndFormat(this, calcInfo, _arguments[3], _arguments[1]);
+			LengthUnitAndFormat(this, calcInfo, _arguments[3], _arguments[1]);
 		}
 	}
 
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			bool flume = IsFlume(calcInfo, _arguments[0], _arguments[2], _arguments[3], FlumeRectangular, FlumeTrapezoidal);
 			bool weir = IsWeir(calcInfo, _arguments[0], _arguments[2], _arguments[5], WeirRectangularISO1438);
 			Show(this, calcInfo, flume | weir, "IsRectangularFlume, IsTrapezoidalFlume, IsRectangularISO1438Weir");
-			UnitAndFormat(this, calcInfo, _arguments[4], _arguments[1]);
+			LengthUnitAndFormat(this, calcInfo, _arguments[4], _arguments[1]);
 		}
 	}
 
@@ -321,7 +321,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			// Evidence: the Manning pipe page lists it; range, default and format "are recomputed from SU_Length_1 and SU_DecimalPlacesLength_1".
 			Show(this, calcInfo, IsFlowLinearization(calcInfo, _arguments[0], _arguments[2], LinManning), "IsFlowLinearizationTypePipeManning");
-			UnitAndFormat(this, calcInfo, _arguments[3], _arguments[1]);
+			LengthUnitAndFormat(this, calcInfo, _arguments[3], _arguments[1]);
 		}
 	}
 
@@ -331,7 +331,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			// Evidence: the ratiometric formula page lists it; "The limits are dynamic and depend on SU_Length_1".
 			Show(this, calcInfo, IsFlowLinearization(calcInfo, _arguments[0], _arguments[2], LinRatiometricFormula), "IsFlowLinearizationTypeRatiometricFormula");
-			UnitAndFormat(this, calcInfo, _arguments[3], _arguments[1]);
+			LengthUnitAndFormat(this, calcInfo, _arguments[3], _arguments[1]);
 		}
 	}
 

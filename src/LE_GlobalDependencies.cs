@@ -154,6 +154,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			Format(dependency, calcInfo, decimalPlaces);
 		}
 
+		/// <summary>UnitAndFormat in SU_Length_1, and the dynamic range, declared in feet, rescaled to the length unit.</summary>
+		internal static void LengthUnitAndFormat(AttributeDependency dependency, CalcInfo calcInfo, BaseDataObject lengthUnit, BaseDataObject decimalPlaces)
+		{
+			UnitAndFormat(dependency, calcInfo, lengthUnit, decimalPlaces);
+			DynamicRanges.RescaleRange(dependency, calcInfo, DynamicRanges.FromFeet(Code(calcInfo, lengthUnit)));
+		}
+
 		/// <summary>Makes the item with this code valid or not.</summary>
 		internal static void ItemValidity(AttributeDependency dependency, CalcInfo calcInfo, ushort code, bool valid)
 		{
@@ -334,11 +341,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
+	/// <summary>A length (arguments: decimal places, SU_Length_1, locking state), its dynamic range in the length unit.</summary>
+	public abstract class LE_LengthValueDependency : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			LengthUnitAndFormat(this, calcInfo, _arguments[1], _arguments[0]);
+			WriteProtection(this, calcInfo, _arguments[2]);
+		}
+	}
+
 	// Evidence: LE_Empty_1_Attrs: "The global one covers the length unit, decimal places and locking state".
-	public class LE_Empty_1_GlobalDep : LE_UnitValueDependency { }
+	public class LE_Empty_1_GlobalDep : LE_LengthValueDependency { }
 
 	// Evidence: LE_Full_1_Attrs: unit and limits are dynamic, with the length unit; the locking state.
-	public class LE_Full_1_GlobalDep : LE_UnitValueDependency { }
+	public class LE_Full_1_GlobalDep : LE_LengthValueDependency { }
 
 	// Evidence: the X points are levels in SU_LevelWithConversion_1 (its refresh and offline unit lists hold all 32); the locking state.
 	public class LE_CT_X_Point_1_GlobalDep : LE_UnitValueDependency { }
@@ -457,7 +474,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// Evidence: help "Diameter of the spherical tank or horizontal cylinder tank"; unit and decimals follow SU_Length_1 and SU_DecimalPlacesLength_1; what LE_Full_1 changes is not stated.
 			Show(this, calcInfo, Is(calcInfo, _arguments[0], CstSphere, CstHorizontalCylinder), "IsCstLinTypeSphere, IsCstLinTypeHorizontalCylinder");
 			calcInfo.CheckArgument(_arguments[2]);
-			UnitAndFormat(this, calcInfo, _arguments[3], _arguments[1]);
+			LengthUnitAndFormat(this, calcInfo, _arguments[3], _arguments[1]);
 			WriteProtection(this, calcInfo, _arguments[4]);
 		}
 	}
@@ -468,7 +485,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			// Evidence: help "Height of the pyramid, conical or angled bottom", "Intermediate height in length units".
 			Show(this, calcInfo, Is(calcInfo, _arguments[0], CstPyramidBottom, CstConicalBottom, CstAngledBottom), "IsCstLinTypeConicalOrPyramidBottom, IsCstLinTypeAngledBottom");
-			UnitAndFormat(this, calcInfo, _arguments[2], _arguments[1]);
+			LengthUnitAndFormat(this, calcInfo, _arguments[2], _arguments[1]);
 			WriteProtection(this, calcInfo, _arguments[3]);
 		}
 	}

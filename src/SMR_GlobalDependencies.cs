@@ -12,6 +12,44 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	using Selection = CurrentSelectedDistanceHelper_ENUM16.CurrentSelectedDistanceHelper_ENUM16_List;
 
+	/// <summary>The rescaling of a dynamic range to the unit selected, which the SMR_ and LE_ dependencies share.</summary>
+	internal static class DynamicRanges
+	{
+		// A dynamic range is rescaled to the unit selected, to the precision of the float values it
+		// bounds; a parameter without one keeps its range.
+		internal static void RescaleRange(AttributeDependency dependency, CalcInfo calcInfo, Func<double, double> toUnit)
+		{
+			DynamicRangeAttribute declared = dependency.DataObject.GetAttribute<DynamicRangeAttribute>();
+			if (declared == null || toUnit == null)
+			{
+				return;
+			}
+			dependency.DataObject.Ranges.Clear();
+			dependency.DataObject.Ranges.Add(new DataObjectRange((float)toUnit(declared.Min), (float)toUnit(declared.Max)));
+			calcInfo.CheckAttribute(dependency.DataObject, "Range");
+		}
+
+		// The dynamic length ranges are declared in feet: 410.10498 is 125 m, 3.28084 the feet per
+		// metre and 0.000328084 a tenth of a millimetre (the comments on SMR_MappingCurveLeftMargin_1
+		// and SMR_MappingEndPointCtrl_1).
+		internal static Func<double, double> FromFeet(ushort code)
+		{
+			switch ((Length_ENUM16.Length_ENUM16_List)code)
+			{
+				case Length_ENUM16.Length_ENUM16_List.Length_milliMeter:
+					return feet => feet * 304.8;
+				case Length_ENUM16.Length_ENUM16_List.Length_Meter:
+					return feet => feet * 0.3048;
+				case Length_ENUM16.Length_ENUM16_List.Length_Foot:
+					return feet => feet;
+				case Length_ENUM16.Length_ENUM16_List.Length_Inch:
+					return feet => feet * 12;
+				default:
+					return null;
+			}
+		}
+	}
+
 	/// <summary>
 	/// What the dependencies of the SMR_ and SSMR_ parameters share. A class gives the place of each
 	/// argument that has a role (locking state, unit, decimal places); DoCalculate registers every
@@ -83,12 +121,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			if (lengthUnit != NoArgument)
 			{
 				SetUnit(calcInfo, lengthUnit);
-				RescaleRange(calcInfo, FromFeet(Code(lengthUnit)));
+				DynamicRanges.RescaleRange(this, calcInfo, DynamicRanges.FromFeet(Code(lengthUnit)));
 			}
 			if (temperatureUnit != NoArgument)
 			{
 				SetUnit(calcInfo, temperatureUnit);
-				RescaleRange(calcInfo, FromCelsius(Code(temperatureUnit)));
+				DynamicRanges.RescaleRange(this, calcInfo, FromCelsius(Code(temperatureUnit)));
 			}
 			if (decimalPlaces != NoArgument)
 			{
@@ -149,40 +187,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			}
 			calcInfo.CheckAttribute(DataObject, "DisplayFormat");
 			calcInfo.CheckAttribute(DataObject, "EditFormat");
-		}
-
-		// A dynamic range is rescaled to the unit selected, to the precision of the float values it
-		// bounds; a parameter without one keeps its range.
-		private void RescaleRange(CalcInfo calcInfo, Func<double, double> toUnit)
-		{
-			DynamicRangeAttribute declared = DataObject.GetAttribute<DynamicRangeAttribute>();
-			if (declared == null || toUnit == null)
-			{
-				return;
-			}
-			DataObject.Ranges.Clear();
-			DataObject.Ranges.Add(new DataObjectRange((float)toUnit(declared.Min), (float)toUnit(declared.Max)));
-			calcInfo.CheckAttribute(DataObject, "Range");
-		}
-
-		// The dynamic length ranges are declared in feet: 410.10498 is 125 m, 3.28084 the feet per
-		// metre and 0.000328084 a tenth of a millimetre (the comments on SMR_MappingCurveLeftMargin_1
-		// and SMR_MappingEndPointCtrl_1).
-		private static Func<double, double> FromFeet(ushort code)
-		{
-			switch ((Length_ENUM16.Length_ENUM16_List)code)
-			{
-				case Length_ENUM16.Length_ENUM16_List.Length_milliMeter:
-					return feet => feet * 304.8;
-				case Length_ENUM16.Length_ENUM16_List.Length_Meter:
-					return feet => feet * 0.3048;
-				case Length_ENUM16.Length_ENUM16_List.Length_Foot:
-					return feet => feet;
-				case Length_ENUM16.Length_ENUM16_List.Length_Inch:
-					return feet => feet * 12;
-				default:
-					return null;
-			}
 		}
 
 		// The dynamic temperature ranges are declared in degrees Celsius, the default unit of

@@ -28,6 +28,7 @@ namespace DeviceModel.Tests
 			Assert.True(parameters.SU_Length_1.TrySetValue(1010, out _));
 			Assert.Equal("m", parameters.SMR_EmptyDistance_1.Unit.Text);
 			Assert.Equal(125, parameters.SMR_EmptyDistance_1.Ranges[0].Max, 3);
+			Assert.Equal(125, parameters.LE_Empty_1.Ranges[0].Max, 3);
 			Assert.True(parameters.SU_DecimalPlacesLength_1.TrySetValue(33134, out _));
 			Assert.Equal("6.2f", parameters.SMR_EmptyDistance_1.DisplayFormat);
 		}
