@@ -117,7 +117,12 @@ namespace Host
 			}
 			else if (hart != null)
 			{
-				device.Write(hart.Id, hart.IndexOf(parameter), text);
+				if (!parameter.TryParse(text, out object value, out string reason))
+				{
+					output.WriteLine("refused: " + reason);
+					return;
+				}
+				device.Write(hart.Id, hart.IndexOf(parameter), value);
 				output.WriteLine("device: " + name + " (HART id " + hart.Id + ") holds " + text);
 			}
 		}
@@ -147,10 +152,14 @@ namespace Host
 
 		private void Press(string name)
 		{
-			EDDMethodDataObject button = Parameter(name) as EDDMethodDataObject;
+			BaseDataObject parameter = Parameter(name);
+			EDDMethodDataObject button = parameter as EDDMethodDataObject;
 			if (button == null)
 			{
-				output.WriteLine(name + " is no button");
+				if (parameter != null)
+				{
+					output.WriteLine(name + " is no button");
+				}
 				return;
 			}
 			ButtonPressResult result = ButtonPress.Press(button, out string refusal);
@@ -209,7 +218,7 @@ namespace Host
 		private static string Describe(BaseDataObject parameter)
 		{
 			string value = parameter.IsAvailable ? parameter.ToString() : "(no value)";
-			IEnumListItem item = (parameter as IEnumeratedDataObject)?.Items.FirstOrDefault(i => parameter.ObjectValue != null && i.Value == Convert.ToUInt64(parameter.ObjectValue));
+			IEnumListItem item = (parameter as IEnumeratedDataObject)?.Items.FirstOrDefault(i => parameter.IsAvailable && parameter.ObjectValue != null && i.Value == Convert.ToUInt64(parameter.ObjectValue));
 			return parameter.Tag + " \"" + parameter.Label + "\" = " + value
 				+ (item != null ? " " + item.Text : "")
 				+ (parameter.Unit != null ? " " + parameter.Unit : "")
@@ -240,7 +249,7 @@ namespace Host
 				output.WriteLine("set " + Describe(parameter));
 				if (reread.Count > 0)
 				{
-					output.WriteLine("reread " + string.Join(", ", reread));
+					output.WriteLine("reread " + string.Join(", ", reread.Distinct()));
 				}
 				foreach (string path in parameter.GetAttributes<RefreshParametersAttribute>().SelectMany(refresh => refresh.Parameters).Where(path => model != null && !reread.Contains(path)))
 				{
@@ -294,10 +303,17 @@ namespace Host
 			string kind = item.GetType().Name.Replace("MenuListItem", "").ToLowerInvariant();
 			string text = item.Text == null ? "" : " \"" + item.Text.Text.Replace("\n", " ").Trim() + "\"";
 			string path = item.Paths.Length == 0 ? "" : " " + item.Paths[0];
+			BaseDataObject parameter = item.Paths.Length == 0 ? null : current.FindDataObject(item.Paths[0]) ?? current.FindDataObject("Parameters." + item.Paths[0]);
 			if (item is ParameterMenuListItem && item.Paths.Length > 0)
 			{
-				BaseDataObject parameter = current.FindDataObject(item.Paths[0]) ?? current.FindDataObject("Parameters." + item.Paths[0]);
-				path = parameter == null ? path + " (unknown)" : " " + Describe(parameter);
+				BaseDataObject[] elements = Enumerable.Range(0, int.MaxValue).Select(i => current.FindDataObject("Parameters." + item.Paths[0] + "[" + i + "]." + item.Paths[0])).TakeWhile(element => element != null).ToArray();
+				path = parameter != null ? " " + Describe(parameter)
+					: elements.Length > 0 ? path + " = " + string.Join(", ", elements.Select(element => element.IsAvailable ? element.ToString() : "(no value)"))
+					: path + " (unknown)";
+			}
+			else if (item is MethodMenuListItem && parameter != null)
+			{
+				path += " \"" + parameter.Label + "\"";
 			}
 			else if (item is MenuMenuListItem && item.Paths.Length > 0 && current.FindPage(item.Paths[0]) is EDDMenuDataObject sub)
 			{
@@ -309,9 +325,9 @@ namespace Host
 		private void Wizard(string name)
 		{
 			EDDMenuDataObject page = name == null ? null : current.FindPage(name);
-			if (page == null)
+			if (page == null || !WizardSession.IsWizardPage(page))
 			{
-				output.WriteLine("no page " + name);
+				output.WriteLine(page == null ? "no page " + name : name + " is not a wizard page");
 				return;
 			}
 			wizard?.Close();

@@ -123,6 +123,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 			return false;
 		}
 
+		/// <summary>Reads a value of the object's type from the host's text; false, with the reason, where the text holds none.</summary>
+		public virtual bool TryParse(string text, out object value, out string reason)
+		{
+			value = null;
+			reason = "it holds no value";
+			return false;
+		}
+
 		/// <summary>Sets the value that the device answered, without the rules.</summary>
 		public virtual void SetValueFromDevice(object value)
 		{
@@ -199,17 +207,23 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
 		public override bool TrySetText(string text, out string reason)
 		{
-			T parsed;
+			return TryParse(text, out object parsed, out reason) && TrySetValue((T)parsed, out reason);
+		}
+
+		public override bool TryParse(string text, out object value, out string reason)
+		{
 			try
 			{
-				parsed = Parse(text.Trim());
+				value = Parse(text.Trim());
 			}
 			catch (Exception e) when (e is FormatException || e is OverflowException)
 			{
+				value = null;
 				reason = "'" + text + "' is not a " + typeof(T).Name;
 				return false;
 			}
-			return TrySetValue(parsed, out reason);
+			reason = null;
+			return true;
 		}
 
 		/// <summary>Sets the value if every constraint rule of the object accepts it.</summary>
@@ -238,6 +252,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 			if (text.StartsWith("0x", StringComparison.OrdinalIgnoreCase) && typeof(T) != typeof(string))
 			{
 				return (T)Convert.ChangeType(ulong.Parse(text.Substring(2), NumberStyles.HexNumber), typeof(T), CultureInfo.InvariantCulture);
+			}
+			if (typeof(T) == typeof(float))
+			{
+				return (T)(object)float.Parse(text, NumberStyles.Float, CultureInfo.InvariantCulture);
 			}
 			return (T)Convert.ChangeType(text, typeof(T), CultureInfo.InvariantCulture);
 		}

@@ -1,5 +1,6 @@
 // Stand-in for the host framework: the EDD data objects of the device model (numbers, strings,
 // enumerations, bit enumerations).
+using System;
 using System.Linq;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects;
@@ -17,7 +18,14 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 	public class EDDFloatDataObject : FloatDataObject { public EDDFloatDataObject(AttributesProvider attributes) : base(attributes) { } }
 	public class EDDStringASCIIDataObject : StringDataObject { public EDDStringASCIIDataObject(AttributesProvider attributes) : base(attributes) { } }
 	public class EDDStringPasswordDataObject : StringDataObject { public EDDStringPasswordDataObject(AttributesProvider attributes) : base(attributes) { } }
-	public class EDDByteArrayDataObject : ValueDataObject<byte[]> { public EDDByteArrayDataObject(AttributesProvider attributes) : base(attributes) { } }
+
+	/// <summary>A byte array: shown, and set, as its bytes in hexadecimal ("00FF10").</summary>
+	public class EDDByteArrayDataObject : ValueDataObject<byte[]>
+	{
+		public EDDByteArrayDataObject(AttributesProvider attributes) : base(attributes) { }
+		public override string ToString() { return Value == null ? "" : Convert.ToHexString(Value); }
+		protected override byte[] Parse(string text) { return Convert.FromHexString(text); }
+	}
 
 	/// <summary>A button of a menu page: it holds no value; pressing it starts what its attributes name.</summary>
 	public class EDDMethodDataObject : BaseDataObject { public EDDMethodDataObject(AttributesProvider attributes) : base(attributes) { } }

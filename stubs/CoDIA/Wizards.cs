@@ -405,6 +405,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 		public ButtonControl Next { get { return Rule.Next; } }
 		public ButtonControl Abort { get { return Rule.Abort; } }
 
+		/// <summary>Whether the page is a wizard page: it names its sequence rule and its list of pages.</summary>
+		public static bool IsWizardPage(EDDMenuDataObject page)
+		{
+			return page.GetAttribute<SequenceDependencyAttribute>() != null && page.GetAttribute<DynamicEDDMenuValueListAttribute>() != null;
+		}
+
 		/// <summary>
 		/// Opens a wizard page: creates its rule on its wizard container, binds the rule's arguments
 		/// and calls it on the first page. Throws where the page is no wizard page, its container is
