@@ -21,6 +21,7 @@ namespace Host
 		private readonly TextWriter output;
 		private Dataset offline;
 		private OnlineDeviceModelDataset online;
+		private bool onlineEntered;
 		private readonly HARTDevice device = new HARTDevice();
 		private HARTMenuContainerBase current;
 		private WizardSession wizard;
@@ -54,10 +55,10 @@ namespace Host
 					output.WriteLine("offline: " + current.GetType().Name);
 					break;
 				case "online":
-					if (online == null)
+					if (!onlineEntered)
 					{
-						online = new OnlineDeviceModelDataset(device);
-						output.WriteLine("online: " + online.ReadAll() + " parameters read from the device");
+						onlineEntered = true;
+						output.WriteLine("online: " + Online().ReadAll() + " parameters read from the device");
 					}
 					current = online;
 					output.WriteLine("online: " + current.GetType().Name);
@@ -122,9 +123,15 @@ namespace Host
 			}
 		}
 
+		/// <summary>The online model, connected the first time to the device, which then holds the model's defaults where it holds no value.</summary>
 		private OnlineDeviceModelDataset Online()
 		{
-			return online ?? (online = new OnlineDeviceModelDataset(device));
+			if (online == null)
+			{
+				online = new OnlineDeviceModelDataset(device);
+				device.HoldDefaults(online.DeviceParameters);
+			}
+			return online;
 		}
 
 		private void Transfer(string what, TransferResult result)
@@ -171,7 +178,16 @@ namespace Host
 			{
 				output.WriteLine("reread " + string.Join(", ", result.Reread.Select(p => p.Tag)));
 			}
+			if (result.Module != null)
+			{
+				output.WriteLine("opens the host module " + result.Module);
+			}
 			output.WriteLine("leads to " + (result.Page ?? "no page"));
+			EDDMenuDataObject page = result.Page == null ? null : current.FindPage(result.Page.Split(';').Last());
+			if (page?.GetAttribute<SequenceDependencyAttribute>() != null)
+			{
+				Wizard(page.Tag);
+			}
 		}
 
 		private void Identity()

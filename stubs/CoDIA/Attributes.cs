@@ -336,9 +336,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 			Selection = selection;
 		}
 
-		/// <summary>The dataset named by a host enumeration.</summary>
+		/// <summary>The dataset named by a host enumeration; ReferencedDataObjectCode names the same dataset as its number.</summary>
 		public DatasetAffinityAttribute(Enum dataset, string selection)
 		{
+			Dataset = dataset is ReferencedDataObjectCode ? Convert.ToInt32(dataset) : 0;
 			DatasetName = dataset;
 			Selection = selection;
 		}

@@ -1,9 +1,11 @@
 // Stand-in for the host framework: the methods that buttons run. A button (an EDDMethodDataObject)
 // names its method class and the parameters the method is handed in a MethodDependencyAttribute.
-// Pressing it: a button that its dependency hid, made invalid or not writable is refused; else the host
-// runs the method on its parameters (found by path from the button's container, like a dependency's
-// arguments), rereads the parameters of the button's RefreshParametersAttribute and reports what the
-// method wrote and the page its JumpToMenuAttribute leads to. The method writes through the rules of
+// Pressing it: a button that its dependency hid, made invalid or not writable is refused, and so is one
+// with no method, no JumpToMenuAttribute and no OpenModuleAttribute; else the host runs the method (if
+// any) on its parameters (found by path from the button's container, like a dependency's arguments),
+// rereads the parameters of the button's RefreshParametersAttribute and reports what the method wrote,
+// the page its JumpToMenuAttribute leads to and the host module its OpenModuleAttribute opens (the
+// modules of the host framework are not rebuilt). The method writes through the rules of
 // each parameter (TrySetValue), so online the model's write hooks send the value to the device.
 using System;
 using System.Collections.Generic;
@@ -129,6 +131,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
 		/// <summary>The page the button's JumpToMenuAttribute leads to, or null.</summary>
 		public string Page { get; internal set; }
+
+		/// <summary>The host module the button's OpenModuleAttribute opens, or null.</summary>
+		public string Module { get; internal set; }
 	}
 
 	/// <summary>The host's part of a button.</summary>
@@ -136,12 +141,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 	{
 		/// <summary>
 		/// Presses the button: null, with the reason, where it is refused; else what its method wrote,
-		/// what was reread and where it leads.
+		/// what was reread, where it leads and the host module it opens.
 		/// </summary>
 		public static ButtonPressResult Press(EDDMethodDataObject button, out string refusal)
 		{
 			MethodDependencyAttribute method = button.GetAttribute<MethodDependencyAttribute>();
-			refusal = method == null ? button.Tag + " runs no method"
+			refusal = method == null && button.GetAttribute<JumpToMenuAttribute>() == null && button.GetAttribute<OpenModuleAttribute>() == null ? button.Tag + " runs no method"
 				: !button.IsValid ? button.Tag + " is not enabled now (its dependency made it invalid)"
 				: !button.IsDeviceWritable ? button.Tag + " may not be used now (its dependency made it not writable)"
 				: null;
@@ -156,11 +161,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 				return null;
 			}
 			ButtonPressResult result = new ButtonPressResult();
-			MethodDependency run = (MethodDependency)Activator.CreateInstance(method.Method);
-			run.DataObject = button;
-			run._arguments = arguments;
-			run.Result = result;
-			run.Execute();
+			if (method != null)
+			{
+				MethodDependency run = (MethodDependency)Activator.CreateInstance(method.Method);
+				run.DataObject = button;
+				run._arguments = arguments;
+				run.Result = result;
+				run.Execute();
+			}
 			foreach (RefreshParametersAttribute refresh in button.GetAttributes<RefreshParametersAttribute>())
 			{
 				foreach (string path in refresh.Parameters)
@@ -177,6 +185,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 				}
 			}
 			result.Page = button.GetAttribute<JumpToMenuAttribute>()?.Menu;
+			result.Module = button.GetAttribute<OpenModuleAttribute>()?.Module;
 			return result;
 		}
 	}

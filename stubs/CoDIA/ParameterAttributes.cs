@@ -151,10 +151,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 		Operator,
 	}
 
-	/// <summary>Datasets by name (the member names the model uses).</summary>
+	/// <summary>Datasets by name (the member names the model uses), each of the value of its number.</summary>
 	public enum ReferencedDataObjectCode
 	{
-		DataSet1,
+		DataSet1 = 1,
 	}
 
 	/// <summary>Data areas by name (the member names the model uses).</summary>
