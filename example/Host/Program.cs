@@ -193,7 +193,7 @@ namespace Host
 			}
 			output.WriteLine("leads to " + (result.Page ?? "no page"));
 			EDDMenuDataObject page = result.Page == null ? null : current.FindPage(result.Page.Split(';').Last());
-			if (page?.GetAttribute<SequenceDependencyAttribute>() != null)
+			if (page != null && WizardSession.IsWizardPage(page))
 			{
 				Wizard(page.Tag);
 			}
