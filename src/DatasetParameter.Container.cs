@@ -299,7 +299,8 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			    "LE_TotalizerValue_1",
 			    "HO_QVSelector_1",
 			    "HO_TVSelector_1",
-			    "HO_SVSelector_1"),
+			    "HO_SVSelector_1",
+			    "LE_TotalizerUnit_1"),
 			new DatasetAffinityAttribute(
 			    1, 
 			    _String_UpDownloadDatasetParameter),

@@ -354,7 +354,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 						"LE_CT_Y_Point_1[28].LE_CT_Y_Point_1",
 						"LE_CT_Y_Point_1[29].LE_CT_Y_Point_1",
 						"LE_CT_Y_Point_1[30].LE_CT_Y_Point_1",
-						"LE_CT_Y_Point_1[31].LE_CT_Y_Point_1"}),
+						"LE_CT_Y_Point_1[31].LE_CT_Y_Point_1",
+						"LE_LinTableYUnit_1"}),
 				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "UnitYValueOfLinearizationTable", "44391dbe-c9c3-e7d7-e5b1-cff5d5dfc3d8", "Unit Y value of linearization table", "no description available"),
 				new UserLevelValidityAttribute(2)};

@@ -376,7 +376,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			new RefreshParametersAttribute(5000, new string[] {
 				"SMR_BuildUpThresholdValue_1"}),
 			new DependencyAttribute(typeof(SMR_BuildUpThresholdLevel_1_FarValueDep), new string[] {
-				"SMR_BuildUpThresholdValue_1"}),
+				"SMR_BuildUpThresholdValue_1",
+				"SMR_BuildUpThresholdLevel_1"}),
 			new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 			new ConstantLabelAttribute("DeviceModelResources", "BuildupDetecThreshold", "5058270c-d4c8-91e5-e7ca-c7dba8bbd20a", "Buildup detection threshold", "Sensitive (20%), Middle (40%), Non sensitive (80%), User defined (xx%)"),
 			new UserLevelAttribute((int)UserLevelFilter.AllUsers, (int)UserLevelFilter.LocalAdministratorSupervisorOperator)

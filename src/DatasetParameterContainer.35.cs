@@ -54,8 +54,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// value drawn from thresholdlevel_enum16_list with default 4183. The default must remain a
         /// member of that list, or EDDEnumValidationRule will reject the initial value. Two
         /// dependency classes are attached. The global one watches foam detection and the locking
-        /// state. The far-value one watches SMR_FoamDetecThresholdValue_1, which is also refreshed
-        /// after 5000 when this level is written, so level and value are kept paired.
+        /// state. The far-value one watches SMR_FoamDetecThresholdValue_1 and this level; the value
+        /// is also refreshed after 5000 when this level is written, so level and value are kept paired.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] SMR_FoamDetecThresholdLevel_1_Attrs()
         {
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
             new DependencyAttribute(typeof(SMR_FoamDetecThresholdLevel_1_GlobalDep),new string[]{"SMR_FoamDetection_1","STD_LockingState_1"}),
             new RefreshParametersAttribute(5000,new string[]{"SMR_FoamDetecThresholdValue_1"}),
-            new DependencyAttribute(typeof(SMR_FoamDetecThresholdLevel_1_FarValueDep),new string[]{"SMR_FoamDetecThresholdValue_1"}),
+            new DependencyAttribute(typeof(SMR_FoamDetecThresholdLevel_1_FarValueDep),new string[]{"SMR_FoamDetecThresholdValue_1","SMR_FoamDetecThresholdLevel_1"}),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1,_String_UpDownloadDatasetParameter),
             new ConstantLabelAttribute("DeviceModelResources", "FoamDetecThreshold", "2d52bc08-a4f4-c4cf-b3bc-c5fbdadab1dc", "Foam detec. threshold", "Sensitive (20%), Middle (40%), Non sensitive (80%), User defined (xx%)"),
             new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2)			

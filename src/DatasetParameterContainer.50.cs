@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-05F), 
             new DependencyAttribute(typeof(STDCO_FailureCurrent_1_GlobalDep), new string[]{"STDCO_FailureBehaviorCurrentOut_1","STDCO_LoopCurrentMode_1","STD_LockingState_1"}),
             new RefreshParametersAttribute(5000, new string[]{"SILProof_LocalFailureCurrent_1","SIL_CRCOperatorCurrent_1"}),
-            new DependencyAttribute(typeof(STDCO_FailureCurrent_1_FarValueDep), new string[]{"SILProof_LocalFailureCurrent_1"}),
+            new DependencyAttribute(typeof(STDCO_FailureCurrent_1_FarValueDep), new string[]{"SILProof_LocalFailureCurrent_1","STDCO_FailureCurrent_1"}),
             new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter), 
             new ConstantLabelAttribute("DeviceModelResources", "35_FailureCurrent", "fcf0cdd6-cdea-be8c-b69e-418a50768369", "Failure current (35)", "Custom failsafe value"), 
             new ConstantHelpAttribute("DeviceModelResources", "FailureCurrent_TT", "ece4cef1-cbe3-8d90-9e60-78a0787e677d", "Enter current output value in alarm condition", "Custom failsafe value"), 

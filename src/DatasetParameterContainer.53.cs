@@ -357,7 +357,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                     "SMR_MinTemperatureOutOfLimit_1",
                     "HO_QVSelector_1",
                     "HO_TVSelector_1",
-                    "HO_SVSelector_1"}), // SU_Temperature_1
+                    "HO_SVSelector_1",
+                    "SU_Temperature_1"}), // SU_Temperature_1
                 // Dataset
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "TemperatureUnit", "dab15583-6a82-7369-855c-89957b7d7c8d", "Temperature unit", "no description available"),

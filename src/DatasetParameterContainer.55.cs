@@ -77,7 +77,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new DependencyAttribute(typeof(SU_Velocity_1_OfflineUnitDep), new string[] {
                             "SU_Velocity_1_Local",
                             "SMR_DrainingVelocity_1",
-                            "SMR_FillingVelocity_1"}),
+                            "SMR_FillingVelocity_1",
+                            "SU_Velocity_1"}),
                     new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                     new UserLevelAttribute(1, 2)};
         }

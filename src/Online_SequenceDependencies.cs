@@ -312,17 +312,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// Safety locking: preparation (the warning checkbox), changed application parameters, unlocking
 	/// a locked device, proof test via Bluetooth, the locking code, the preconditions, the character
 	/// test, the device information, the checksums, the application, measurement, medium and output
-	/// settings, the end of locking (with "Save protocol?"), the protocol, the end. Of its many
-	/// arguments the rule reads those below; the files state no use of the others (the clones of
-	/// the precondition page, the SIL state, the checksum checkbox, the helpers).
+	/// settings, the end of locking (with "Save protocol?"), the protocol, the end. Which pages are
+	/// offered, the wizard page's Online_SILLocking_1226187659_1710040011_1_MenuItemsList_GlobalDep
+	/// states from eight of the arguments; the rule reads those below, and the files state no use
+	/// of the rest (the clones of the precondition page, the other helpers).
 	/// </summary>
 	public class Online_SILLocking_1226187659_1710040011_1_SequenceDep : OnlineWizardSequenceDep
 	{
 		private const int Disclaimer = 0;
 		private const int ApplicationParameter = 1;
-		private const int SILLocked = 2;
-		private const int BTLocking = 3;
-		private const int ResultPrint = 14;
 
 		/// <summary>The pages whose settings the user confirms, with the argument that confirms them.</summary>
 		private static readonly int[,] Confirmations = {
@@ -334,30 +332,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			{ 12, 22 },  // output, SIL_ConfirmOutputSettings_1
 		};
 
-		private const ushort SafetyLockBits = (ushort)(LockingStates_BIT_ENUM16.LockingStates_BIT_ENUM16_List.LockingStates_SILLocked
-			| LockingStates_BIT_ENUM16.LockingStates_BIT_ENUM16_List.LockingStates_WHGLocked);
-
-		public Online_SILLocking_1226187659_1710040011_1_SequenceDep() : base("SILLocking", 15, 7, 8, 9, 10, 16, 17, 19, 20, 21, 22, 23)
+		public Online_SILLocking_1226187659_1710040011_1_SequenceDep() : base("SILLocking", 15, 7, 8, 16, 17, 19, 20, 21, 22)
 		{
 		}
 
 		private bool ApplicationParametersChanged
 		{
 			get { return ValueOf(_arguments[8]) == (ushort)ApplicationParameterChanged_ENUM16.ApplicationParameterChanged_ENUM16_List.ApplicationParameterChanged_Changed; }
-		}
-
-		protected override void SetPageValidity()
-		{
-			// Evidence: "Application parameters have been changed. Safety lock is not possible in this case."
-			// (SMR_ApplicationParameterChanged_1, argument 8: Changed or Not changed).
-			SetItemValidity(ApplicationParameter, ApplicationParametersChanged);
-			// Evidence: "The device can be unlocked via this wizard in case the device is safety locked"; the page
-			// asks for the safety unlocking code (SIL or WHG documentation) beside STD_LockingState_1 (argument 9).
-			SetItemValidity(SILLocked, (ValueOf(_arguments[9]) & SafetyLockBits) != 0);
-			// Evidence: "It must be defined, if the proof test wizard via Bluetooth is allowed" (DISP_BluetoothDisplayAvailable_1, argument 10).
-			SetItemValidity(BTLocking, ValueOf(_arguments[10]) == Yes);
-			// Evidence: the end of locking asks "Save protocol?" (Local_PrintProtocol_1, argument 23); the protocol page follows.
-			SetItemValidity(ResultPrint, ValueOf(_arguments[23]) == Yes);
 		}
 
 		protected override bool CanLeave(int page)

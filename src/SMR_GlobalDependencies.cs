@@ -298,15 +298,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// The far value dependency of a threshold level: "choosing a preset refreshes
 	/// SMR_BuildUpThresholdValue_1 and drives it through the FarValueDep". The label of the level
 	/// names the percentage of each preset: Sensitive (20%), Middle (40%), Non sensitive (80%); a
-	/// user defined level leaves the value as it is.
+	/// user defined level leaves the value as it is. The arguments are the value and the level, so
+	/// the value is set as soon as the level is chosen, and a value set afterwards is kept.
 	/// </summary>
 	public abstract class SMR_ThresholdPresetDependency : AttributeDependency
 	{
+		/// <summary>The level of the last calculation; the value is set only when the level changed.</summary>
+		private ushort? calculatedLevel;
+
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			EDDEnumerated16DataObject level = DataObject as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject level = _arguments[1] as EDDEnumerated16DataObject;
 			EDDFloatDataObject value = _arguments[0] as EDDFloatDataObject;
 			calcInfo.CheckArgument(value);
+			if (level.Value == calculatedLevel)
+			{
+				return;
+			}
+			calculatedLevel = level.Value;
 			float percent;
 			switch ((ThresholdLevel_ENUM16.ThresholdLevel_ENUM16_List)level.Value)
 			{
@@ -589,10 +598,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// <summary>Arguments SMR_FoamDetecThresholdLevel_1, SMR_FoamDetection_1, STD_LockingState_1.</summary>
 	public class SMR_FoamDetecThresholdValue_1_GlobalDep : SMR_ThresholdValueDependency { public SMR_FoamDetecThresholdValue_1_GlobalDep() : base(detection: 1, level: 0) { } }
 
-	/// <summary>Argument SMR_BuildUpThresholdValue_1.</summary>
+	/// <summary>Arguments SMR_BuildUpThresholdValue_1, SMR_BuildUpThresholdLevel_1.</summary>
 	public class SMR_BuildUpThresholdLevel_1_FarValueDep : SMR_ThresholdPresetDependency { }
 
-	/// <summary>Argument SMR_FoamDetecThresholdValue_1; the foam threshold has the same presets in its label.</summary>
+	/// <summary>Arguments SMR_FoamDetecThresholdValue_1, SMR_FoamDetecThresholdLevel_1; the foam threshold has the same presets in its label.</summary>
 	public class SMR_FoamDetecThresholdLevel_1_FarValueDep : SMR_ThresholdPresetDependency { }
 
 	/// <summary>"168 Event category", build-up detection.</summary>

@@ -51,5 +51,14 @@ namespace DeviceModel.Tests
 			Assert.True(parameters.LE_ApplicationType_1.TrySetValue(32909, out _));
 			Assert.Equal((ushort)32909, parameters.Local_ApplicationType_1_Clone.Value);
 		}
+
+		[Fact]
+		public void AThresholdPresetSetsTheValueAtOnceAndAValueSetAfterwardsIsKept()
+		{
+			Assert.True(parameters.SMR_BuildUpThresholdLevel_1.TrySetValue(4184, out _));
+			Assert.Equal(80F, parameters.SMR_BuildUpThresholdValue_1.Value);
+			Assert.True(parameters.SMR_BuildUpThresholdValue_1.TrySetValue(60F, out _));
+			Assert.Equal(60F, parameters.SMR_BuildUpThresholdValue_1.Value);
+		}
 	}
 }

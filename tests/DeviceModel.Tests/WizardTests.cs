@@ -158,5 +158,27 @@ namespace DeviceModel.Tests
 			Assert.Equal(0, session.CurrentPage);
 			Assert.False(session.Previous.IsVisible);
 		}
+
+		[Theory]
+		[InlineData(0, "Online_SILLockingCode_1169273389_1226187659_1")]
+		[InlineData(1, "Online_SILBTLocking_1494505165_1226187659_1")]
+		public void SafetyLockingOffersTheBluetoothPageOnlyWithTheDisplayModuleToo(byte module, string page)
+		{
+			OnlineDeviceModelDataset online = new OnlineDeviceModelDataset();
+			DatasetParameterContainer parameters = online.Parameters;
+			parameters.DISP_BluetoothDisplayAvailable_1.SetValueFromDevice(33138);
+			parameters.MDI_ModuleAvailable_3.SetValueFromDevice(module);
+			// The rule's other arguments answered, with their defaults.
+			foreach (BaseDataObject answered in new BaseDataObject[] { parameters.SMR_ApplicationParameterChanged_1, parameters.SIL_ConfirmCharacterTest_1,
+				parameters.SIL_ConfirmDevice_1, parameters.SIL_ConfirmApplicationSettings_1, parameters.SIL_ConfirmMeasurementSettings_1,
+				parameters.SIL_ConfirmMediumSettings_1, parameters.SIL_ConfirmOutputSettings_1 })
+			{
+				answered.SetValueFromDevice(answered.ObjectValue);
+			}
+			WizardSession session = WizardSession.Open(online.Online_SILLocking_1226187659_1710040011_1);
+			parameters.Local_SILWelcomeCheckbox_1.Value = 1;
+			Press(session, EButtonType.Next);
+			Assert.Equal(page, session.PageName);
+		}
 	}
 }
