@@ -246,9 +246,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Tag settings. The regex accepts 1 to 36 characters from printable ASCII and the U+00A1
         /// to U+00FF range, and the string size is also 36. If you change one limit, change the
-        /// other so the validation rule and the stored size agree. The pattern has a start anchor
-        /// but no end anchor, so the regex alone only checks that the first 1 to 36 characters
-        /// match.
+        /// other so the validation rule and the stored size agree. The pattern is anchored at both
+        /// ends, so the whole value of 1 to 36 characters must match.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Tag_Attrs()
         {
@@ -258,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute(""),
                 new ConstantStringDefaultAttribute("DefaultTag"),
-                new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{1,36}"),
+                new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{1,36}$"),
                 new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                 new ConstantLabelAttribute("DeviceModelResources","Tag", "5952ee00-9445-45f1-842c-c2e839ba3b83", "Tag", "DTM Tag"),
                 new ConstantHelpAttribute("DeviceModelResources","TagHelp", "d325091c-85f1-4ab1-bd92-8e14343ba603", "This is the device tag", "Tag of business object"),

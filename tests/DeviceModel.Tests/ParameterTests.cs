@@ -51,6 +51,7 @@ namespace DeviceModel.Tests
 			Assert.False(parameters.HO_Descriptor_1.TrySetText("tank 1", out reason));
 			Assert.StartsWith("'tank 1' does not match", reason);
 			Assert.Equal("TANK 1", parameters.HO_Descriptor_1.Value);
+			Assert.False(parameters.Tag.TrySetText("Tank\u20AC1", out _));
 		}
 
 		[Fact]
