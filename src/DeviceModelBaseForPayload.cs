@@ -119,16 +119,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public override void DoCalculate(object sender, IPublishingReasons reason, ButtonControl button)
 		{
 			// The casts to argument types give null on a type mismatch. The availability checks
-			// below cover only the first two arguments.
+			// below cover all three arguments.
 			var IsHCModulePresent = this._arguments[0] as EDDFloatDataObject;
 			var IsFoamDetectionModeEnabled = this._arguments[1] as EDDEnumerated16DataObject;
 			var IsFoamDetecMonitoringOnAndAssignHARTVariables = this._arguments[2] as EDDEnumerated16DataObject;
 			Log.Debug(this, @"Menu Item Visibility Dependencies of menu FoamDetectionFMR6xB");
-			// Only the first two arguments are checked for availability. The third is read further
-			// down without a check.
+			// All three arguments are checked for availability.
 			this.calcInfo.CheckArgument(IsHCModulePresent);
 			this.calcInfo.CheckArgument(IsFoamDetectionModeEnabled);
-			// If either checked argument is unavailable, all three buttons are disabled and no
+			this.calcInfo.CheckArgument(IsFoamDetecMonitoringOnAndAssignHARTVariables);
+			// If any checked argument is unavailable, all three buttons are disabled and no
 			// page validity is changed. Page validities keep their last values, and CurrentPage is
 			// not evaluated.
 			if (!calcInfo.available)
