@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // without a null check, so the argument order must match the registered argument list.
             EDDMenuDataObject menu = this.DataObject as EDDMenuDataObject;
             // Indices 0 to 16 are positional; MediumType, the CstLinType bit enumerations,
-            // NeedLinVariableYesNo and the two menu enumerations are read by no condition below.
+            // LevelOperType and the two menu enumerations are read by no condition below.
             EDDBitEnumerated16DataObject MediumType = _arguments[0] as EDDBitEnumerated16DataObject;
             EDDU32DataObject ProcessVariableUpperSensorLimit = _arguments[1] as EDDU32DataObject;
             EDDEnumerated16DataObject ApplicationTypeLEVEL = _arguments[2] as EDDEnumerated16DataObject;
@@ -154,9 +154,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             Log.Debug(this, "Dependency:IsDoYouNeedALinearizedVariableYes started to change menu item visibility from Offline_Commissioning20_962483123_1710040011_1");
             
-            // LevelOperType is compared with 33138, the same number item 16 expects from
+            // NeedLinVariableYesNo is compared with 33138, the same number item 16 expects from
             // AssignHARTVariablesYesNo, so both fields use one value for their yes case.
-            if (LevelOperType.Value == 33138 && ApplicationTypeINT.Value == 32949)
+            if (NeedLinVariableYesNo.Value == 33138 && ApplicationTypeINT.Value == 32949)
             {
                 // visible part 
 
