@@ -43,6 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             Log.Debug(this, "Menu Item Visibility Dependencies of menu BuildUpDetectionFMR6xB");
             calcInfo.CheckArgument(ID_Pulses_per_lev_unit);
             calcInfo.CheckArgument(ID_Build_Up_Mon);
+            calcInfo.CheckArgument(ID_Assign_HART_Variables);
             // If a checked value is not available yet, all three buttons are disabled and the menu
             // visibility is left untouched, so the user cannot move through the sequence until the
             // values have been read.
