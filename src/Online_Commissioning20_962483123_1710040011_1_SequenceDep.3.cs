@@ -11,7 +11,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// Empty rule; all ordering of the online setup steps comes from SequenceRule as inherited,
     /// with nothing overridden here.
     /// </summary>
-    public class Online_Commissioning20_962483123_1710040011_1_SequenceDep : SequenceRule
+    public partial class Online_Commissioning20_962483123_1710040011_1_SequenceDep : SequenceRule
     {
     }
 }
