@@ -5,7 +5,7 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Services;
 using ZenbeFen.Components.CoDIA.DeviceModel;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-using System.Drawing;
+using Color = System.Drawing.Color;
 using CoDIA.Infrastructure.Localization;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
