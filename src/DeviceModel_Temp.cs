@@ -6,6 +6,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	using global::CoDIA.Infrastructure.Logging;
 	using global::CoDIA.Extension.EDDDataTypes;
 	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+	using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 	using global::CoDIA.Extension.EDDDataTypes.ListItem;
 	using global::CoDIA.Extension.Frameworks.DataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

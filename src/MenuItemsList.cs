@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.Visualization;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -19,6 +19,7 @@ using CoDIA.Extension.DataTypes.Constants.Constraints;
 using CoDIA.Extension.EDDDataTypes.CompositeItem;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

@@ -7,6 +7,7 @@ using CoDIA.Services;
 using ZenbeFen.Components.CoDIA.DeviceModel;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 using CoDIA.Infrastructure.Localization;
 using System.Drawing;
 using CoDIA.Infrastructure.PlatformIndependentObjects;
