@@ -315,7 +315,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			EDDEnumerated16DataObject level = _arguments[1] as EDDEnumerated16DataObject;
 			EDDFloatDataObject value = _arguments[0] as EDDFloatDataObject;
 			calcInfo.CheckArgument(value);
-			if (level.Value == calculatedLevel)
+			calcInfo.CheckArgument(level);
+			if (!calcInfo.available || level.Value == calculatedLevel)
 			{
 				return;
 			}
