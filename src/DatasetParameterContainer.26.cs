@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Local_TerminalVoltageMaxRange_1_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[] { new DeviceReadableWritableAttribute(true, false, false), new ConstantHelpLinkAttribute(""), new ConstantFloatDefaultAttribute(((float)(30))), new ConstantEDDEditDisplayFormatAttribute("6.1f"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Volt_V", "d3bb869e-6e92-4a4c-805a-719673768750", "V", "UNIT"), new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F), new ConstantLabelAttribute("DeviceModelResources", "MaxTerminalVoltage", "0e3c1084-e2dd-d4b5-c5dc-d5eed8ceeaf1", "Maximum terminal voltage", "no description available"), new UserLevelValidityAttribute(1)};
+            return new DataObjectDecoratorAttributeBase[] { new DeviceReadableWritableAttribute(true, false, false), new ConstantHelpLinkAttribute(""), new ConstantFloatDefaultAttribute(30f), new ConstantEDDEditDisplayFormatAttribute("6.1f"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Volt_V", "d3bb869e-6e92-4a4c-805a-719673768750", "V", "UNIT"), new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F), new ConstantLabelAttribute("DeviceModelResources", "MaxTerminalVoltage", "0e3c1084-e2dd-d4b5-c5dc-d5eed8ceeaf1", "Maximum terminal voltage", "no description available"), new UserLevelValidityAttribute(1)};
         }
         
         /// <summary>
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Local_TerminalVoltageMinRange_1_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[] { new DeviceReadableWritableAttribute(true, false, false), new ConstantHelpLinkAttribute(""), new ConstantFloatDefaultAttribute(((float)(12))), new ConstantEDDEditDisplayFormatAttribute("6.1f"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Volt_V", "d3bb869e-6e92-4a54-765a-719673768750", "V", "UNIT"), new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F), new ConstantLabelAttribute("DeviceModelResources", "MinTerminalVoltage", "0e3c1084-e2dd-d4b5-cdd2-d5eed8ceeaf1", "Minimum terminal voltage", "no description available"), new UserLevelValidityAttribute(1)};
+            return new DataObjectDecoratorAttributeBase[] { new DeviceReadableWritableAttribute(true, false, false), new ConstantHelpLinkAttribute(""), new ConstantFloatDefaultAttribute(12f), new ConstantEDDEditDisplayFormatAttribute("6.1f"), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Volt_V", "d3bb869e-6e92-4a54-765a-719673768750", "V", "UNIT"), new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F), new ConstantLabelAttribute("DeviceModelResources", "MinTerminalVoltage", "0e3c1084-e2dd-d4b5-cdd2-d5eed8ceeaf1", "Minimum terminal voltage", "no description available"), new UserLevelValidityAttribute(1)};
         }
         
         /// <summary>

@@ -101,13 +101,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// later returns to page 0 from resetting them.
 			if (oldNumber == 0 && newNumber == 0 && !_IsInitializationOfButtonsDone)
 			{
-				Abort.SetIcon((LocalizedImage)(new LocalizedImage("ImageResources", "Cancel.gif")));
-				Abort.SetLabel((LocalizedString)(new LocalizedString("DeviceModelResources", "Cancel", @"a5ac9be5-94c6-9590-7191-9ec2adad5254", "Cancel", "-")));
-				Abort.SetHelp((LocalizedString)(new LocalizedString("DeviceModelResources", "Cancel_TT", @"f9ac9be5-94c6-9590-7191-9ec2adadb1a8", "Cancel_TT", "-")));
-				Previous.SetIcon((LocalizedImage)(new LocalizedImage("ImageResources", "Previous.gif")));
-				Previous.SetLabel((LocalizedString)(new LocalizedString("DeviceModelResources", "Previous", @"a5ac9be5-94c6-9590-7ea2-95d5b1b0c7c7", "Previous", "-")));
-				Next.SetIcon((LocalizedImage)(new LocalizedImage("ImageResources", "Next.gif")));
-				Next.SetLabel((LocalizedString)(new LocalizedString("DeviceModelResources", "Next", @"a5ac9be5-94c6-9590-7c95-a8d348415254", "Next", "-")));
+				Abort.SetIcon(new LocalizedImage("ImageResources", "Cancel.gif"));
+				Abort.SetLabel(new LocalizedString("DeviceModelResources", "Cancel", @"a5ac9be5-94c6-9590-7191-9ec2adad5254", "Cancel", "-"));
+				Abort.SetHelp(new LocalizedString("DeviceModelResources", "Cancel_TT", @"f9ac9be5-94c6-9590-7191-9ec2adadb1a8", "Cancel_TT", "-"));
+				Previous.SetIcon(new LocalizedImage("ImageResources", "Previous.gif"));
+				Previous.SetLabel(new LocalizedString("DeviceModelResources", "Previous", @"a5ac9be5-94c6-9590-7ea2-95d5b1b0c7c7", "Previous", "-"));
+				Next.SetIcon(new LocalizedImage("ImageResources", "Next.gif"));
+				Next.SetLabel(new LocalizedString("DeviceModelResources", "Next", @"a5ac9be5-94c6-9590-7c95-a8d348415254", "Next", "-"));
 				Previous.Disable();
 				Next.Disable();
 				Abort.Disable();
@@ -181,11 +181,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				case 0:
 					Previous.Hide();
 					Previous.Disable();
-					Abort.SetIcon((LocalizedImage)(new LocalizedImage("ImageResources", "Cancel.gif")));
-					Abort.SetLabel((LocalizedString)(new LocalizedString("DeviceModelResources", "Cancel", @"a5ac9be5-94c6-9590-7191-9ec2adad5254", "Cancel", "-")));
-					Abort.SetHelp((LocalizedString)(new LocalizedString("DeviceModelResources", "Cancel_TT", @"f9ac9be5-94c6-9590-7191-9ec2adadb1a8", "Cancel_TT", "-")));
-					Next.SetIcon((LocalizedImage)(new LocalizedImage("ImageResources", "Next.gif")));
-					Next.SetLabel((LocalizedString)(new LocalizedString("DeviceModelResources", "Next", @"a5ac9be5-94c6-9590-7c95-a8d348415254", "Next", "-")));
+					Abort.SetIcon(new LocalizedImage("ImageResources", "Cancel.gif"));
+					Abort.SetLabel(new LocalizedString("DeviceModelResources", "Cancel", @"a5ac9be5-94c6-9590-7191-9ec2adad5254", "Cancel", "-"));
+					Abort.SetHelp(new LocalizedString("DeviceModelResources", "Cancel_TT", @"f9ac9be5-94c6-9590-7191-9ec2adadb1a8", "Cancel_TT", "-"));
+					Next.SetIcon(new LocalizedImage("ImageResources", "Next.gif"));
+					Next.SetLabel(new LocalizedString("DeviceModelResources", "Next", @"a5ac9be5-94c6-9590-7c95-a8d348415254", "Next", "-"));
 					Next.Show();
 					Next.Disable();
 					// Next is enabled when the foam mode argument is not 33006, whatever
@@ -227,11 +227,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				case 1:
 					Previous.Show();
 					Previous.Enable();
-					Abort.SetIcon((LocalizedImage)(new LocalizedImage("ImageResources", "Cancel.gif")));
-					Abort.SetLabel((LocalizedString)(new LocalizedString("DeviceModelResources", "Cancel", @"a5ac9be5-94c6-9590-7191-9ec2adad5254", "Cancel", "-")));
-					Abort.SetHelp((LocalizedString)(new LocalizedString("DeviceModelResources", "Cancel_TT", @"f9ac9be5-94c6-9590-7191-9ec2adadb1a8", "Cancel_TT", "-")));
-					Next.SetIcon((LocalizedImage)(new LocalizedImage("ImageResources", "Next.gif")));
-					Next.SetLabel((LocalizedString)(new LocalizedString("DeviceModelResources", "Next", @"a5ac9be5-94c6-9590-7c95-a8d348415254", "Next", "-")));
+					Abort.SetIcon(new LocalizedImage("ImageResources", "Cancel.gif"));
+					Abort.SetLabel(new LocalizedString("DeviceModelResources", "Cancel", @"a5ac9be5-94c6-9590-7191-9ec2adad5254", "Cancel", "-"));
+					Abort.SetHelp(new LocalizedString("DeviceModelResources", "Cancel_TT", @"f9ac9be5-94c6-9590-7191-9ec2adadb1a8", "Cancel_TT", "-"));
+					Next.SetIcon(new LocalizedImage("ImageResources", "Next.gif"));
+					Next.SetLabel(new LocalizedString("DeviceModelResources", "Next", @"a5ac9be5-94c6-9590-7c95-a8d348415254", "Next", "-"));
 					Next.Show();
 					Next.Enable();
 					if (button != null)
@@ -265,11 +265,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				case 2:
 					Previous.Show();
 					Previous.Enable();
-					Abort.SetIcon((LocalizedImage)(new LocalizedImage("ImageResources", "Cancel.gif")));
-					Abort.SetLabel((LocalizedString)(new LocalizedString("DeviceModelResources", "Cancel", @"a5ac9be5-94c6-9590-7191-9ec2adad5254", "Cancel", "-")));
-					Abort.SetHelp((LocalizedString)(new LocalizedString("DeviceModelResources", "Cancel_TT", @"f9ac9be5-94c6-9590-7191-9ec2adadb1a8", "Cancel_TT", "-")));
-					Next.SetIcon((LocalizedImage)(new LocalizedImage("ImageResources", "Next.gif")));
-					Next.SetLabel((LocalizedString)(new LocalizedString("DeviceModelResources", "Next", @"a5ac9be5-94c6-9590-7c95-a8d348415254", "Next", "-")));
+					Abort.SetIcon(new LocalizedImage("ImageResources", "Cancel.gif"));
+					Abort.SetLabel(new LocalizedString("DeviceModelResources", "Cancel", @"a5ac9be5-94c6-9590-7191-9ec2adad5254", "Cancel", "-"));
+					Abort.SetHelp(new LocalizedString("DeviceModelResources", "Cancel_TT", @"f9ac9be5-94c6-9590-7191-9ec2adadb1a8", "Cancel_TT", "-"));
+					Next.SetIcon(new LocalizedImage("ImageResources", "Next.gif"));
+					Next.SetLabel(new LocalizedString("DeviceModelResources", "Next", @"a5ac9be5-94c6-9590-7c95-a8d348415254", "Next", "-"));
 					Next.Show();
 					Next.Enable();
 					if (button != null)
@@ -299,11 +299,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				case 3:
 					Previous.Show();
 					Previous.Enable();
-					Abort.SetIcon((LocalizedImage)(new LocalizedImage("ImageResources", "Cancel.gif")));
-					Abort.SetLabel((LocalizedString)(new LocalizedString("DeviceModelResources", "Cancel", @"a5ac9be5-94c6-9590-7191-9ec2adad5254", "Cancel", "-")));
-					Abort.SetHelp((LocalizedString)(new LocalizedString("DeviceModelResources", "Cancel_TT", @"f9ac9be5-94c6-9590-7191-9ec2adadb1a8", "Cancel_TT", "-")));
-					Next.SetIcon((LocalizedImage)(new LocalizedImage("ImageResources", "Next.gif")));
-					Next.SetLabel((LocalizedString)(new LocalizedString("DeviceModelResources", "Next", @"a5ac9be5-94c6-9590-7c95-a8d348415254", "Next", "-")));
+					Abort.SetIcon(new LocalizedImage("ImageResources", "Cancel.gif"));
+					Abort.SetLabel(new LocalizedString("DeviceModelResources", "Cancel", @"a5ac9be5-94c6-9590-7191-9ec2adad5254", "Cancel", "-"));
+					Abort.SetHelp(new LocalizedString("DeviceModelResources", "Cancel_TT", @"f9ac9be5-94c6-9590-7191-9ec2adadb1a8", "Cancel_TT", "-"));
+					Next.SetIcon(new LocalizedImage("ImageResources", "Next.gif"));
+					Next.SetLabel(new LocalizedString("DeviceModelResources", "Next", @"a5ac9be5-94c6-9590-7c95-a8d348415254", "Next", "-"));
 					Next.Show();
 					Next.Enable();
 					if (button != null)
@@ -336,11 +336,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				case 4:
 					Previous.Show();
 					Previous.Enable();
-					Abort.SetIcon((LocalizedImage)(new LocalizedImage("ImageResources", "Confirm.gif")));
-					Abort.SetLabel((LocalizedString)(new LocalizedString("DeviceModelResources", "Finish", @"a5ac9be5-94c6-9590-7499-9ec8bba95254", "End of sequence", "-")));
-					Abort.SetHelp((LocalizedString)(new LocalizedString("DeviceModelResources", "Empty text", @"456d7074-7920-7465-7874-000000000000", "", "-")));
-					Next.SetIcon((LocalizedImage)(new LocalizedImage("ImageResources", "Next.gif")));
-					Next.SetLabel((LocalizedString)(new LocalizedString("DeviceModelResources", "Next", @"a5ac9be5-94c6-9590-7c95-a8d348415254", "Next", "-")));
+					Abort.SetIcon(new LocalizedImage("ImageResources", "Confirm.gif"));
+					Abort.SetLabel(new LocalizedString("DeviceModelResources", "Finish", @"a5ac9be5-94c6-9590-7499-9ec8bba95254", "End of sequence", "-"));
+					Abort.SetHelp(new LocalizedString("DeviceModelResources", "Empty text", @"456d7074-7920-7465-7874-000000000000", "", "-"));
+					Next.SetIcon(new LocalizedImage("ImageResources", "Next.gif"));
+					Next.SetLabel(new LocalizedString("DeviceModelResources", "Next", @"a5ac9be5-94c6-9590-7c95-a8d348415254", "Next", "-"));
 					Next.Disable();
 					Next.Hide();
 					if (button != null)

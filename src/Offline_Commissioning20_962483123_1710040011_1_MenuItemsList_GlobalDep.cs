@@ -44,23 +44,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             // Every argument is registered through CheckArgument, including those no condition
             // reads, so reordering or dropping one changes what the rule registers.
-            calcInfo.CheckArgument((IDataObjectBase)MediumType);
-            calcInfo.CheckArgument((IDataObjectBase)ProcessVariableUpperSensorLimit);
-            calcInfo.CheckArgument((IDataObjectBase)ApplicationTypeLEVEL);
-            calcInfo.CheckArgument((IDataObjectBase)ApplicationTypeINT);
-            calcInfo.CheckArgument((IDataObjectBase)ApplicationTypeSF);
-            calcInfo.CheckArgument((IDataObjectBase)ApplicationTypeOil);
-            calcInfo.CheckArgument((IDataObjectBase)CstLinTypeKey);
-            calcInfo.CheckArgument((IDataObjectBase)CstLinTypeSphere);
-            calcInfo.CheckArgument((IDataObjectBase)CstLinTypeAngledBottom);
-            calcInfo.CheckArgument((IDataObjectBase)CstLinTypeHorizontalCylinder);
-            calcInfo.CheckArgument((IDataObjectBase)CstLinTypeConicalPyramidBottom);
-            calcInfo.CheckArgument((IDataObjectBase)CstLinTypeUserConfigWizard);
-            calcInfo.CheckArgument((IDataObjectBase)LevelOperType);
-            calcInfo.CheckArgument((IDataObjectBase)NeedLinVariableYesNo);
-            calcInfo.CheckArgument((IDataObjectBase)CstLinTypeOpenChannelMenu);
-            calcInfo.CheckArgument((IDataObjectBase)CstLinTypeInterfaceMenu);
-            calcInfo.CheckArgument((IDataObjectBase)AssignHARTVariablesYesNo);
+            calcInfo.CheckArgument(MediumType);
+            calcInfo.CheckArgument(ProcessVariableUpperSensorLimit);
+            calcInfo.CheckArgument(ApplicationTypeLEVEL);
+            calcInfo.CheckArgument(ApplicationTypeINT);
+            calcInfo.CheckArgument(ApplicationTypeSF);
+            calcInfo.CheckArgument(ApplicationTypeOil);
+            calcInfo.CheckArgument(CstLinTypeKey);
+            calcInfo.CheckArgument(CstLinTypeSphere);
+            calcInfo.CheckArgument(CstLinTypeAngledBottom);
+            calcInfo.CheckArgument(CstLinTypeHorizontalCylinder);
+            calcInfo.CheckArgument(CstLinTypeConicalPyramidBottom);
+            calcInfo.CheckArgument(CstLinTypeUserConfigWizard);
+            calcInfo.CheckArgument(LevelOperType);
+            calcInfo.CheckArgument(NeedLinVariableYesNo);
+            calcInfo.CheckArgument(CstLinTypeOpenChannelMenu);
+            calcInfo.CheckArgument(CstLinTypeInterfaceMenu);
+            calcInfo.CheckArgument(AssignHARTVariablesYesNo);
 
             Log.Debug(this, "Dependency:IsDeviceWithHartOut started to change menu item visibility from Offline_Commissioning20_962483123_1710040011_1");
             
@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
             // CheckAttribute is called with "MenuItems" after each block, so each of the twelve
             // changes is reported in turn rather than once at the end.
-            calcInfo.CheckAttribute((IDataObjectBase)menu, "MenuItems");
+            calcInfo.CheckAttribute(menu, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
 
 
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 menu.SetItemValidity(4, false);
                 menu.SetItemPrintability(4, false);
             }
-            calcInfo.CheckAttribute((IDataObjectBase)menu, "MenuItems");
+            calcInfo.CheckAttribute(menu, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
 
 
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 menu.SetItemValidity(5, false);
                 menu.SetItemPrintability(5, false);
             }
-            calcInfo.CheckAttribute((IDataObjectBase)menu, "MenuItems");
+            calcInfo.CheckAttribute(menu, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
 
 
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 menu.SetItemValidity(7, false);
                 menu.SetItemPrintability(7, false);
             }
-            calcInfo.CheckAttribute((IDataObjectBase)menu, "MenuItems");
+            calcInfo.CheckAttribute(menu, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
 
 
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 menu.SetItemValidity(8, false);
                 menu.SetItemPrintability(8, false);
             }
-            calcInfo.CheckAttribute((IDataObjectBase)menu, "MenuItems");
+            calcInfo.CheckAttribute(menu, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
 
 
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 menu.SetItemValidity(9, false);
                 menu.SetItemPrintability(9, false);
             }
-            calcInfo.CheckAttribute((IDataObjectBase)menu, "MenuItems");
+            calcInfo.CheckAttribute(menu, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
 
 
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 menu.SetItemValidity(10, false);
                 menu.SetItemPrintability(10, false);
             }
-            calcInfo.CheckAttribute((IDataObjectBase)menu, "MenuItems");
+            calcInfo.CheckAttribute(menu, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
 
 
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 menu.SetItemValidity(11, false);
                 menu.SetItemPrintability(11, false);
             }
-            calcInfo.CheckAttribute((IDataObjectBase)menu, "MenuItems");
+            calcInfo.CheckAttribute(menu, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
 
 
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 menu.SetItemValidity(12, false);
                 menu.SetItemPrintability(12, false);
             }
-            calcInfo.CheckAttribute((IDataObjectBase)menu, "MenuItems");
+            calcInfo.CheckAttribute(menu, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
 
 
@@ -273,7 +273,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 menu.SetItemValidity(13, false);
                 menu.SetItemPrintability(13, false);
             }
-            calcInfo.CheckAttribute((IDataObjectBase)menu, "MenuItems");
+            calcInfo.CheckAttribute(menu, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
 
 
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 menu.SetItemValidity(14, false);
                 menu.SetItemPrintability(14, false);
             }
-            calcInfo.CheckAttribute((IDataObjectBase)menu, "MenuItems");
+            calcInfo.CheckAttribute(menu, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
 
 
@@ -315,7 +315,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 menu.SetItemValidity(16, false);
                 menu.SetItemPrintability(16, false);
             }
-            calcInfo.CheckAttribute((IDataObjectBase)menu, "MenuItems");
+            calcInfo.CheckAttribute(menu, "MenuItems");
             Log.Debug(this, "Menu Item Visibility Dependencies of menu Commissioning20");
         }
     }
