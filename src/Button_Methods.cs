@@ -33,19 +33,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Evidence: the label "Define password" is the chooser's item PasswordAction_DefinePW ("Define password"); help "Starts the Maintenance password definition process".
+	// The label "Define password" is the chooser's item PasswordAction_DefinePW ("Define password"); help "Starts the Maintenance password definition process".
 	public class Button_DefinePassword_Method : ButtonPasswordActionMethod { public Button_DefinePassword_Method() : base(Password.PasswordAction_DefinePW) { } }
 
-	// Evidence: "Change user role" jumps to the password entry page; item PasswordAction_EnterPW ("Enter password"); help "If the actual role is Operator, a Maintenance password will be required".
+	// "Change user role" jumps to the password entry page; item PasswordAction_EnterPW ("Enter password"); help "If the actual role is Operator, a Maintenance password will be required".
 	public class Button_EnterPassword_Method : ButtonPasswordActionMethod { public Button_EnterPassword_Method() : base(Password.PasswordAction_EnterPW) { } }
 
-	// Evidence: the label "Change password" is the chooser's item PasswordAction_ChangePW ("Change password").
+	// The label "Change password" is the chooser's item PasswordAction_ChangePW ("Change password").
 	public class Button_ChangePassword_Method : ButtonPasswordActionMethod { public Button_ChangePassword_Method() : base(Password.PasswordAction_ChangePW) { } }
 
-	// Evidence: the label "Delete password" is the chooser's item PasswordAction_DeletePW ("Delete password").
+	// The label "Delete password" is the chooser's item PasswordAction_DeletePW ("Delete password").
 	public class Button_DeletePassword_Method : ButtonPasswordActionMethod { public Button_DeletePassword_Method() : base(Password.PasswordAction_DeletePW) { } }
 
-	// Evidence: the label "Forgot password?" is the chooser's item PasswordAction_RecoverPW ("Forgot password?").
+	// The label "Forgot password?" is the chooser's item PasswordAction_RecoverPW ("Forgot password?").
 	public class Button_ForgotPassword_Method : ButtonPasswordActionMethod { public Button_ForgotPassword_Method() : base(Password.PasswordAction_RecoverPW) { } }
 
 	/// <summary>Logout (STD_PasswordActionChooser_1, STD_UserLevelDesired_1).</summary>
@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void Execute()
 		{
-			// Evidence: the label "Logout" is the role selector's item UserLevelDesired_Logout ("Logout is a request only"); help "Logout will change to a lower user role". No step on the chooser is stated.
+			// The label "Logout" is the role selector's item UserLevelDesired_Logout ("Logout is a request only"); help "Logout will change to a lower user role". No step on the chooser is stated.
 			Write(1, (ushort)UserLevelDesired_ENUM16.UserLevelDesired_ENUM16_List.UserLevelDesired_Logout);
 		}
 	}
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void Execute()
 		{
-			// Evidence: "reads filtered distance, foam zero distance, echo amplitudes and the length unit"; the 0 % foam parameters "Display the distance / the relative echo amplitude when the 0 % foam value was set". Both distances are in the unit SU_Length_1, so the distance is taken over as it is.
+			// "reads filtered distance, foam zero distance, echo amplitudes and the length unit"; the 0 % foam parameters "Display the distance / the relative echo amplitude when the 0 % foam value was set". Both distances are in the unit SU_Length_1, so the distance is taken over as it is.
 			TryRead(3, out ushort _);
 			if (TryRead(0, out float distance))
 			{
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void Execute()
 		{
-			// Evidence: the label "Reset foam zero adjustment"; "The method reads the foam zero distance and the SU_Length_1 unit"; the foam zero distance starts at its default 0, the 0 % foam value has none.
+			// The label "Reset foam zero adjustment"; "The method reads the foam zero distance and the SU_Length_1 unit"; the foam zero distance starts at its default 0, the 0 % foam value has none.
 			TryRead(2, out ushort _);
 			Reset(0);
 			Reset(1);
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void Execute()
 		{
-			// Evidence: "The method reads minimum incoupling and the ringing detection integral"; the 0 % buildup value is the "Area of incoupling at 0% build up", the integral the present "Area of incoupling".
+			// "The method reads minimum incoupling and the ringing detection integral"; the 0 % buildup value is the "Area of incoupling at 0% build up", the integral the present "Area of incoupling".
 			if (TryRead(1, out float integral))
 			{
 				Write(0, integral);
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void Execute()
 		{
-			// Evidence: the label "Reset buildup zero adjustment"; its one argument, the 0 % buildup value, has no default and the range 0 to 3.4E+38.
+			// The label "Reset buildup zero adjustment"; its one argument, the 0 % buildup value, has no default and the range 0 to 3.4E+38.
 			Reset(0);
 		}
 	}
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void Execute()
 		{
-			// Evidence: help "If the correct distance does not appear, click Refresh. The signals are searched for again"; the confirm-distance control's item DistanceSelectionCtrl_RecalculateDistances ("Recalculation of distances"). No step on the selection flags is stated.
+			// Help "If the correct distance does not appear, click Refresh. The signals are searched for again"; the confirm-distance control's item DistanceSelectionCtrl_RecalculateDistances ("Recalculation of distances"). No step on the selection flags is stated.
 			Write(1, (ushort)Distance.DistanceSelectionCtrl_RecalculateDistances);
 		}
 	}
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void Execute()
 		{
-			// Evidence: SPV_SPDRebuildBaseline_1 is "Used as trigger parameter for SPD feature", with the list of NoYes_ENUM16; the buttons' labels "Build baseline" and "Rebuild baseline".
+			// SPV_SPDRebuildBaseline_1 is "Used as trigger parameter for SPD feature", with the list of NoYes_ENUM16; the buttons' labels "Build baseline" and "Rebuild baseline".
 			Write(0, (ushort)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes);
 		}
 	}
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void Execute()
 		{
-			// Evidence: item PerformVerification_PerformVerification is shown as "Start"; the date/time of the verification "If time information is not available, e.g. Heartbeat verification is started from display, '--------' is shown"; its time strings count from "01.01.1970 00:00:00" to the second.
+			// Item PerformVerification_PerformVerification is shown as "Start"; the date/time of the verification "If time information is not available, e.g. Heartbeat verification is started from display, '--------' is shown"; its time strings count from "01.01.1970 00:00:00" to the second.
 			Write(1, (ulong)DateTimeOffset.UtcNow.ToUnixTimeSeconds());
 			Write(0, (ushort)PerformVerification_ENUM16.PerformVerification_ENUM16_List.PerformVerification_PerformVerification);
 		}
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void Execute()
 		{
-			// Evidence: the label "Simulate high alarm (> 21 mA)" is item SimulateHighAlarm of both lists; "The method reads both the SILProof local terminal current and STDCO_TerminalCurrent_1".
+			// The label "Simulate high alarm (> 21 mA)" is item SimulateHighAlarm of both lists; "The method reads both the SILProof local terminal current and STDCO_TerminalCurrent_1".
 			StartStep(1, Step.SILProofTestStepHelper_SimulateHighAlarm, 2, TestAction.SILProofTestActions_SimulateHighAlarm);
 			TryRead(3, out float _);
 			TryRead(0, out float _);
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void Execute()
 		{
-			// Evidence: the label "Simulate low alarm (<3,6 mA)" is item SimulateLowAlarm of both lists; "It uses only the step helper and the test actions".
+			// The label "Simulate low alarm (<3,6 mA)" is item SimulateLowAlarm of both lists; "It uses only the step helper and the test actions".
 			StartStep(0, Step.SILProofTestStepHelper_SimulateLowAlarm, 1, TestAction.SILProofTestActions_SimulateLowAlarm);
 		}
 	}
@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		public override void Execute()
 		{
-			// Evidence: the label "Simulate level" is step item 4516/4794 and action item "Level"; the method reads the set point and the unit SU_LevelWithConversion_1, in which the set point and the "Simulated value" both stand.
+			// The label "Simulate level" is step item 4516/4794 and action item "Level"; the method reads the set point and the unit SU_LevelWithConversion_1, in which the set point and the "Simulated value" both stand.
 			TryRead(0, out ushort _);
 			if (TryRead(1, out float setPoint) && Write(4, setPoint))
 			{

@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// them after a reset.
         /// </summary>
         public partial class LE_CT_Y_Point_1_Array : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
-            // Evidence: the HISTOROM list says the Y table mirrors the X table's 32 elements, and the selected Y point (LE_CT_SelectedYpoint_1) is a float.
+            // The HISTOROM list says the Y table mirrors the X table's 32 elements, and the selected Y point (LE_CT_SelectedYpoint_1) is a float.
             public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_CT_Y_Point_1;
             /// <summary>
             /// The files state no default, range, label or HART id of a Y point, so it has none.
@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// STD_ResetLevel_1 rereads them after a reset.
         /// </summary>
         public partial class SMR_LineMappingX_1_Array : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
-            // Evidence: an X/Y point pair like the user table's (LE_CT_X_Point_1_Array), whose coordinates are floats.
+            // An X/Y point pair like the user table's (LE_CT_X_Point_1_Array), whose coordinates are floats.
             public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SMR_LineMappingX_1;
             /// <summary>
             /// The files state no default, range, label or HART id of a mapping entry, so it has none.
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// STD_ResetLevel_1 rereads them after a reset.
         /// </summary>
         public partial class SMR_LineMappingY_1_Array : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
-            // Evidence: an X/Y point pair like the user table's (LE_CT_Y_Point_1_Array), whose coordinates are floats.
+            // An X/Y point pair like the user table's (LE_CT_Y_Point_1_Array), whose coordinates are floats.
             public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SMR_LineMappingY_1;
             /// <summary>
             /// The files state no default, range, label or HART id of a mapping entry, so it has none.
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// (Supervision_Menu_Instance_1_MenuItemsList) and reread by STD_ResetLevel_1 after a reset.
         /// </summary>
         public partial class SPV_DiagnosticProperties_1_Array : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
-            // Evidence: none of the files states its type; it is held as an unsigned number, with no rule, so that the paths naming it find it.
+            // None of the files states its type; it is held as an unsigned number, with no rule, so that the paths naming it find it.
             public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject SPV_DiagnosticProperties_1;
             /// <summary>
             /// The files state no default, range, label or HART id of a diagnostic property, so it has none.

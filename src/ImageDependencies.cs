@@ -8,7 +8,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// <summary>
 	/// The logo of a SIL page (STD_SWOptionActiveOverview_1, STD_SWOptionEnabledOverview_1): SIL, WHG or both from the
 	/// enabled options, else the Heartbeat logo while Heartbeat Verification is active; otherwise the path stays.
-	/// Evidence: every existing *_1226187659_1_Image_GlobalDep (SILLocked_654394182_..., SILMeasurementFMRxxB_644184614_...)
+	/// Every existing *_1226187659_1_Image_GlobalDep (SILLocked_654394182_..., SILMeasurementFMRxxB_644184614_...)
 	/// with the same arguments and the same default Medium_SIL_Logo.svg.
 	/// </summary>
 	public abstract class SILLogoImageDependency : SoftwareOptionDependency

@@ -108,129 +108,129 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	public class LE_KhafagiVenturiFlumeType_1_GlobalDep : LE_FlumeSelectionDependency
 	{
-		// Evidence: IsKhafagiVenturiFlume shows the page Online_MeasurementAdjustmentKhafagiVenturiFlume, which lists it.
+		// IsKhafagiVenturiFlume shows the page Online_MeasurementAdjustmentKhafagiVenturiFlume, which lists it.
 		public LE_KhafagiVenturiFlumeType_1_GlobalDep() : base("IsKhafagiVenturiFlume", FlumeKhafagiVenturi) { }
 	}
 
 	public class LE_ISOVenturiFlumeType_1_GlobalDep : LE_FlumeSelectionDependency
 	{
-		// Evidence: IsIsoVenturiFlume shows the page Online_MeasurementAdjustmentIsoVenturiFlume, which lists it.
+		// IsIsoVenturiFlume shows the page Online_MeasurementAdjustmentIsoVenturiFlume, which lists it.
 		public LE_ISOVenturiFlumeType_1_GlobalDep() : base("IsIsoVenturiFlume", FlumeIsoVenturi) { }
 	}
 
 	public class LE_BS3680VenturiFlumeType_1_GlobalDep : LE_FlumeSelectionDependency
 	{
-		// Evidence: its label "Venturi flume BS3680" and the flume type item BS3680VenturiFlume (4995), in the pattern of its sibling selections.
+		// Its label "Venturi flume BS3680" and the flume type item BS3680VenturiFlume (4995), in the pattern of its sibling selections.
 		public LE_BS3680VenturiFlumeType_1_GlobalDep() : base("IsBS3680VenturiFlume", FlumeBS3680Venturi) { }
 	}
 
 	public class LE_ParshallFlumeType_1_GlobalDep : LE_FlumeSelectionDependency
 	{
-		// Evidence: IsParshallFlume shows the page Online_MeasurementAdjustmentParshallFlume, which lists it.
+		// IsParshallFlume shows the page Online_MeasurementAdjustmentParshallFlume, which lists it.
 		public LE_ParshallFlumeType_1_GlobalDep() : base("IsParshallFlume", FlumeParshall) { }
 	}
 
 	public class LE_PalmerBowlusFlumeType_1_GlobalDep : LE_FlumeSelectionDependency
 	{
-		// Evidence: IsPalmerBowlusFlume shows the page Online_MeasurementAdjustmentPalmerBowlusFlume, which lists it.
+		// IsPalmerBowlusFlume shows the page Online_MeasurementAdjustmentPalmerBowlusFlume, which lists it.
 		public LE_PalmerBowlusFlumeType_1_GlobalDep() : base("IsPalmerBowlusFlume", FlumePalmerBowlus) { }
 	}
 
 	public class LE_LeopoldLagcoFlumeType_1_GlobalDep : LE_FlumeSelectionDependency
 	{
-		// Evidence: IsLeopoldLagcoFlume shows the page Online_MeasurementAdjustmentLeopoldLagcoFlume, which lists it.
+		// IsLeopoldLagcoFlume shows the page Online_MeasurementAdjustmentLeopoldLagcoFlume, which lists it.
 		public LE_LeopoldLagcoFlumeType_1_GlobalDep() : base("IsLeopoldLagcoFlume", FlumeLeopoldLagco) { }
 	}
 
 	public class LE_HFlumeType_1_GlobalDep : LE_FlumeSelectionDependency
 	{
-		// Evidence: IsHFlume shows the page Online_MeasurementAdjustmentHFlume, which lists it.
+		// IsHFlume shows the page Online_MeasurementAdjustmentHFlume, which lists it.
 		public LE_HFlumeType_1_GlobalDep() : base("IsHFlume", FlumeH) { }
 	}
 
 	public class LE_CutthroatFlumeType_1_GlobalDep : LE_FlumeSelectionDependency
 	{
-		// Evidence: IsCutthroatFlume shows the page Online_MeasurementAdjustmentCutthroatFlume, which lists it.
+		// IsCutthroatFlume shows the page Online_MeasurementAdjustmentCutthroatFlume, which lists it.
 		public LE_CutthroatFlumeType_1_GlobalDep() : base("IsCutthroatFlume", FlumeCutthroat) { }
 	}
 
 	public class LE_Cutthroat18FlumeType_1_GlobalDep : LE_CutthroatWidthDependency
 	{
-		// Evidence: the cutthroat flume page lists it; it is the flume width of flume length 18 in (CutthroatFlumeType_ENUM16).
+		// The cutthroat flume page lists it; it is the flume width of flume length 18 in (CutthroatFlumeType_ENUM16).
 		public LE_Cutthroat18FlumeType_1_GlobalDep() : base(Cutthroat18in) { }
 	}
 
 	public class LE_Cutthroat36FlumeType_1_GlobalDep : LE_CutthroatWidthDependency
 	{
-		// Evidence: "Flume width choice for the Cutthroat 36 case", with LE_CutthroatFlumeType_1 (36 in).
+		// "Flume width choice for the Cutthroat 36 case", with LE_CutthroatFlumeType_1 (36 in).
 		public LE_Cutthroat36FlumeType_1_GlobalDep() : base(Cutthroat36in) { }
 	}
 
 	public class LE_Cutthroat54FlumeType_1_GlobalDep : LE_CutthroatWidthDependency
 	{
-		// Evidence: "this selection is tied to the chosen cutthroat flume" (54 in).
+		// "this selection is tied to the chosen cutthroat flume" (54 in).
 		public LE_Cutthroat54FlumeType_1_GlobalDep() : base(Cutthroat54in) { }
 	}
 
 	public class LE_Cutthroat108FlumeType_1_GlobalDep : LE_CutthroatWidthDependency
 	{
-		// Evidence: "the 108-inch cutthroat flume width", the twin of the 18-inch entry.
+		// "the 108-inch cutthroat flume width", the twin of the 18-inch entry.
 		public LE_Cutthroat108FlumeType_1_GlobalDep() : base(Cutthroat108in) { }
 	}
 
 	public class LE_ThroatWidth_1_GlobalDep : LE_FlumeDimensionDependency
 	{
-		// Evidence: the rectangular and trapezoidal flume pages list it.
+		// The rectangular and trapezoidal flume pages list it.
 		public LE_ThroatWidth_1_GlobalDep() : base("IsRectangularFlume, IsTrapezoidalFlume", FlumeRectangular, FlumeTrapezoidal) { }
 	}
 
 	public class LE_ThroatLength_1_GlobalDep : LE_FlumeDimensionDependency
 	{
-		// Evidence: the rectangular, trapezoidal and U-shaped flume pages list it.
+		// The rectangular, trapezoidal and U-shaped flume pages list it.
 		public LE_ThroatLength_1_GlobalDep() : base("IsRectangularFlume, IsTrapezoidalFlume, IsUShapedFlume", FlumeRectangular, FlumeTrapezoidal, FlumeUShaped) { }
 	}
 
 	public class LE_HumpHeight_1_GlobalDep : LE_FlumeDimensionDependency
 	{
-		// Evidence: the rectangular, trapezoidal and U-shaped flume pages list it.
+		// The rectangular, trapezoidal and U-shaped flume pages list it.
 		public LE_HumpHeight_1_GlobalDep() : base("IsRectangularFlume, IsTrapezoidalFlume, IsUShapedFlume", FlumeRectangular, FlumeTrapezoidal, FlumeUShaped) { }
 	}
 
 	public class LE_ApproachDiameter_1_GlobalDep : LE_FlumeDimensionDependency
 	{
-		// Evidence: the U-shaped flume page lists it; "The unit follows the length unit setting".
+		// The U-shaped flume page lists it; "The unit follows the length unit setting".
 		public LE_ApproachDiameter_1_GlobalDep() : base("IsUShapedFlume", FlumeUShaped) { }
 	}
 
 	public class LE_ThroatDiameter_1_GlobalDep : LE_FlumeDimensionDependency
 	{
-		// Evidence: the U-shaped flume page lists it; "its limits are dynamic with the length unit and decimal places".
+		// The U-shaped flume page lists it; "its limits are dynamic with the length unit and decimal places".
 		public LE_ThroatDiameter_1_GlobalDep() : base("IsUShapedFlume", FlumeUShaped) { }
 	}
 
 	public class LE_CrestWidth_1_GlobalDep : LE_WeirDimensionDependency
 	{
-		// Evidence: the round-nose and rectangular broad-crested and the thin-plate rectangular weir pages list it.
+		// The round-nose and rectangular broad-crested and the thin-plate rectangular weir pages list it.
 		public LE_CrestWidth_1_GlobalDep() : base("IsRoundCrestedISO4374Weir, IsBroadCrestedISO3846Weir, IsRectangularISO1438Weir",
 			WeirRoundCrestedISO4374, WeirBroadCrestedISO3846, WeirRectangularISO1438) { }
 	}
 
 	public class LE_CrestHeight_1_GlobalDep : LE_WeirDimensionDependency
 	{
-		// Evidence: the round-nose and rectangular broad-crested and the thin-plate rectangular weir pages list it.
+		// The round-nose and rectangular broad-crested and the thin-plate rectangular weir pages list it.
 		public LE_CrestHeight_1_GlobalDep() : base("IsRoundCrestedISO4374Weir, IsBroadCrestedISO3846Weir, IsRectangularISO1438Weir",
 			WeirRoundCrestedISO4374, WeirBroadCrestedISO3846, WeirRectangularISO1438) { }
 	}
 
 	public class LE_CrestLength_1_GlobalDep : LE_WeirDimensionDependency
 	{
-		// Evidence: the round-nose and rectangular broad-crested weir pages list it.
+		// The round-nose and rectangular broad-crested weir pages list it.
 		public LE_CrestLength_1_GlobalDep() : base("IsRoundCrestedISO4374Weir, IsBroadCrestedISO3846Weir", WeirRoundCrestedISO4374, WeirBroadCrestedISO3846) { }
 	}
 
 	public class LE_WeirWidth_1_GlobalDep : LE_WeirDimensionDependency
 	{
-		// Evidence: the trapezoidal weir page lists it.
+		// The trapezoidal weir page lists it.
 		public LE_WeirWidth_1_GlobalDep() : base("IsTrapezoidalWeir", WeirTrapezoidal) { }
 	}
 
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: the rectangular and trapezoidal flume pages and the thin-plate rectangular weir page list it.
+			// The rectangular and trapezoidal flume pages and the thin-plate rectangular weir page list it.
 			bool flume = IsFlume(calcInfo, _arguments[0], _arguments[2], _arguments[3], FlumeRectangular, FlumeTrapezoidal);
 			bool weir = IsWeir(calcInfo, _arguments[0], _arguments[2], _arguments[5], WeirRectangularISO1438);
 			Show(this, calcInfo, flume | weir, "IsRectangularFlume, IsTrapezoidalFlume, IsRectangularISO1438Weir");
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: the trapezoidal flume page lists it.
+			// The trapezoidal flume page lists it.
 			Show(this, calcInfo, IsFlume(calcInfo, _arguments[0], _arguments[1], _arguments[2], FlumeTrapezoidal), "IsTrapezoidalFlume");
 		}
 	}
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: IsTrapezoidalWeir shows the page Online_MeasurementAdjustmentTrapezoidalWeir, which lists it.
+			// IsTrapezoidalWeir shows the page Online_MeasurementAdjustmentTrapezoidalWeir, which lists it.
 			Show(this, calcInfo, IsWeir(calcInfo, _arguments[0], _arguments[1], _arguments[2], WeirTrapezoidal), "IsTrapezoidalWeir");
 		}
 	}
@@ -268,50 +268,50 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: IsTriangularISO1438Weir shows the page Online_MeasurementAdjustmentTriangularISO1438Weir, which lists it.
+			// IsTriangularISO1438Weir shows the page Online_MeasurementAdjustmentTriangularISO1438Weir, which lists it.
 			Show(this, calcInfo, IsWeir(calcInfo, _arguments[0], _arguments[1], _arguments[2], WeirTriangularISO1438), "IsTriangularISO1438Weir");
 		}
 	}
 
 	public class LE_NRoughnessCoefficient_1_GlobalDep : LE_FlowLinearizationDependency
 	{
-		// Evidence: the Manning pipe page (IsFlowLinearizationTypePipeManning) lists it.
+		// The Manning pipe page (IsFlowLinearizationTypePipeManning) lists it.
 		public LE_NRoughnessCoefficient_1_GlobalDep() : base("IsFlowLinearizationTypePipeManning", LinManning) { }
 	}
 
 	public class LE_SSlope_1_GlobalDep : LE_FlowLinearizationDependency
 	{
-		// Evidence: the Manning pipe page (IsFlowLinearizationTypePipeManning) lists it.
+		// The Manning pipe page (IsFlowLinearizationTypePipeManning) lists it.
 		public LE_SSlope_1_GlobalDep() : base("IsFlowLinearizationTypePipeManning", LinManning) { }
 	}
 
 	public class LE_StandardAlpha_1_GlobalDep : LE_FlowLinearizationDependency
 	{
-		// Evidence: the standard formula page (IsFlowLinearizationTypeStandardFormula) lists it.
+		// The standard formula page (IsFlowLinearizationTypeStandardFormula) lists it.
 		public LE_StandardAlpha_1_GlobalDep() : base("IsFlowLinearizationTypeStandardFormula", LinStandardFormula) { }
 	}
 
 	public class LE_StandardBeta_1_GlobalDep : LE_FlowLinearizationDependency
 	{
-		// Evidence: the standard formula page (IsFlowLinearizationTypeStandardFormula) lists it.
+		// The standard formula page (IsFlowLinearizationTypeStandardFormula) lists it.
 		public LE_StandardBeta_1_GlobalDep() : base("IsFlowLinearizationTypeStandardFormula", LinStandardFormula) { }
 	}
 
 	public class LE_StandardGamma_1_GlobalDep : LE_FlowLinearizationDependency
 	{
-		// Evidence: the standard formula page (IsFlowLinearizationTypeStandardFormula) lists it.
+		// The standard formula page (IsFlowLinearizationTypeStandardFormula) lists it.
 		public LE_StandardGamma_1_GlobalDep() : base("IsFlowLinearizationTypeStandardFormula", LinStandardFormula) { }
 	}
 
 	public class LE_StandardC_1_GlobalDep : LE_FlowLinearizationDependency
 	{
-		// Evidence: the standard formula page (IsFlowLinearizationTypeStandardFormula) lists it.
+		// The standard formula page (IsFlowLinearizationTypeStandardFormula) lists it.
 		public LE_StandardC_1_GlobalDep() : base("IsFlowLinearizationTypeStandardFormula", LinStandardFormula) { }
 	}
 
 	public class LE_FlowExponent_1_GlobalDep : LE_FlowLinearizationDependency
 	{
-		// Evidence: the ratiometric formula page (IsFlowLinearizationTypeRatiometricFormula) lists it.
+		// The ratiometric formula page (IsFlowLinearizationTypeRatiometricFormula) lists it.
 		public LE_FlowExponent_1_GlobalDep() : base("IsFlowLinearizationTypeRatiometricFormula", LinRatiometricFormula) { }
 	}
 
@@ -319,7 +319,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: the Manning pipe page lists it; range, default and format "are recomputed from SU_Length_1 and SU_DecimalPlacesLength_1".
+			// The Manning pipe page lists it; range, default and format "are recomputed from SU_Length_1 and SU_DecimalPlacesLength_1".
 			Show(this, calcInfo, IsFlowLinearization(calcInfo, _arguments[0], _arguments[2], LinManning), "IsFlowLinearizationTypePipeManning");
 			LengthUnitAndFormat(this, calcInfo, _arguments[3], _arguments[1]);
 		}
@@ -329,7 +329,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: the ratiometric formula page lists it; "The limits are dynamic and depend on SU_Length_1".
+			// The ratiometric formula page lists it; "The limits are dynamic and depend on SU_Length_1".
 			Show(this, calcInfo, IsFlowLinearization(calcInfo, _arguments[0], _arguments[2], LinRatiometricFormula), "IsFlowLinearizationTypeRatiometricFormula");
 			LengthUnitAndFormat(this, calcInfo, _arguments[3], _arguments[1]);
 		}
@@ -339,7 +339,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: help "This parameter is available for the linearization types flume, weir and formula" (the maximum flow page: IsFlowLinearizationTypeNotTableOrRatiometric, and the ratiometric page).
+			// Help "This parameter is available for the linearization types flume, weir and formula" (the maximum flow page: IsFlowLinearizationTypeNotTableOrRatiometric, and the ratiometric page).
 			Show(this, calcInfo, IsFlow(calcInfo, _arguments[0]) & !Is(calcInfo, _arguments[2], LinTable), "IsFlowLinearizationTypeNotTable");
 			UnitAndFormat(this, calcInfo, _arguments[3], _arguments[1]);
 		}
@@ -349,7 +349,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: IsApplicationTypeFlow shows the flow type page, which lists it; which types the user level offers is not stated.
+			// IsApplicationTypeFlow shows the flow type page, which lists it; which types the user level offers is not stated.
 			Show(this, calcInfo, IsFlow(calcInfo, _arguments[0]), "IsApplicationTypeFlow");
 			calcInfo.CheckArgument(_arguments[1]);
 		}
@@ -359,7 +359,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: the flume conditions (Is...Flume) all ask for linearization type flume in mode flow; which types the user level offers is not stated.
+			// The flume conditions (Is...Flume) all ask for linearization type flume in mode flow; which types the user level offers is not stated.
 			Show(this, calcInfo, IsFlowLinearization(calcInfo, _arguments[0], _arguments[1], LinFlume), "IsFlowLinearizationTypeFlume");
 			calcInfo.CheckArgument(_arguments[2]);
 		}
@@ -369,7 +369,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: the weir conditions (Is...Weir) all ask for linearization type weir in mode flow; which types the user level offers is not stated.
+			// The weir conditions (Is...Weir) all ask for linearization type weir in mode flow; which types the user level offers is not stated.
 			Show(this, calcInfo, IsFlowLinearization(calcInfo, _arguments[0], _arguments[1], LinWeir), "IsFlowLinearizationTypeWeir");
 			calcInfo.CheckArgument(_arguments[2]);
 		}
@@ -379,7 +379,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "Result of the validation of the flume or weir dimensions": the rectangular, trapezoidal and U-shaped flume and the crested and thin-plate rectangular weir pages list it.
+			// "Result of the validation of the flume or weir dimensions": the rectangular, trapezoidal and U-shaped flume and the crested and thin-plate rectangular weir pages list it.
 			bool flume = IsFlume(calcInfo, _arguments[0], _arguments[1], _arguments[2], FlumeRectangular, FlumeTrapezoidal, FlumeUShaped);
 			bool weir = IsWeir(calcInfo, _arguments[0], _arguments[1], _arguments[4], WeirRoundCrestedISO4374, WeirBroadCrestedISO3846, WeirRectangularISO1438);
 			Show(this, calcInfo, flume | weir, "IsFlumeOrWeirWithDimensions");
@@ -387,32 +387,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Evidence: LE_FlowActivationState_1_Attrs: "the only dependency is the local user level"; which states it offers at which level is not stated.
+	// LE_FlowActivationState_1_Attrs: "the only dependency is the local user level"; which states it offers at which level is not stated.
 	public class LE_FlowActivationState_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: LE_FlowSimulationOffOn_1_Attrs names no argument.
+	// LE_FlowSimulationOffOn_1_Attrs names no argument.
 	public class LE_FlowSimulationOffOn_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 
 	public class LE_FlowOutput_1_GlobalDep : LE_FlowValueDependency
 	{
-		// Evidence: "the format and unit follow the volume flow unit and its decimal places"; the flow of mode flow.
+		// "the format and unit follow the volume flow unit and its decimal places"; the flow of mode flow.
 	}
 
 	public class LE_FlowDragIndicatorMax_1_GlobalDep : LE_FlowValueDependency
 	{
-		// Evidence: "Displays the highest volume flow measured"; reset "when Operating mode of the device is switched".
+		// "Displays the highest volume flow measured"; reset "when Operating mode of the device is switched".
 	}
 
 	public class LE_FlowDragIndicatorMin_1_GlobalDep : LE_FlowValueDependency
 	{
-		// Evidence: "the mirror of the maximum one", with the same arguments.
+		// "the mirror of the maximum one", with the same arguments.
 	}
 
 	public class LE_FlowSimulationValue_1_GlobalDep : AttributeDependency
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "It depends on LE_FlowSimulationOffOn_1, so it follows the simulation switch" (NoYes_ENUM16); unit and format of volume flow.
+			// "It depends on LE_FlowSimulationOffOn_1, so it follows the simulation switch" (NoYes_ENUM16); unit and format of volume flow.
 			Show(this, calcInfo, Is(calcInfo, _arguments[1], Yes), "IsFlowSimulationYes");
 			UnitAndFormat(this, calcInfo, _arguments[2], _arguments[0]);
 		}
@@ -422,22 +422,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "The dependency on LE_LowFlowCutOff_1 ties it to the cutoff switch" (EnableDisable_ENUM16).
+			// "The dependency on LE_LowFlowCutOff_1 ties it to the cutoff switch" (EnableDisable_ENUM16).
 			Show(this, calcInfo, Is(calcInfo, _arguments[0], Enable), "IsLowFlowCutOffEnabled");
 		}
 	}
 
-	// Evidence: the totalizer page; "The first covers the application type and the totalizer control".
+	// The totalizer page; "The first covers the application type and the totalizer control".
 	public class LE_TotalizerUnit_1_GlobalDep : LE_TotalizerDependency { }
 
-	// Evidence: "its validity depends on the operating mode and on the totalizer control setting".
+	// "its validity depends on the operating mode and on the totalizer control setting".
 	public class LE_TotalizerOverflow_1_GlobalDep : LE_TotalizerDependency { }
 
 	public class LE_TotalizerErrorBehavior_1_GlobalDep : LE_TotalizerDependency
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: IsTotalizerEnabled, with the mode and the totalizer control; what the user level changes is not stated.
+			// IsTotalizerEnabled, with the mode and the totalizer control; what the user level changes is not stated.
 			ShowWhileTotalizerEnabled(calcInfo, 2);
 			calcInfo.CheckArgument(_arguments[1]);
 		}
@@ -447,7 +447,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "Its unit comes from the totalizer unit through the dependency class, together with the decimal places for the totalizer".
+			// "Its unit comes from the totalizer unit through the dependency class, together with the decimal places for the totalizer".
 			ShowWhileTotalizerEnabled(calcInfo, 2);
 			UnitAndFormat(this, calcInfo, _arguments[3], _arguments[1]);
 		}

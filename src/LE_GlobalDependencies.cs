@@ -230,46 +230,46 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Evidence: the comment on LE_ApplicationType_1_Attrs: the far values this mode affects, in step with its RefreshParametersAttribute.
+	// The comment on LE_ApplicationType_1_Attrs: the far values this mode affects, in step with its RefreshParametersAttribute.
 	public class LE_ApplicationType_1_FarValueDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: LE_Full_1_Attrs: the far values of the full calibration (diameter, block distances, empty), refreshed after a write.
+	// LE_Full_1_Attrs: the far values of the full calibration (diameter, block distances, empty), refreshed after a write.
 	public class LE_Full_1_FarValueDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: LE_Empty_1_Attrs: "the second feeds the far-value checks against the block distance, diameter and output range".
+	// LE_Empty_1_Attrs: "the second feeds the far-value checks against the block distance, diameter and output range".
 	public class LE_Empty_1_FarValueDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: LE_CstLinType_1_Attrs: the far-value dependency on the commissioning helpers, refreshed after a write.
+	// LE_CstLinType_1_Attrs: the far-value dependency on the commissioning helpers, refreshed after a write.
 	public class LE_CstLinType_1_FarValueDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: LE_CustomUnit_1_Attrs: "The far-value rule ties it to the output and table Y units", which the device sets.
+	// LE_CustomUnit_1_Attrs: "The far-value rule ties it to the output and table Y units", which the device sets.
 	public class LE_CustomUnit_1_FarValueDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: LE_MaximumScale_1_Attrs: the far values URV, foam detection URV (and the PV selector they follow), refreshed after a write.
+	// LE_MaximumScale_1_Attrs: the far values URV, foam detection URV (and the PV selector they follow), refreshed after a write.
 	public class LE_MaximumScale_1_FarValueDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: LE_OverFillCounter_1_Attrs: "The dependency class is given no parameter names"; the counter is read only.
+	// LE_OverFillCounter_1_Attrs: "The dependency class is given no parameter names"; the counter is read only.
 	public class LE_OverFillCounter_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: LE_UnderFillCounter_1_Attrs names no argument; the counter is read only.
+	// LE_UnderFillCounter_1_Attrs names no argument; the counter is read only.
 	public class LE_UnderFillCounter_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: LE_PrimMaxES_Val_1_Attrs names no argument; constant unit and format, read only.
+	// LE_PrimMaxES_Val_1_Attrs names no argument; constant unit and format, read only.
 	public class LE_PrimMaxES_Val_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: LE_PrimMaxFS_Val_1_Attrs names no argument; constant unit (%/min) and format ("6.1f"), read only.
+	// LE_PrimMaxFS_Val_1_Attrs names no argument; constant unit (%/min) and format ("6.1f"), read only.
 	public class LE_PrimMaxFS_Val_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: LE_UnitFactor_1_Attrs names no argument; constant format, read only.
+	// LE_UnitFactor_1_Attrs names no argument; constant format, read only.
 	public class LE_UnitFactor_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: LE_CustomUnit_1_Local_Attrs ("the offline rule"); LE_CustomUnit_1_Attrs: conversion from one custom unit into another is not possible.
+	// LE_CustomUnit_1_Local_Attrs ("the offline rule"); LE_CustomUnit_1_Attrs: conversion from one custom unit into another is not possible.
 	public class LE_CustomUnit_1_OfflineUnitDep : LE_OfflineUnitDependency { }
 
-	// Evidence: LE_LinTableYUnit_1_Local_Attrs: the local twin the offline unit dependency compares with.
+	// LE_LinTableYUnit_1_Local_Attrs: the local twin the offline unit dependency compares with.
 	public class LE_LinTableYUnit_1_OfflineUnitDep : LE_OfflineUnitDependency { }
 
-	// Evidence: LE_TotalizerUnit_1_Local_Attrs: the offline copy of the totalizer unit.
+	// LE_TotalizerUnit_1_Local_Attrs: the offline copy of the totalizer unit.
 	public class LE_TotalizerUnit_1_OfflineUnitDep : LE_OfflineUnitDependency { }
 
 	/// <summary>
@@ -304,31 +304,31 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Evidence: the lock bits of STD_LockingState_1; nothing in the files states what the expanded device type and the medium type change (the list is constant).
+	// The lock bits of STD_LockingState_1; nothing in the files states what the expanded device type and the medium type change (the list is constant).
 	public class LE_ApplicationType_1_GlobalDep : LE_WriteProtectionDependency { }
 
-	// Evidence: LE_CmdSetToDefault_1_Attrs: "Its only dependency is the locking state".
+	// LE_CmdSetToDefault_1_Attrs: "Its only dependency is the locking state".
 	public class LE_CmdSetToDefault_1_GlobalDep : LE_WriteProtectionDependency { }
 
-	// Evidence: LE_CstLinType_1_Attrs: "one for the global dependency on the locking state".
+	// LE_CstLinType_1_Attrs: "one for the global dependency on the locking state".
 	public class LE_CstLinType_1_GlobalDep : LE_WriteProtectionDependency { }
 
-	// Evidence: LE_ErrorMode_1_Attrs: "the dependency class can lock editing while the device is locked".
+	// LE_ErrorMode_1_Attrs: "the dependency class can lock editing while the device is locked".
 	public class LE_ErrorMode_1_GlobalDep : LE_WriteProtectionDependency { }
 
-	// Evidence: LE_LimiterMode_1_Attrs: "editing is blocked through STD_LockingState_1"; how the operating mode governs it is not stated.
+	// LE_LimiterMode_1_Attrs: "editing is blocked through STD_LockingState_1"; how the operating mode governs it is not stated.
 	public class LE_LimiterMode_1_GlobalDep : LE_WriteProtectionDependency { }
 
-	// Evidence: the lock bits of STD_LockingState_1; what the operating mode changes is not stated (the list is constant).
+	// The lock bits of STD_LockingState_1; what the operating mode changes is not stated (the list is constant).
 	public class LE_OutputMode_1_GlobalDep : LE_WriteProtectionDependency { }
 
-	// Evidence: LE_PrimVmaxEmpty_1_Attrs: "Its availability follows LE_ApplicationType_1 and STD_LockingState_1"; only the lock part is stated.
+	// LE_PrimVmaxEmpty_1_Attrs: "Its availability follows LE_ApplicationType_1 and STD_LockingState_1"; only the lock part is stated.
 	public class LE_PrimVmaxEmpty_1_GlobalDep : LE_WriteProtectionDependency { }
 
-	// Evidence: the same arguments and attributes as its twin LE_PrimVmaxEmpty_1 (maximum drain speed): the lock bits.
+	// The same arguments and attributes as its twin LE_PrimVmaxEmpty_1 (maximum drain speed): the lock bits.
 	public class LE_PrimVmaxFill_1_GlobalDep : LE_WriteProtectionDependency { }
 
-	// Evidence: the lock bits; the comment says the choices follow the user level and LE_CstLinType_1 but names no item.
+	// The lock bits; the comment says the choices follow the user level and LE_CstLinType_1 but names no item.
 	public class LE_SimulatMode_1_GlobalDep : LE_WriteProtectionDependency { }
 
 	/// <summary>A value in a unit with its decimal places (arguments: decimal places, unit, locking state).</summary>
@@ -351,13 +351,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Evidence: LE_Empty_1_Attrs: "The global one covers the length unit, decimal places and locking state".
+	// LE_Empty_1_Attrs: "The global one covers the length unit, decimal places and locking state".
 	public class LE_Empty_1_GlobalDep : LE_LengthValueDependency { }
 
-	// Evidence: LE_Full_1_Attrs: unit and limits are dynamic, with the length unit; the locking state.
+	// LE_Full_1_Attrs: unit and limits are dynamic, with the length unit; the locking state.
 	public class LE_Full_1_GlobalDep : LE_LengthValueDependency { }
 
-	// Evidence: the X points are levels in SU_LevelWithConversion_1 (its refresh and offline unit lists hold all 32); the locking state.
+	// The X points are levels in SU_LevelWithConversion_1 (its refresh and offline unit lists hold all 32); the locking state.
 	public class LE_CT_X_Point_1_GlobalDep : LE_UnitValueDependency { }
 
 	/// <summary>
@@ -375,10 +375,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Evidence: LE_CstEmptyValue_1_Attrs: "The default of 0 and the unit are dynamic and follow LE_CustomUnit_1 and SU_LevelWithConversion_1".
+	// LE_CstEmptyValue_1_Attrs: "The default of 0 and the unit are dynamic and follow LE_CustomUnit_1 and SU_LevelWithConversion_1".
 	public class LE_CstEmptyValue_1_GlobalDep : LE_CustomValueDependency { }
 
-	// Evidence: LE_CstFullValue_1_Attrs: "The unit and format depend on the custom linearization type, the custom unit, the level conversion and its decimal places".
+	// LE_CstFullValue_1_Attrs: "The unit and format depend on the custom linearization type, the custom unit, the level conversion and its decimal places".
 	public class LE_CstFullValue_1_GlobalDep : LE_CustomValueDependency { }
 
 	/// <summary>
@@ -402,13 +402,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	public class LE_LimitHi_1_GlobalDep : LE_LimitDependency
 	{
-		// Evidence: "Upper level limitation"; LimiterMode_ENUM16_WithLegend "High limit", "Low and High Limit".
+		// "Upper level limitation"; LimiterMode_ENUM16_WithLegend "High limit", "Low and High Limit".
 		public LE_LimitHi_1_GlobalDep() : base("IsLimiterModeHighOrLowHigh", LimitHigh, LimitLowHigh) { }
 	}
 
 	public class LE_LimitLo_1_GlobalDep : LE_LimitDependency
 	{
-		// Evidence: "Whether the limit takes effect is governed by LE_LimiterMode_1"; "Low limit", "Low and High Limit".
+		// "Whether the limit takes effect is governed by LE_LimiterMode_1"; "Low limit", "Low and High Limit".
 		public LE_LimitLo_1_GlobalDep() : base("IsLimiterModeLowOrLowHigh", LimitLow, LimitLowHigh) { }
 	}
 
@@ -431,23 +431,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Evidence: the level and flow table pages list it; which modes its list offers is not stated.
+	// The level and flow table pages list it; which modes its list offers is not stated.
 	public class LE_CT_EditMode_1_GlobalDep : LE_TableDependency { }
 
-	// Evidence: LE_CT_ActTable_1_Attrs: "the enabled state follows whichever linearization applies in the current operating mode".
+	// LE_CT_ActTable_1_Attrs: "the enabled state follows whichever linearization applies in the current operating mode".
 	public class LE_CT_ActTable_1_GlobalDep : LE_TableDependency { }
 
-	// Evidence: the table page lists it, with the table arguments of LE_CT_ActTable_1.
+	// The table page lists it, with the table arguments of LE_CT_ActTable_1.
 	public class LE_CT_SelPoint_1_GlobalDep : LE_TableDependency { }
 
-	// Evidence: help "CRC checksum based on the current parameter settings of the linearization table"; the table arguments of LE_CT_ActTable_1.
+	// Help "CRC checksum based on the current parameter settings of the linearization table"; the table arguments of LE_CT_ActTable_1.
 	public class LE_LinearizationTableCRC_1_GlobalDep : LE_TableDependency { }
 
 	public class LE_ResetDragInd_1_GlobalDep : AttributeDependency
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: the dynamic list's item "Flow" (code 32909, the code of operating mode flow) resets the flow drag indicators, which only mode flow has.
+			// The dynamic list's item "Flow" (code 32909, the code of operating mode flow) resets the flow drag indicators, which only mode flow has.
 			ItemValidity(this, calcInfo, AppFlow, IsFlow(calcInfo, _arguments[0]));
 			WriteProtection(this, calcInfo, _arguments[1]);
 		}
@@ -457,7 +457,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: LE_SimulatValue_1_Attrs: shown while a level simulation is active; a linearized simulation is in LE_CustomUnit_1 (its offline unit list holds this value), a level one in SU_LevelWithConversion_1.
+			// LE_SimulatValue_1_Attrs: shown while a level simulation is active; a linearized simulation is in LE_CustomUnit_1 (its offline unit list holds this value), a level one in SU_LevelWithConversion_1.
 			bool linearized = Is(calcInfo, _arguments[4], SimulateLevelLinearized, SimulateInterfaceLinearized, SimulateThicknessLinearized)
 				| Is(calcInfo, _arguments[3], SimulateLevelLinearized);
 			bool level = !Is(calcInfo, _arguments[4], SimulationOff) | Is(calcInfo, _arguments[3], SimulateLevel);
@@ -471,7 +471,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: help "Diameter of the spherical tank or horizontal cylinder tank"; unit and decimals follow SU_Length_1 and SU_DecimalPlacesLength_1; what LE_Full_1 changes is not stated.
+			// Help "Diameter of the spherical tank or horizontal cylinder tank"; unit and decimals follow SU_Length_1 and SU_DecimalPlacesLength_1; what LE_Full_1 changes is not stated.
 			Show(this, calcInfo, Is(calcInfo, _arguments[0], CstSphere, CstHorizontalCylinder), "IsCstLinTypeSphere, IsCstLinTypeHorizontalCylinder");
 			calcInfo.CheckArgument(_arguments[2]);
 			LengthUnitAndFormat(this, calcInfo, _arguments[3], _arguments[1]);
@@ -483,7 +483,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: help "Height of the pyramid, conical or angled bottom", "Intermediate height in length units".
+			// Help "Height of the pyramid, conical or angled bottom", "Intermediate height in length units".
 			Show(this, calcInfo, Is(calcInfo, _arguments[0], CstPyramidBottom, CstConicalBottom, CstAngledBottom), "IsCstLinTypeConicalOrPyramidBottom, IsCstLinTypeAngledBottom");
 			LengthUnitAndFormat(this, calcInfo, _arguments[2], _arguments[1]);
 			WriteProtection(this, calcInfo, _arguments[3]);
@@ -494,7 +494,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: the linear, pyramid, angled bottom, cylindrical and sphere pages list it, the table page does not; "Maximum content of the vessel in customer units" (LE_CstOutputUnit_1).
+			// The linear, pyramid, angled bottom, cylindrical and sphere pages list it, the table page does not; "Maximum content of the vessel in customer units" (LE_CstOutputUnit_1).
 			Show(this, calcInfo, !Is(calcInfo, _arguments[0], CstNone, CstTable), "IsCstLinTypeLinear, ...Sphere, ...HorizontalCylinder, ...ConicalOrPyramidBottom, ...AngledBottom");
 			UnitAndFormat(this, calcInfo, _arguments[1], _arguments[2]);
 			WriteProtection(this, calcInfo, _arguments[3]);
@@ -505,7 +505,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: label "Unit after linearization"; help: if "Free text" is selected, the parameter "Free text" defines the designation of the unit.
+			// Label "Unit after linearization"; help: if "Free text" is selected, the parameter "Free text" defines the designation of the unit.
 			Show(this, calcInfo, !Is(calcInfo, _arguments[0], CstNone), "IsCstLinTypeNotNone");
 			FreeTextItem(this, calcInfo, _arguments[1]);
 			WriteProtection(this, calcInfo, _arguments[2]);
@@ -516,7 +516,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: help of LE_CustomUnit_1: "If "Free text" is selected, an additional parameter "Free text" appears".
+			// Help of LE_CustomUnit_1: "If "Free text" is selected, an additional parameter "Free text" appears".
 			Show(this, calcInfo, !Is(calcInfo, _arguments[0], CstNone) & Is(calcInfo, _arguments[1], FreeText), "IsCustomUnitFreeText");
 			WriteProtection(this, calcInfo, _arguments[2]);
 		}
@@ -526,7 +526,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: its dynamic list's only argument is the unit text; its "Free text" item stands for that text (help of LE_CustomUnit_1).
+			// Its dynamic list's only argument is the unit text; its "Free text" item stands for that text (help of LE_CustomUnit_1).
 			FreeTextItem(this, calcInfo, _arguments[0]);
 		}
 	}
@@ -535,7 +535,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: as LE_CstOutputUnit_1: a dynamic unit list whose only argument is the unit text of its "Free text" item.
+			// As LE_CstOutputUnit_1: a dynamic unit list whose only argument is the unit text of its "Free text" item.
 			FreeTextItem(this, calcInfo, _arguments[0]);
 		}
 	}
@@ -562,7 +562,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "Its unit and format come from the dependency on the custom linearization parameters"; what the mode and the empty and full values change is not stated.
+			// "Its unit and format come from the dependency on the custom linearization parameters"; what the mode and the empty and full values change is not stated.
 			calcInfo.CheckArgument(_arguments[0]);
 			calcInfo.CheckArgument(_arguments[1]);
 			calcInfo.CheckArgument(_arguments[2]);
@@ -574,7 +574,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "Its unit follows LE_CstOutputUnit_1 and LE_CustomUnit_1, and its decimals follow SU_DecimalPlacesLevelLinAuto_1".
+			// "Its unit follows LE_CstOutputUnit_1 and LE_CustomUnit_1, and its decimals follow SU_DecimalPlacesLevelLinAuto_1".
 			LinearizedUnitAndFormat(calcInfo, 0);
 		}
 	}
@@ -583,7 +583,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: the minimum twin of LE_PrimMaxLev_Val_1, with the same arguments.
+			// The minimum twin of LE_PrimMaxLev_Val_1, with the same arguments.
 			LinearizedUnitAndFormat(calcInfo, 0);
 		}
 	}
@@ -592,7 +592,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "Its unit and decimals follow SU_LevelWithConversion_1 and SU_DecimalPlacesLevelWithConv_1 through the dependency".
+			// "Its unit and decimals follow SU_LevelWithConversion_1 and SU_DecimalPlacesLevelWithConv_1 through the dependency".
 			UnitAndFormat(this, calcInfo, _arguments[1], _arguments[0]);
 		}
 	}
@@ -601,7 +601,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: the offset is in the level-with-conversion unit; the locking state; what the operating mode changes is not stated.
+			// The offset is in the level-with-conversion unit; the locking state; what the operating mode changes is not stated.
 			calcInfo.CheckArgument(_arguments[0]);
 			UnitAndFormat(this, calcInfo, _arguments[2], _arguments[1]);
 			WriteProtection(this, calcInfo, _arguments[3]);
@@ -612,7 +612,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: label "Value echo lost", help of LE_ErrorMode_1: ""Value echo lost": Output assumes a defined value"; "The unit follows the converted level setting".
+			// Label "Value echo lost", help of LE_ErrorMode_1: ""Value echo lost": Output assumes a defined value"; "The unit follows the converted level setting".
 			Show(this, calcInfo, Is(calcInfo, _arguments[1], ErrorValueEchoLost), "IsErrorModeValueEchoLost");
 			UnitAndFormat(this, calcInfo, _arguments[2], _arguments[0]);
 			WriteProtection(this, calcInfo, _arguments[3]);
@@ -623,7 +623,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: label "Ramp at echo lost", help of LE_ErrorMode_1: ""Ramp at echo lost": Output value is continuously shifted towards 0 % or 100 %".
+			// Label "Ramp at echo lost", help of LE_ErrorMode_1: ""Ramp at echo lost": Output value is continuously shifted towards 0 % or 100 %".
 			Show(this, calcInfo, Is(calcInfo, _arguments[0], ErrorRamp), "IsErrorModeRampAtEchoLost");
 			WriteProtection(this, calcInfo, _arguments[1]);
 		}
@@ -643,31 +643,31 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	public class LE_EchoLevel1_1_GlobalDep : LE_EchoLevelDependency
 	{
-		// Evidence: LE_EchoLevel1_1_Attrs: "lets the dependency class react to echo detection as well as to the level unit".
+		// LE_EchoLevel1_1_Attrs: "lets the dependency class react to echo detection as well as to the level unit".
 		public override void DoCalculate(CalcInfo calcInfo) => EchoLevel(calcInfo, 1);
 	}
 
 	public class LE_EchoLevel2_1_GlobalDep : LE_EchoLevelDependency
 	{
-		// Evidence: LE_EchoLevel2_1_Attrs: "its state can follow how many echoes the device reports".
+		// LE_EchoLevel2_1_Attrs: "its state can follow how many echoes the device reports".
 		public override void DoCalculate(CalcInfo calcInfo) => EchoLevel(calcInfo, 2);
 	}
 
 	public class LE_EchoLevel3_1_GlobalDep : LE_EchoLevelDependency
 	{
-		// Evidence: LE_EchoLevel3_1_Attrs: "its state follows the number of echoes found".
+		// LE_EchoLevel3_1_Attrs: "its state follows the number of echoes found".
 		public override void DoCalculate(CalcInfo calcInfo) => EchoLevel(calcInfo, 3);
 	}
 
 	public class LE_EchoLevel4_1_GlobalDep : LE_EchoLevelDependency
 	{
-		// Evidence: LE_EchoLevel4_1_Attrs: "ties its validity to how many echoes were found".
+		// LE_EchoLevel4_1_Attrs: "ties its validity to how many echoes were found".
 		public override void DoCalculate(CalcInfo calcInfo) => EchoLevel(calcInfo, 4);
 	}
 
 	public class LE_EchoLevel5_1_GlobalDep : LE_EchoLevelDependency
 	{
-		// Evidence: LE_EchoLevel5_1_Attrs: "its state follows how many echoes the device reports".
+		// LE_EchoLevel5_1_Attrs: "its state follows how many echoes the device reports".
 		public override void DoCalculate(CalcInfo calcInfo) => EchoLevel(calcInfo, 5);
 	}
 
@@ -675,7 +675,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: the table pages list it; "Level (99)" in the level-with-conversion unit; the locking state. What the edit mode changes is not stated.
+			// The table pages list it; "Level (99)" in the level-with-conversion unit; the locking state. What the edit mode changes is not stated.
 			Show(this, calcInfo, IsTable(calcInfo, _arguments[0], _arguments[1], _arguments[4]), "IsCstLinTypeCustomTable, IsFlowLinearizationTypeTable");
 			calcInfo.CheckArgument(_arguments[2]);
 			UnitAndFormat(this, calcInfo, _arguments[5], _arguments[3]);
@@ -687,7 +687,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: the table pages list it; LE_CustomUnit_1's offline unit list holds it ("every value shown in this unit"); the locking state.
+			// The table pages list it; LE_CustomUnit_1's offline unit list holds it ("every value shown in this unit"); the locking state.
 			Show(this, calcInfo, IsTable(calcInfo, _arguments[0], _arguments[1], _arguments[4]), "IsCstLinTypeCustomTable, IsFlowLinearizationTypeTable");
 			UnitAndFormat(this, calcInfo, _arguments[2], _arguments[3]);
 			WriteProtection(this, calcInfo, _arguments[5]);
@@ -698,7 +698,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: help "Displays measured level (value before linearization). This value is transmitted to the table": the semiautomatic table mode.
+			// Help "Displays measured level (value before linearization). This value is transmitted to the table": the semiautomatic table mode.
 			Show(this, calcInfo, Is(calcInfo, _arguments[0], CstTable) & Is(calcInfo, _arguments[1], EditSemiautomatic), "IsCstLinTypeCustomTableAndEditModeSemiautomatic");
 			UnitAndFormat(this, calcInfo, _arguments[3], _arguments[2]);
 		}

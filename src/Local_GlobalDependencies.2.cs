@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: each selector lines up with its echo distance, and echo distance N "only has meaning when enough echoes were found" (SMR_EchoDistance4_1). No user level rule is stated.
+			// Each selector lines up with its echo distance, and echo distance N "only has meaning when enough echoes were found" (SMR_EchoDistance4_1). No user level rule is stated.
 			CheckArguments(calcInfo, 0);
 			U8DataObject echoesFound = _arguments[1] as U8DataObject;
 			calcInfo.CheckArgument(echoesFound);
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "mutually linked SelectedDistance parameters", "Select the signal that represents the correct distance", and the single list CurrentSelectedDistanceHelper_ENUM16.
+			// "mutually linked SelectedDistance parameters", "Select the signal that represents the correct distance", and the single list CurrentSelectedDistanceHelper_ENUM16.
 			bool otherChecked = false;
 			foreach (BaseDataObject argument in _arguments)
 			{
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	public class Local_IsLevelUnknown_1_FarValueDep : LocalEchoSelectionFarValueDep { }
 
-	// Evidence: the skip options read only LocalUserLevel; no rule on it is stated.
+	// The skip options read only LocalUserLevel; no rule on it is stated.
 	public class Local_IsDistanceUnknown_1_GlobalDep : LocalArgumentsOnlyDep { }
 
 	public class Local_IsLevelUnknown_1_GlobalDep : LocalArgumentsOnlyDep { }
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "each one has a far-value dependency that tracks the device parameter's value" (clone children of DatasetParameterContainer).
+			// "each one has a far-value dependency that tracks the device parameter's value" (clone children of DatasetParameterContainer).
 			FollowValue(calcInfo, 0);
 		}
 	}
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "Every clone also depends on the locking state, so changing the lock re-evaluates it"; the page help: "The suspect settings can be changed".
+			// "Every clone also depends on the locking state, so changing the lock re-evaluates it"; the page help: "The suspect settings can be changed".
 			CheckArguments(calcInfo, 0);
 			SetWriteProtection(calcInfo, 1);
 		}
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected override void SetItems(CalcInfo calcInfo)
 		{
-			// Evidence: IsApplicationTypeFlow (32909) offers the Flow item in HBM_BurstDeviceVariableCode*_GlobalDep; Flow is item 2 of CurrentInputSelector_ENUM16.
+			// IsApplicationTypeFlow (32909) offers the Flow item in HBM_BurstDeviceVariableCode*_GlobalDep; Flow is item 2 of CurrentInputSelector_ENUM16.
 			SetItemValidity("IsApplicationTypeFlow", 2, ArgumentValue(calcInfo, 0) == ApplicationTypeFlow);
 			calcInfo.CheckAttribute(DataObject, EDDAttribute.EDDEnumerationlist);
 		}
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected override void SetItems(CalcInfo calcInfo)
 		{
-			// Evidence: IsApplicationTypeFlow, IsBuildUpMonitoringOn and IsFoamDetectionOn offer the Flow, buildup index and foam index items in HBM_BurstDeviceVariableCode*_GlobalDep; here they are items 4, 8 and 7 of ValueSimulationActivation_ENUM16.
+			// IsApplicationTypeFlow, IsBuildUpMonitoringOn and IsFoamDetectionOn offer the Flow, buildup index and foam index items in HBM_BurstDeviceVariableCode*_GlobalDep; here they are items 4, 8 and 7 of ValueSimulationActivation_ENUM16.
 			SetItemValidity("IsApplicationTypeFlow", 4, ArgumentValue(calcInfo, 0) == ApplicationTypeFlow);
 			SetItemValidity("IsBuildUpMonitoringOn", 8, ArgumentValue(calcInfo, 1) == On);
 			SetItemValidity("IsFoamDetectionOn", 7, ArgumentValue(calcInfo, 3) == On);
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	public class Local_SimulationActivation_1_SILPrecondition_Org_GlobalDep : LocalSimulationActivationOriginalRuleDep { public Local_SimulationActivation_1_SILPrecondition_Org_GlobalDep() : base(false) { } }
 
-	// Evidence: the original rules of SMR_TargetingMode_1 (LocalUserLevel, STD_LockingState_1) and STDCO_CurrentRangeOutput_1 (LocalUserLevel, STDCO_LoopCurrentMode_1, STD_LockingState_1) state no item or visibility rule; only the lock applies, and only to the clone.
+	// The original rules of SMR_TargetingMode_1 (LocalUserLevel, STD_LockingState_1) and STDCO_CurrentRangeOutput_1 (LocalUserLevel, STDCO_LoopCurrentMode_1, STD_LockingState_1) state no item or visibility rule; only the lock applies, and only to the clone.
 	public class Local_TargetingMode_1_Clone_Org_GlobalDep : LocalOriginalRuleDep { public Local_TargetingMode_1_Clone_Org_GlobalDep() : base(true) { } }
 
 	public class Local_TargetingMode_1_SILPrecondition_Org_GlobalDep : LocalOriginalRuleDep { public Local_TargetingMode_1_SILPrecondition_Org_GlobalDep() : base(false) { } }
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: the clone "mirrors LE_LevCorrOffs_1" with dynamic range, format and unit, which "can change at runtime with the device unit".
+			// The clone "mirrors LE_LevCorrOffs_1" with dynamic range, format and unit, which "can change at runtime with the device unit".
 			FollowDisplay(calcInfo, 0, true);
 			base.DoCalculate(calcInfo);
 		}
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "Level correction uses dynamic default, range, format and unit, so these can change at runtime with the device unit"; its constant range 0 to 0 is the allowed value and stays.
+			// "Level correction uses dynamic default, range, format and unit, so these can change at runtime with the device unit"; its constant range 0 to 0 is the allowed value and stays.
 			FollowDisplay(calcInfo, 0, false);
 		}
 	}

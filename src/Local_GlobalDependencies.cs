@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected override bool Condition(CalcInfo calcInfo)
 		{
-			// Evidence: Back "becomes relevant through STD_PasswordFeedback_1"; the feedback list ends an entry with Accepted or ResetAccepted.
+			// Back "becomes relevant through STD_PasswordFeedback_1"; the feedback list ends an entry with Accepted or ResetAccepted.
 			ushort feedback = ArgumentValue(calcInfo, 0);
 			return feedback == (ushort)PasswordFeedback_ENUM16.PasswordFeedback_ENUM16_List.PasswordFeedback_Accepted
 				|| feedback == (ushort)PasswordFeedback_ENUM16.PasswordFeedback_ENUM16_List.PasswordFeedback_ResetAccepted;
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected override bool Condition(CalcInfo calcInfo)
 		{
-			// Evidence: "Enabling depends on whether a password is already defined and on the locking state"; help texts: Define starts the definition, Change and Delete act on the defined password.
+			// "Enabling depends on whether a password is already defined and on the locking state"; help texts: Define starts the definition, Change and Delete act on the defined password.
 			return ArgumentValue(calcInfo, 0) == Yes;
 		}
 
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	public class Local_DeletePassword_1_GlobalDep : LocalPasswordDefinedButtonDep { public Local_DeletePassword_1_GlobalDep() : base(true) { } }
 
-	// Evidence for both: help texts "The Operator user role is only available after a Maintenance password has been defined", "Logout will change to a lower user role", "If the actual role is Operator, a Maintenance password will be required".
+	// For both, see the help texts "The Operator user role is only available after a Maintenance password has been defined", "Logout will change to a lower user role", "If the actual role is Operator, a Maintenance password will be required".
 	public class Local_LogoutMaintenance_1_GlobalDep : LocalPasswordDefinedButtonDep
 	{
 		public Local_LogoutMaintenance_1_GlobalDep() : base(true) { }
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: its only argument is STD_LockingState_1; the help text offers the role change in either role.
+			// Its only argument is STD_LockingState_1; the help text offers the role change in either role.
 			SetWriteProtection(calcInfo, 0);
 		}
 	}
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "enabled from the linearization type and the table edit mode"; the button sits on the table page, shown for IsCstLinTypeCustomTable (Commissioning20 menu rule). No edit mode rule is stated.
+			// "enabled from the linearization type and the table edit mode"; the button sits on the table page, shown for IsCstLinTypeCustomTable (Commissioning20 menu rule). No edit mode rule is stated.
 			SetEnabled(calcInfo, "IsCstLinTypeCustomTable", ArgumentValue(calcInfo, 0) == (ushort)CustomLinerizationType_ENUM16.CustomLinerizationType_ENUM16_List.CustomLinerizationType_CustomTable);
 			CheckArguments(calcInfo, 1);
 		}
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "availability depends on the application type, the edit mode and the flow linearization type"; IsFlowLinearizationTypeTable (flow table 4493 with application type flow) shows the flow table page (Commissioning20 menu) and image. No edit mode rule is stated.
+			// "availability depends on the application type, the edit mode and the flow linearization type"; IsFlowLinearizationTypeTable (flow table 4493 with application type flow) shows the flow table page (Commissioning20 menu) and image. No edit mode rule is stated.
 			bool flow = ArgumentValue(calcInfo, 0) == ApplicationTypeFlow;
 			CheckArguments(calcInfo, 1);
 			bool table = ArgumentValue(calcInfo, 2) == (ushort)FlowLinearizationType_ENUM16.FlowLinearizationType_ENUM16_List.FlowLinearizationType_FlowTable;
@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "Enabling depends on minimum incoupling and on buildup monitoring"; IsBuildUpMonitoringOn (33006) of the HBM burst rules. No incoupling rule is stated.
+			// "Enabling depends on minimum incoupling and on buildup monitoring"; IsBuildUpMonitoringOn (33006) of the HBM burst rules. No incoupling rule is stated.
 			CheckArguments(calcInfo, 0);
 			SetEnabled(calcInfo, "IsBuildUpMonitoringOn", ArgumentValue(calcInfo, 1) == On);
 		}
@@ -272,23 +272,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: its arguments SMR_FoamDetection_1 and the 0 % foam value; IsFoamDetectionOn (33006) of the HBM burst rules. No amplitude rule is stated.
+			// Its arguments SMR_FoamDetection_1 and the 0 % foam value; IsFoamDetectionOn (33006) of the HBM burst rules. No amplitude rule is stated.
 			SetEnabled(calcInfo, "IsFoamDetectionOn", ArgumentValue(calcInfo, 0) == On);
 			CheckArguments(calcInfo, 1);
 		}
 	}
 
-	// Evidence: "Both the global dependency and the method dependency are bound to SMR_BuildUpMinIncoupling_1"; no condition on it is stated.
+	// "Both the global dependency and the method dependency are bound to SMR_BuildUpMinIncoupling_1"; no condition on it is stated.
 	public class Local_ResetBuildUpReferencePoint_1_GlobalDep : LocalArgumentsOnlyDep { }
 
-	// Evidence: "Enabling depends only on SMR_FoamZeroRelEchoAmplitude_1"; no condition on it is stated.
+	// "Enabling depends only on SMR_FoamZeroRelEchoAmplitude_1"; no condition on it is stated.
 	public class Local_ResetFoamReferencePoint_1_GlobalDep : LocalArgumentsOnlyDep { }
 
 	public class Local_SPDBuildBaseline_1_GlobalDep : LocalDependencyBase
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: labels "Build baseline" and "Rebuild baseline" on SPV_SPDBaselineIsAvailable_1; "The baseline should be rebuilt if planned changes have been made in the loop".
+			// Labels "Build baseline" and "Rebuild baseline" on SPV_SPDBaselineIsAvailable_1; "The baseline should be rebuilt if planned changes have been made in the loop".
 			SetEnabled(calcInfo, "IsBaselineNotAvailable", ArgumentValue(calcInfo, 0) != Yes);
 		}
 	}
@@ -297,7 +297,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "Rebuilding the baseline is enabled from SPV_SPDBaselineIsAvailable_1 alone"; a rebuild "moves the actual baseline values into the previous ones".
+			// "Rebuilding the baseline is enabled from SPV_SPDBaselineIsAvailable_1 alone"; a rebuild "moves the actual baseline values into the previous ones".
 			SetEnabled(calcInfo, "IsBaselineAvailable", ArgumentValue(calcInfo, 0) == Yes);
 		}
 	}
@@ -306,7 +306,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "The high alarm step depends on confirming the local failure current and on the locking state" (PleaseSelectNoYes_ENUM16).
+			// "The high alarm step depends on confirming the local failure current and on the locking state" (PleaseSelectNoYes_ENUM16).
 			SetEnabled(calcInfo, "IsLocalFailureCurrentConfirmed", ArgumentValue(calcInfo, 0) == (ushort)PleaseSelectNoYes_ENUM16.PleaseSelectNoYes_ENUM16_List.PleaseSelectNoYes_Yes);
 			SetWriteProtection(calcInfo, 1);
 		}
@@ -316,21 +316,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "enabled only from the confirmed terminal current and the measured high alarm current, along with the locking state". No rule on the measured current itself is stated.
+			// "enabled only from the confirmed terminal current and the measured high alarm current, along with the locking state". No rule on the measured current itself is stated.
 			SetEnabled(calcInfo, "IsLocalTerminalCurrentConfirmed", ArgumentValue(calcInfo, 0) == (ushort)PleaseSelectNoYes_ENUM16.PleaseSelectNoYes_ENUM16_List.PleaseSelectNoYes_Yes);
 			CheckArguments(calcInfo, 1);
 			SetWriteProtection(calcInfo, 2);
 		}
 	}
 
-	// Evidence: "The enabling dependency uses only the high set point"; no condition on it is stated.
+	// "The enabling dependency uses only the high set point"; no condition on it is stated.
 	public class Local_SILProofSimulateLevelHigh_1_GlobalDep : LocalArgumentsOnlyDep { }
 
 	public class Local_SILProofSimulateLevelLow_1_GlobalDep : LocalDependencyBase
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "Visibility depends on the high-level current deviation"; the proof page runs the upper range block before the lower one, and the deviation starts at "Please select".
+			// "Visibility depends on the high-level current deviation"; the proof page runs the upper range block before the lower one, and the deviation starts at "Please select".
 			SetVisibility(calcInfo, "IsCurrentDeviationSimLevelHighDecided", ArgumentValue(calcInfo, 0) != (ushort)PleaseSelectPassedFailed_ENUM16.PleaseSelectPassedFailed_ENUM16_List.PleaseSelectPassedFailed_PleaseSelect);
 		}
 	}
@@ -343,7 +343,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: IsDeviceWithHartOut, HO_DeviceID_1 <= 16777215, the Commissioning20 sequence and menu rule that shows the HART information page.
+			// IsDeviceWithHartOut, HO_DeviceID_1 <= 16777215, the Commissioning20 sequence and menu rule that shows the HART information page.
 			U32DataObject deviceId = _arguments[0] as U32DataObject;
 			calcInfo.CheckArgument(deviceId);
 			SetVisibility(calcInfo, "IsDeviceWithHartOut", deviceId.Value <= 16777215);
@@ -354,7 +354,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "The GlobalDep ties this question to LE_CstLinType_1"; the Commissioning20 sequences: "Shapes other than 32989 force linearizationSelect to 33138".
+			// "The GlobalDep ties this question to LE_CstLinType_1"; the Commissioning20 sequences: "Shapes other than 32989 force linearizationSelect to 33138".
 			if (ArgumentValue(calcInfo, 0) != (ushort)CustomLinerizationType_ENUM16.CustomLinerizationType_ENUM16_List.CustomLinerizationType_None)
 			{
 				((U16DataObject)DataObject).Value = Yes;
@@ -366,36 +366,36 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "The value is kept in step with STDCO_LoopCurrentMode_1 through the GlobalDep".
+			// "The value is kept in step with STDCO_LoopCurrentMode_1 through the GlobalDep".
 			FollowValue(calcInfo, 0);
 		}
 	}
 
-	// Evidence: hidden, not device-writable helper that reads STD_UserLevel_1; nothing to compute is stated.
+	// Hidden, not device-writable helper that reads STD_UserLevel_1; nothing to compute is stated.
 	public class Local_DummyInvisibleParam_1_GlobalDep : LocalArgumentsOnlyDep { }
 
-	// Evidence: the attrs name no argument and state nothing to compute.
+	// The attrs name no argument and state nothing to compute.
 	public class Local_Inspector_1_GlobalDep : LocalArgumentsOnlyDep { }
 
-	// Evidence: "used to know which wizard is active"; the attrs name no argument and state nothing to compute.
+	// "used to know which wizard is active"; the attrs name no argument and state nothing to compute.
 	public class Local_WizardHelper_1_GlobalDep : LocalArgumentsOnlyDep { }
 
-	// Evidence: "The GlobalDep takes no input names, so nothing listed here triggers it".
+	// "The GlobalDep takes no input names, so nothing listed here triggers it".
 	public class Local_PrintProtocol_1_GlobalDep : LocalArgumentsOnlyDep { }
 
-	// Evidence: the attrs name no argument and state nothing to compute.
+	// The attrs name no argument and state nothing to compute.
 	public class Local_MessageFlagHelper_1_GlobalDep : LocalArgumentsOnlyDep { }
 
-	// Evidence: "its GlobalDep also reads LocalUserLevel"; nothing to compute from it or STD_MessageFlag_1 is stated.
+	// "its GlobalDep also reads LocalUserLevel"; nothing to compute from it or STD_MessageFlag_1 is stated.
 	public class Local_DoNotShowAgain_1_GlobalDep : LocalArgumentsOnlyDep { }
 
-	// Evidence: "re-read together with Local_MessageFlagHelper_1 and STD_MessageFlag_1"; how they follow the checkbox is not stated.
+	// "re-read together with Local_MessageFlagHelper_1 and STD_MessageFlag_1"; how they follow the checkbox is not stated.
 	public class Local_DoNotShowAgain_1_FarValueDep : LocalArgumentsOnlyDep { }
 
-	// Evidence: "Both start unchecked (0) and depend on LocalUserLevel"; nothing to compute is stated.
+	// "Both start unchecked (0) and depend on LocalUserLevel"; nothing to compute is stated.
 	public class Local_SILWelcomeCheckbox_1_GlobalDep : LocalArgumentsOnlyDep { }
 
-	// Evidence: the same attrs as Local_SILWelcomeCheckbox_1; nothing to compute is stated.
+	// The same attrs as Local_SILWelcomeCheckbox_1; nothing to compute is stated.
 	public class Local_SILProofWelcomeCheckbox_1_GlobalDep : LocalArgumentsOnlyDep { }
 
 	#endregion

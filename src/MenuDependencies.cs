@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	/// <summary>
 	/// The commissioning prompt group (text, column break, commissioning button, "do not show again"):
-	/// (STD_MessageFlag_1). Evidence: its text "The commissioning for this device has not yet taken place";
+	/// (STD_MessageFlag_1). See its text "The commissioning for this device has not yet taken place";
 	/// MessageFlag_BIT_ENUM32 holds the bit CommissioningDone.
 	/// </summary>
 	public class DoNotShowAgainGroup_MenuItemsList_GlobalDep : SoftwareOptionDependency
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// <summary>
 	/// The Heartbeat start page, twelve items starting invalid: verification, loop diagnostics (SPD), foam
 	/// and build-up detection, three items each (title, text, Start button): (LocalUserLevel, SMR_MediumType_1,
-	/// STD_SWOptionActiveOverview_1). Evidence: the same four groups and conditions in
+	/// STD_SWOptionActiveOverview_1). See the same four groups and conditions in
 	/// Online_HeartbeatSDI20_654728639_1816647027_1_MenuItemsList_GlobalDep; the page's own level gate reads
 	/// LocalUserLevel, for which no item rule is stated.
 	/// </summary>
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// <summary>
 	/// The NE107 table of the event records 168 (build-up), 806 (loop diagnostics), 941 (echo lost), 942 (in safety
 	/// distance) and 952 (foam), starting invalid: (their five event categories, STD_SWOptionActiveOverview_1).
-	/// Evidence: the build-up, SPD and foam pages of the Heartbeat menu need these options
+	/// The build-up, SPD and foam pages of the Heartbeat menu need these options
 	/// (Online_HeartbeatSDI20_..._GlobalDep; no medium type is passed here); 941 and 942 need none. No rule
 	/// on the categories is stated: they are only read.
 	/// </summary>
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Evidence: the verification group of the Heartbeat start page (IsSwOptionHeartbeatVerification). (STD_SWOptionActiveOverview_1)
+	// The verification group of the Heartbeat start page (IsSwOptionHeartbeatVerification). (STD_SWOptionActiveOverview_1)
 	public class PSHeartbeatVerification_Button_GlobalDep : WizardStartButtonDependency
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Evidence: the loop diagnostics group of the Heartbeat start page. (STD_SWOptionActiveOverview_1, STD_LockingState_1)
+	// The loop diagnostics group of the Heartbeat start page. (STD_SWOptionActiveOverview_1, STD_LockingState_1)
 	public class HeartbeatMonitoringSPD_Button_GlobalDep : WizardStartButtonDependency
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Evidence: the build-up group of the Heartbeat start page. (STD_SWOptionActiveOverview_1, STD_LockingState_1)
+	// The build-up group of the Heartbeat start page. (STD_SWOptionActiveOverview_1, STD_LockingState_1)
 	public class BuildUpDetectionFMR6xB_Button_GlobalDep : WizardStartButtonDependency
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Evidence: the foam group of the Heartbeat start page. (STD_SWOptionActiveOverview_1, SMR_MediumType_1, STD_LockingState_1)
+	// The foam group of the Heartbeat start page. (STD_SWOptionActiveOverview_1, SMR_MediumType_1, STD_LockingState_1)
 	public class FoamDetectionFMR6xB_Button_GlobalDep : WizardStartButtonDependency
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Evidence: "The online commissioning button depends on locking state alone". (STD_LockingState_1)
+	// "The online commissioning button depends on locking state alone". (STD_LockingState_1)
 	public class Commissioning20_Button_GlobalDep : WizardStartButtonDependency
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	}
 
 	/// <summary>
-	/// (STD_SWOptionActiveOverview_1, STD_SWOptionEnabledOverview_1, STD_LockingState_1). Evidence: the SIL locking
+	/// (STD_SWOptionActiveOverview_1, STD_SWOptionEnabledOverview_1, STD_LockingState_1). See the SIL locking
 	/// start page of Online_Guidance20 (IsSWOptionSILOrWHGOrHB); its text: the wizard sets the safety locking, and
 	/// "to unlock the safety locking the sequence needs to be restarted", so the SIL and WHG lock bits do not stop
 	/// it, the hardware and temporary locks do.
@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	/// <summary>
 	/// (STD_SWOptionActiveOverview_1, STD_SWOptionEnabledOverview_1, SIL_SILProofTestActions_1, STDCO_OutputCurrent_1,
-	/// STDCO_FailureCurrent_1, STD_LockingState_1). Evidence: the proof test start page of Online_Guidance20
+	/// STDCO_FailureCurrent_1, STD_LockingState_1). See the proof test start page of Online_Guidance20
 	/// (IsSWOptionSILOrWHGOrHB) and its text "only possible ... when the device has no alarm and the hardware
 	/// write protection switch is off". How the currents and the proof test action tell an alarm is not stated:
 	/// they are only read.
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	#region Menu texts
 
 	// The menu-text dependencies of the finish, unit, proof test, SPD, SIL locking and mapping pages
-	// (Parameters.LocalUserLevel, or the deviation or level/distance parameter of the page). Evidence: their
+	// (Parameters.LocalUserLevel, or the deviation or level/distance parameter of the page). See their
 	// _Attrs say only that the page's texts depend on these parameters; the texts of the pages keep their "@1"
 	// exactly as written and no file states what replaces it, so they read their arguments and change no text.
 	public class Offline_EndOfCommisioning_172345977_962483123_1_MenuItemsList_MenuTextDep : LocalArgumentsOnlyDep { }

@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// </summary>
 	internal abstract class Menu_Instance_MenuItemsList : IEDDMenuItemsListProvider
 	{
-		// Evidence: Offline_Record_BurstMessage_2014114509_1074035405_1_MenuItemsList lists these for
+		// Offline_Record_BurstMessage_2014114509_1074035405_1_MenuItemsList lists these for
 		// message 1 ("All names end in "_1" for message 1"); HBM_..._2 and HBM_..._3 hold messages 2 and 3.
 		protected static readonly string[] BurstMessage = {
 			"HBM_BurstControl", "HBM_BurstCommand",
@@ -18,21 +18,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			"HBM_BurstDeviceVariableCode5", "HBM_BurstDeviceVariableCode6", "HBM_BurstDeviceVariableCode7", "HBM_BurstDeviceVariableCode8",
 			"HBM_BurstTriggerMode", "HBM_BurstTriggerLevel", "HBM_BurstMinPeriod", "HBM_BurstMaxPeriod" };
 
-		// Evidence: the MDI_ parameters of module n end in "_n" (n = 1 to 4); the module info pages
+		// The MDI_ parameters of module n end in "_n" (n = 1 to 4); the module info pages
 		// (Online_InfoSensor_1470621342_2048862723_1 for module 2) show them in this order, after the
 		// availability flag the others depend on.
 		protected static readonly string[] ModuleInfo = {
 			"MDI_ModuleAvailable", "MDI_ModuleSerialNumber", "MDI_ModuleFirmwareRevision", "MDI_ModuleFirmwareBuildNumber",
 			"MDI_ModuleHardwareRevision", "MDI_ChecksumPS" };
 
-		// Evidence: the system unit parameters are the SU_ parameters of the parameter container; no page
+		// The system unit parameters are the SU_ parameters of the parameter container; no page
 		// lists them together, so they stand in name order.
 		protected static readonly string[] SystemUnit = {
 			"SU_DecimalPlacesLength", "SU_DecimalPlacesLevelLinAuto", "SU_DecimalPlacesLevelWithConv", "SU_DecimalPlacesTotalizer",
 			"SU_DecimalPlacesVolumeFlow", "SU_Length", "SU_LevelWithConversion", "SU_Level", "SU_Temperature", "SU_UserUnit",
 			"SU_Velocity", "SU_VolumeFlow" };
 
-		// Evidence: the safety parameters are the SIL_ parameters of the parameter container; no page
+		// The safety parameters are the SIL_ parameters of the parameter container; no page
 		// lists them together, so they stand in name order.
 		protected static readonly string[] Sil = {
 			"SIL_CRCOperatorCheckbox", "SIL_CRCOperatorCurrent", "SIL_CRCOperatorStoredTimeStamp", "SIL_CRCOperatorStored",

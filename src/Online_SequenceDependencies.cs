@@ -209,11 +209,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			switch (page)
 			{
-				// Evidence: the information page holds only the checkbox "I have read the warning texts."
+				// The information page holds only the checkbox "I have read the warning texts."
 				// (SPV_SPDWelcomeCheckbox_1, argument 0): the loop is driven to 4 mA and 20 mA.
 				case Information:
 					return IsChecked(_arguments[0]);
-				// Evidence: the configuration page builds the baseline (argument 1 shows its progress); the
+				// The configuration page builds the baseline (argument 1 shows its progress); the
 				// pages after it show and use the baseline, SPV_SPDBaselineIsAvailable_1 (argument 2) says it is there.
 				case Configuration:
 					return ValueOf(_arguments[2]) == (ushort)PleaseSelectNoYesWithImages_ENUM16.PleaseSelectNoYesWithImages_ENUM16_List.PleaseSelectNoYesWithImages_Yes;
@@ -240,14 +240,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected override void SetPageValidity()
 		{
-			// Evidence: the result page asks "Save protocol?" (Local_PrintProtocol_1, argument 7), "The Report can
+			// The result page asks "Save protocol?" (Local_PrintProtocol_1, argument 7), "The Report can
 			// be saved for archiving"; the protocol page that follows holds the print button.
 			SetItemValidity(Protocol, ValueOf(_arguments[7]) == Yes);
 		}
 
 		protected override BaseDataObject WriteOnLeave(int page, out DataValue value)
 		{
-			// Evidence: the first page offers "Start verification" or "Show results" (Local_WatchExistingVerification_1,
+			// The first page offers "Start verification" or "Show results" (Local_WatchExistingVerification_1,
 			// argument 3); HBT_PerformVerification_1 (argument 2), on no page of the wizard, starts one with "Start".
 			value = null;
 			if (page != StartOrOpenVerification
@@ -285,7 +285,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected override void SetPageValidity()
 		{
-			// Evidence: the page list names "the three procedures A, B and C" after the procedure selection;
+			// The page list names "the three procedures A, B and C" after the procedure selection;
 			// SILProof_SelectTestProcedure_1 (argument 4) offers "Test procedure A", "B" and "C".
 			SetItemValidity(ProcedureA, Procedure == (ushort)SelectTestProcedure_ENUM16.SelectTestProcedure_ENUM16_List.SelectTestProcedure_OriginalContainer);
 			SetItemValidity(ProcedureB, Procedure == (ushort)SelectTestProcedure_ENUM16.SelectTestProcedure_ENUM16_List.SelectTestProcedure_RemoveAndDipping);
@@ -296,10 +296,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			switch (page)
 			{
-				// Evidence: the start page holds the checkbox "I have read the warning texts." (Local_SILProofWelcomeCheckbox_1, argument 1).
+				// The start page holds the checkbox "I have read the warning texts." (Local_SILProofWelcomeCheckbox_1, argument 1).
 				case Start:
 					return IsChecked(_arguments[1]);
-				// Evidence: "Please select" chooses none of the procedures whose pages follow.
+				// "Please select" chooses none of the procedures whose pages follow.
 				case SelectProcedure:
 					return Procedure != (ushort)SelectTestProcedure_ENUM16.SelectTestProcedure_ENUM16_List.SelectTestProcedure_PleaseSelect;
 				default:
@@ -343,17 +343,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		protected override bool CanLeave(int page)
 		{
-			// Evidence: the preparation page holds the checkbox "I have read the warning texts." (Local_SILWelcomeCheckbox_1, argument 7).
+			// The preparation page holds the checkbox "I have read the warning texts." (Local_SILWelcomeCheckbox_1, argument 7).
 			if (page == Disclaimer)
 			{
 				return IsChecked(_arguments[7]);
 			}
-			// Evidence: "Safety lock is not possible in this case. Perform reset".
+			// "Safety lock is not possible in this case. Perform reset".
 			if (page == ApplicationParameter)
 			{
 				return !ApplicationParametersChanged;
 			}
-			// Evidence: "The user must confirm the correctness of these settings"; each of these pages holds its "Confirm".
+			// "The user must confirm the correctness of these settings"; each of these pages holds its "Confirm".
 			for (int i = 0; i < Confirmations.GetLength(0); i++)
 			{
 				if (page == Confirmations[i, 0])

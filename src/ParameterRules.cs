@@ -11,13 +11,13 @@ using CoDIA.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-	// Evidence: the dataset selector names it without arguments; its _Attrs state only its default, list and
+	// The dataset selector names it without arguments; its _Attrs state only its default, list and
 	// synchronisation, nothing it should compute.
 	public class UpDownloadDatasetParameter_GlobalDep : LocalArgumentsOnlyDep { }
 
 	/// <summary>
 	/// The number of parameters a download of the selected dataset takes (UpDownloadDatasetParameter): those whose
-	/// DatasetAffinityAttribute names that selector and holds the dataset's bit. Evidence: CountDownloadParameter
+	/// DatasetAffinityAttribute names that selector and holds the dataset's bit. See CountDownloadParameter
 	/// "is recomputed by CountDownloadParameterRule whenever UpDownloadDatasetParameter changes", the upload count
 	/// that no rule recomputes "If the transferred parameter set changes, update this constant by hand", and
 	/// DownloadDataset_ENUM16 "Bit-mask form of the single dataset: Restore is bit 0, so the mask value is 1".
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	}
 
 	/// <summary>
-	/// The diagnostic events offered for simulation (SPV_SimulateDiagCode_1). Evidence: its _Attrs "a separate list
+	/// The diagnostic events offered for simulation (SPV_SimulateDiagCode_1). See its _Attrs "a separate list
 	/// dependency supplies the entries" of its dynamic list diagcodesimulation_enum32_list, and DiagCodeSimulation_ENUM32
 	/// "Supplies the diagnostic events offered for simulation"; it takes no arguments, so it supplies that list once.
 	/// </summary>

@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// DatasetParameterContainer: the item at list position p becomes the bit 1 &lt;&lt; p, with the
     /// item's text and help text.
     /// </summary>
-    // Evidence: the provider names start with their enumeration, the _Clone_Attrs of the same
+    // The provider names start with their enumeration, the _Clone_Attrs of the same
     // parameters take that enumeration, and the defaults of the _SILPrecondition_Attrs (1, 2, 3, 7, 8)
     // must be members of the bit list.
     public abstract class SILPrecondition_BIT_ENUM16<TEnumeration> : IEDDBitEnumerationListProvider

@@ -72,25 +72,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	#region Safety locking wizard: confirmations, read-backs, stored CRC
 
-	// Evidence: SIL_ConfirmApplicationSettings_1_Attrs: "it depends on STD_LockingState_1"; the lock bits of every WriteProtection dependency.
+	// SIL_ConfirmApplicationSettings_1_Attrs: "it depends on STD_LockingState_1"; the lock bits of every WriteProtection dependency.
 	public class SIL_ConfirmApplicationSettings_1_GlobalDep : HOLockedDependency { }
 
-	// Evidence: SIL_ConfirmCharacterTest_1_Attrs names STD_LockingState_1 alone: the lock bits.
+	// SIL_ConfirmCharacterTest_1_Attrs names STD_LockingState_1 alone: the lock bits.
 	public class SIL_ConfirmCharacterTest_1_GlobalDep : HOLockedDependency { }
 
-	// Evidence: SIL_ConfirmMeasurementSettings_1_Attrs: "re-evaluated through its dependency class whenever STD_LockingState_1 changes".
+	// SIL_ConfirmMeasurementSettings_1_Attrs: "re-evaluated through its dependency class whenever STD_LockingState_1 changes".
 	public class SIL_ConfirmMeasurementSettings_1_GlobalDep : HOLockedDependency { }
 
-	// Evidence: SIL_ConfirmMediumSettings_1_Attrs names STD_LockingState_1 alone: the lock bits.
+	// SIL_ConfirmMediumSettings_1_Attrs names STD_LockingState_1 alone: the lock bits.
 	public class SIL_ConfirmMediumSettings_1_GlobalDep : HOLockedDependency { }
 
-	// Evidence: SIL_ConfirmOutputSettings_1_Attrs: "re-evaluated through its global dependency whenever STD_LockingState_1 changes".
+	// SIL_ConfirmOutputSettings_1_Attrs: "re-evaluated through its global dependency whenever STD_LockingState_1 changes".
 	public class SIL_ConfirmOutputSettings_1_GlobalDep : HOLockedDependency { }
 
-	// Evidence: SIL_SILProofUTCTimeInt_1_Attrs: "The dependency on STD_LockingState_1 is the only global dependency here": the lock bits.
+	// SIL_SILProofUTCTimeInt_1_Attrs: "The dependency on STD_LockingState_1 is the only global dependency here": the lock bits.
 	public class SIL_SILProofUTCTimeInt_1_GlobalDep : HOLockedDependency { }
 
-	// Evidence: it takes no argument, like DISP_ColorTheme_1_GlobalDep; a proof test action, outside the up/download dataset.
+	// It takes no argument, like DISP_ColorTheme_1_GlobalDep; a proof test action, outside the up/download dataset.
 	public class SIL_SILProofTestActions_1_GlobalDep : HOOfflineNotWritableDependency { }
 
 	/// <summary>
@@ -118,44 +118,44 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	public class SIL_ReadBackSMRTankType_1_GlobalDep : SILMediumReadBackDependency
 	{
-		// Evidence: read-back of SMR_TankType: vessels, weir and SILTankType_SILLiquidWorkBenchTest; the page's help shows the tank or the bin block.
+		// Read-back of SMR_TankType: vessels, weir and SILTankType_SILLiquidWorkBenchTest; the page's help shows the tank or the bin block.
 		public SIL_ReadBackSMRTankType_1_GlobalDep() : base(false) { }
 	}
 
 	public class SIL_ReadBackSMRBinType_1_GlobalDep : SILMediumReadBackDependency
 	{
-		// Evidence: read-back of SMR_BinType: silo, hopper, bunker and SILBinType_SILSolidWorkbenchTest; which items LocalUserLevel offers is not stated, so it is only read.
+		// Read-back of SMR_BinType: silo, hopper, bunker and SILBinType_SILSolidWorkbenchTest; which items LocalUserLevel offers is not stated, so it is only read.
 		public SIL_ReadBackSMRBinType_1_GlobalDep() : base(true, 1) { }
 	}
 
 	public class SIL_ReadBackSMRLiqDrainSpeedRange_1_GlobalDep : SILMediumReadBackDependency
 	{
-		// Evidence: label "Maximum draining speed liquid".
+		// Label "Maximum draining speed liquid".
 		public SIL_ReadBackSMRLiqDrainSpeedRange_1_GlobalDep() : base(false) { }
 	}
 
 	public class SIL_ReadBackSMRLiqFillSpeedRange_1_GlobalDep : SILMediumReadBackDependency
 	{
-		// Evidence: label "Maximum filling speed liquid".
+		// Label "Maximum filling speed liquid".
 		public SIL_ReadBackSMRLiqFillSpeedRange_1_GlobalDep() : base(false) { }
 	}
 
 	public class SIL_ReadBackSMRDrainingSpeedRange_1_GlobalDep : SILMediumReadBackDependency
 	{
-		// Evidence: label "Maximum draining speed solid" (SMR_SolidDrainingSpeedRange).
+		// Label "Maximum draining speed solid" (SMR_SolidDrainingSpeedRange).
 		public SIL_ReadBackSMRDrainingSpeedRange_1_GlobalDep() : base(true) { }
 	}
 
 	public class SIL_ReadBackSMRFillingSpeedRange_1_GlobalDep : SILMediumReadBackDependency
 	{
-		// Evidence: label "Maximum filling speed solid" (SMR_SolidFillingSpeedRange).
+		// Label "Maximum filling speed solid" (SMR_SolidFillingSpeedRange).
 		public SIL_ReadBackSMRFillingSpeedRange_1_GlobalDep() : base(true) { }
 	}
 
-	// Evidence: the list is dynamic on LocalUserLevel alone, but no file names an item it gates.
+	// The list is dynamic on LocalUserLevel alone, but no file names an item it gates.
 	public class SIL_ReadBackMeasuringModeCurrentOut_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: the list is dynamic on LocalUserLevel, SMR_SensormoduleType_1 and STD_UserLevel_1, but no file names an item they gate.
+	// The list is dynamic on LocalUserLevel, SMR_SensormoduleType_1 and STD_UserLevel_1, but no file names an item they gate.
 	public class SIL_ReadBackSMRPLLConfigSelector_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 
 	/// <summary>
@@ -173,17 +173,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Evidence: help "Stored CRC after the last safety lock. Factory delivery is 65535 means that the device has not yet been safety locked."
+	// Help "Stored CRC after the last safety lock. Factory delivery is 65535 means that the device has not yet been safety locked."
 	public class SIL_CRCOperatorStored_1_GlobalDep : SILStoredCRCDependency { }
 
-	// Evidence: help "the time stamp when the CRC was last stored following completion of the safety lock wizard".
+	// Help "the time stamp when the CRC was last stored following completion of the safety lock wizard".
 	public class SIL_CRCOperatorStoredTimeStamp_1_GlobalDep : SILStoredCRCDependency { }
 
 	public class SIL_SILBluetoothLocking_1_GlobalDep : SILParameterDependency
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: label "Proof test via Bluetooth allowed?"; its page Online_SILBTLocking shows under IsBluetoothDisplayAvailable (module 3, the display, equal to 1).
+			// Label "Proof test via Bluetooth allowed?"; its page Online_SILBTLocking shows under IsBluetoothDisplayAvailable (module 3, the display, equal to 1).
 			EDDU8DataObject displayModule = Argument<EDDU8DataObject>(1);
 			calcInfo.CheckArgument(displayModule);
 			Show(calcInfo, "IsBluetoothDisplayAvailable", Is(calcInfo, 0, (ushort)NoYes_ENUM16.NoYes_ENUM16_List.NoYes_Yes) & displayModule.Value == 1);
@@ -223,55 +223,55 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	public class SIL_SimulateLevel_1_GlobalDep : SILLevelDependency
 	{
-		// Evidence: "Its unit and decimal places follow SU_LevelWithConversion_1 and SU_DecimalPlacesLevelWithConv_1."
+		// "Its unit and decimal places follow SU_LevelWithConversion_1 and SU_DecimalPlacesLevelWithConv_1."
 		public SIL_SimulateLevel_1_GlobalDep() : base(0, 1) { }
 	}
 
 	public class SILProof_Level1_1_GlobalDep : SILLevelDependency
 	{
-		// Evidence: "Format and unit are dynamic and depend on the decimal-places and level-with-conversion settings."
+		// "Format and unit are dynamic and depend on the decimal-places and level-with-conversion settings."
 		public SILProof_Level1_1_GlobalDep() : base(0, 1) { }
 	}
 
 	public class SILProof_LevelPointActual_1_GlobalDep : SILLevelDependency
 	{
-		// Evidence: "Its unit and decimal places follow the level conversion settings, like the setpoints."
+		// "Its unit and decimal places follow the level conversion settings, like the setpoints."
 		public SILProof_LevelPointActual_1_GlobalDep() : base(0, 1) { }
 	}
 
 	public class SILProof_SetPoint1_1_GlobalDep : SILLevelDependency
 	{
-		// Evidence: unit and format as Level 1; what the result of point 1 changes on its own set point is not stated.
+		// Unit and format as Level 1; what the result of point 1 changes on its own set point is not stated.
 		public SILProof_SetPoint1_1_GlobalDep() : base(1, 2) { }
 	}
 
 	public class SILProof_SetPointActual_1_GlobalDep : SILLevelDependency
 	{
-		// Evidence: "It follows the same pattern as Setpoint 1"; unit and format.
+		// "It follows the same pattern as Setpoint 1"; unit and format.
 		public SILProof_SetPointActual_1_GlobalDep() : base(1, 2) { }
 	}
 
 	public class SILProof_SetPointSimulateLevelHigh_1_GlobalDep : SILLevelDependency
 	{
-		// Evidence: "Range, format and unit are all dynamic"; the first point of procedure C, shown from the start.
+		// "Range, format and unit are all dynamic"; the first point of procedure C, shown from the start.
 		public SILProof_SetPointSimulateLevelHigh_1_GlobalDep() : base(1, 2) { }
 	}
 
 	public class SILProof_Level2_1_GlobalDep : SILLevelDependency
 	{
-		// Evidence: hidden second point of procedure A ("Check upper range value", then "Check lower range value"); unit and format as Level 1.
+		// Hidden second point of procedure A ("Check upper range value", then "Check lower range value"); unit and format as Level 1.
 		public SILProof_Level2_1_GlobalDep() : base(1, 2, 0) { }
 	}
 
 	public class SILProof_SetPoint2_1_GlobalDep : SILLevelDependency
 	{
-		// Evidence: hidden second point of procedure A, its global dependency "reacts to both current-deviation results and to the level display settings".
+		// Hidden second point of procedure A, its global dependency "reacts to both current-deviation results and to the level display settings".
 		public SILProof_SetPoint2_1_GlobalDep() : base(2, 3, 0) { }
 	}
 
 	public class SILProof_SetPointSimulateLevelLow_1_GlobalDep : SILLevelDependency
 	{
-		// Evidence: hidden second point of procedure C; its button Local_SILProofSimulateLevelLow_1: "Visibility depends on the high-level current deviation".
+		// Hidden second point of procedure C; its button Local_SILProofSimulateLevelLow_1: "Visibility depends on the high-level current deviation".
 		public SILProof_SetPointSimulateLevelLow_1_GlobalDep() : base(2, 3, 1) { }
 	}
 
@@ -288,10 +288,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Evidence: hidden; its "only dependency input is SILProof_CurrentDeviation1_1"; the page checks point 1, then point 2.
+	// Hidden; its "only dependency input is SILProof_CurrentDeviation1_1"; the page checks point 1, then point 2.
 	public class SILProof_CurrentDeviation2_1_GlobalDep : SILSecondPointDependency { }
 
-	// Evidence: hidden; "This one also has a dependency on SILProof_CurrentDeviation1_1"; the page checks point 1, then point 2.
+	// Hidden; "This one also has a dependency on SILProof_CurrentDeviation1_1"; the page checks point 1, then point 2.
 	public class SILProof_TerminalCurrent2_1_GlobalDep : SILSecondPointDependency { }
 
 	/// <summary>
@@ -307,23 +307,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Evidence: "Its global dependency goes through SILProof_TermCurrSimuLevelLowUsedForDep_1", the copy of the terminal current that rules use as a source.
+	// "Its global dependency goes through SILProof_TermCurrSimuLevelLowUsedForDep_1", the copy of the terminal current that rules use as a source.
 	public class SILProof_CurrentDeviationSimLevelLow_1_GlobalDep : SILMeasuredCurrentDependency { }
 
-	// Evidence: "The first takes SILProof_TermCurrSimuLevelHighUsedForDep_1 as input" ("Copy of terminal current 1 that other rules use as a dependency source").
+	// "The first takes SILProof_TermCurrSimuLevelHighUsedForDep_1 as input" ("Copy of terminal current 1 that other rules use as a dependency source").
 	public class SILProof_CurrentDeviationSimLevelHigh_1_GlobalDep : SILMeasuredCurrentDependency { }
 
-	// Evidence: hidden, "It recomputes from the measured high-alarm current"; help "Internally readback terminal current (high alarm)".
+	// Hidden, "It recomputes from the measured high-alarm current"; help "Internally readback terminal current (high alarm)".
 	public class SILProof_LocalTerminalCurrent_1_GlobalDep : SILMeasuredCurrentDependency { }
 
-	// Evidence: hidden, with the one argument of its sibling SILProof_LocalTerminalCurrent_1 ("the same source the low-alarm setpoint uses"); no value rule is stated.
+	// Hidden, with the one argument of its sibling SILProof_LocalTerminalCurrent_1 ("the same source the low-alarm setpoint uses"); no value rule is stated.
 	public class SILProof_MeasuredCurrentLowAlarm_1_GlobalDep : SILMeasuredCurrentDependency { }
 
 	public class SILProof_ConfirmLocalTerminalCurrent_1_GlobalDep : SILMeasuredCurrentDependency
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "its dependency shows or resets it according to SILProof_MeasuredCurrentHighAlarm_1": shown once measured, else back to "Please select".
+			// "its dependency shows or resets it according to SILProof_MeasuredCurrentHighAlarm_1": shown once measured, else back to "Please select".
 			base.DoCalculate(calcInfo);
 			if (!DataObject.IsVisible)
 			{
@@ -346,10 +346,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Evidence: the page: confirm the failure current, "Simulate high alarm", then "Confirm that the output current triggers the required safety function".
+	// The page: confirm the failure current, "Simulate high alarm", then "Confirm that the output current triggers the required safety function".
 	public class SILProof_FunctionTriggeredHighAlarm_1_GlobalDep : SILFunctionTriggeredDependency { }
 
-	// Evidence: the page: confirm the terminal current, "Simulate low alarm (<3,6 mA)", then the same question for the low alarm.
+	// The page: confirm the terminal current, "Simulate low alarm (<3,6 mA)", then the same question for the low alarm.
 	public class SILProof_FunctionTriggeredLowAlarm_1_GlobalDep : SILFunctionTriggeredDependency { }
 
 	/// <summary>
@@ -373,54 +373,54 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	public class SILProof_TerminalCurrentSimulateLevelHigh_1_GlobalDep : SILSimulatedCurrentDependency
 	{
-		// Evidence: "Its dependency watches the deviation result and the proof step helper, so its visibility or state follows the current test step."
+		// "Its dependency watches the deviation result and the proof step helper, so its visibility or state follows the current test step."
 		public SILProof_TerminalCurrentSimulateLevelHigh_1_GlobalDep() : base(Step.SILProofTestStepHelper_SimulateLevelHigh) { }
 	}
 
 	public class SILProof_TerminalCurrentSimulateLevelLow_1_GlobalDep : SILSimulatedCurrentDependency
 	{
-		// Evidence: "It depends on the simulated-level-low deviation result and the step helper, which ties what is shown to the current step."
+		// "It depends on the simulated-level-low deviation result and the step helper, which ties what is shown to the current step."
 		public SILProof_TerminalCurrentSimulateLevelLow_1_GlobalDep() : base(Step.SILProofTestStepHelper_SimulateLevelLow) { }
 	}
 
-	// Evidence: no argument, like DISP_ColorTheme_1_GlobalDep; a tool-side answer ("Decide if the terminal current ... is within tolerance").
+	// No argument, like DISP_ColorTheme_1_GlobalDep; a tool-side answer ("Decide if the terminal current ... is within tolerance").
 	public class SILProof_CurrentDeviation1_1_GlobalDep : HOOfflineNotWritableDependency { }
 
-	// Evidence: no argument, "the same pattern as Current deviation 1".
+	// No argument, "the same pattern as Current deviation 1".
 	public class SILProof_CurrentDeviationPointActual_1_GlobalDep : HOOfflineNotWritableDependency { }
 
-	// Evidence: no argument, like DISP_ColorTheme_1_GlobalDep; the inspector's tool-side answer.
+	// No argument, like DISP_ColorTheme_1_GlobalDep; the inspector's tool-side answer.
 	public class SILProof_DecisionOfInspector_1_GlobalDep : HOOfflineNotWritableDependency { }
 
-	// Evidence: "The dependency is given no input list"; the rule of DISP_ColorTheme_1_GlobalDep.
+	// "The dependency is given no input list"; the rule of DISP_ColorTheme_1_GlobalDep.
 	public class SILProof_SelectSILOrWHG_1_GlobalDep : HOOfflineNotWritableDependency { }
 
-	// Evidence: dynamic list, "The GlobalDep rebuilds the selectable entries when LocalUserLevel changes", but no file names the entries.
+	// Dynamic list, "The GlobalDep rebuilds the selectable entries when LocalUserLevel changes", but no file names the entries.
 	public class SILProof_SafetyFunction_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 
 	#endregion
 
 	#region Far values: the device values a write changes, read back by the RefreshParametersAttribute
 
-	// Evidence: "the refresh must supply every value that the deviation check reads"; the check is the user's ("Decide if the terminal current ... is within tolerance"), no comparison rule is stated.
+	// "the refresh must supply every value that the deviation check reads"; the check is the user's ("Decide if the terminal current ... is within tolerance"), no comparison rule is stated.
 	public class SILProof_SetPoint1_1_FarValueDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: "The far-value one lists the device values it reads"; its refresh list is a subset of them.
+	// "The far-value one lists the device values it reads"; its refresh list is a subset of them.
 	public class SILProof_SetPoint2_1_FarValueDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: "the refresh re-reads the level and terminal current at this point"; the result is the user's ("Decide whether the test is passed or not").
+	// "the refresh re-reads the level and terminal current at this point"; the result is the user's ("Decide whether the test is passed or not").
 	public class SILProof_SetPointActual_1_FarValueDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: the refresh list names the same three step parameters (test actions, steps done, step helper).
+	// The refresh list names the same three step parameters (test actions, steps done, step helper).
 	public class SILProof_CurrentDeviationSimLevelHigh_1_FarValueDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: "The three names in RefreshParametersAttribute and in the far-value dependency must stay identical."
+	// "The three names in RefreshParametersAttribute and in the far-value dependency must stay identical."
 	public class SILProof_CurrentDeviationSimLevelLow_1_FarValueDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: "The refresh list and the far-value dependency name the same two parameters, the step helper and the proof time value."
+	// "The refresh list and the far-value dependency name the same two parameters, the step helper and the proof time value."
 	public class SILProof_DecisionOfInspector_1_FarValueDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: "This dependency is driven only by SILProof_SILProofStepsDone_1", the device's record of the steps done.
+	// "This dependency is driven only by SILProof_SILProofStepsDone_1", the device's record of the steps done.
 	public class SILProof_SelectTestProcedure_1_FarValueDep : LE_ArgumentsOnlyDependency { }
 
 	#endregion

@@ -98,63 +98,63 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	#region Simulation
 
 	/// <summary>(LE_ApplicationType_1, SMR_BuildUpMonitoring_1, LE_CstLinType_1, SMR_FoamDetection_1, STD_LockingState_1)</summary>
-	// Evidence: the rule its clone's _Org_ dependency applies: IsApplicationTypeFlow, IsBuildUpMonitoringOn, IsFoamDetectionOn of the HBM burst rules offer the Flow, buildup and foam items; no rule on LE_CstLinType_1 is stated.
+	// The rule its clone's _Org_ dependency applies: IsApplicationTypeFlow, IsBuildUpMonitoringOn, IsFoamDetectionOn of the HBM burst rules offer the Flow, buildup and foam items; no rule on LE_CstLinType_1 is stated.
 	public class SPV_SimulationActivation_1_GlobalDep : LocalSimulationActivationOriginalRuleDep { public SPV_SimulationActivation_1_GlobalDep() : base(true) { } }
 
-	// Evidence: its label "Diagnostic event simulation" is the text of the activation item 3459; hidden by its _Attrs.
+	// Its label "Diagnostic event simulation" is the text of the activation item 3459; hidden by its _Attrs.
 	public class SPV_SimulateDiagCode_1_GlobalDep : SPVSimulationValueDependency { public SPV_SimulateDiagCode_1_GlobalDep() : base("IsSimulationDiagnosticEvent", Simulation.ValueSimulationActivation_DiagnosticEvent) { } }
 
 	#endregion
 
 	#region Electronics temperature
 
-	// Evidence: DynamicUnitAttribute and the dependency on SU_Temperature_1 ("Every temperature-valued field in this class depends on it").
+	// DynamicUnitAttribute and the dependency on SU_Temperature_1 ("Every temperature-valued field in this class depends on it").
 	public class SPV_Temperature_1_GlobalDep : SPVTemperatureDependency { }
 
-	// Evidence: "its default and unit are dynamic and depend on SU_Temperature_1" (SPV_TemperatureLowerRangeLimit_1_Attrs); the default is not converted.
+	// "its default and unit are dynamic and depend on SU_Temperature_1" (SPV_TemperatureLowerRangeLimit_1_Attrs); the default is not converted.
 	public class SPV_TemperatureLowerRangeLimit_1_GlobalDep : SPVTemperatureDependency { }
 
-	// Evidence: the same attributes as the lower range limit: dynamic unit, dependency on SU_Temperature_1.
+	// The same attributes as the lower range limit: dynamic unit, dependency on SU_Temperature_1.
 	public class SPV_TemperatureUpperRangeLimit_1_GlobalDep : SPVTemperatureDependency { }
 
-	// Evidence: "The unit is dynamic as well and follows SU_Temperature_1" (SPV_TemperaturePointerMax_1_Attrs).
+	// "The unit is dynamic as well and follows SU_Temperature_1" (SPV_TemperaturePointerMax_1_Attrs).
 	public class SPV_TemperaturePointerMax_1_GlobalDep : SPVTemperatureDependency { }
 
-	// Evidence: "its displayed unit follows the selected temperature unit. The default of 1000 is a plain float that is not converted".
+	// "its displayed unit follows the selected temperature unit. The default of 1000 is a plain float that is not converted".
 	public class SPV_TemperaturePointerMin_1_GlobalDep : SPVTemperatureDependency { }
 
 	#endregion
 
 	#region Loop diagnostics (SPD)
 
-	// Evidence: hidden, "depends on the locking state and on the active software options"; IsHeartbeatMonitoringAvailable (bit 0x40) of the HBM burst rules; its pages are Heartbeat Monitoring pages.
+	// Hidden, "depends on the locking state and on the active software options"; IsHeartbeatMonitoringAvailable (bit 0x40) of the HBM burst rules; its pages are Heartbeat Monitoring pages.
 	public class SPV_SPDEventCategory_1_GlobalDep : SPVHeartbeatMonitoringDependency { }
 
-	// Evidence: "Diagnostic behaviour has the same dependencies as event category".
+	// "Diagnostic behaviour has the same dependencies as event category".
 	public class SPV_SPDEventBehaviour_1_GlobalDep : SPVHeartbeatMonitoringDependency { }
 
-	// Evidence: writable, depends on "baseline availability and the locking state"; no rule on the availability is stated.
+	// Writable, depends on "baseline availability and the locking state"; no rule on the availability is stated.
 	public class SPV_SPDActive_1_GlobalDep : HOLockedDependency { public SPV_SPDActive_1_GlobalDep() : base(1) { } }
 
-	// Evidence: "The global dependency watches the locking state" (SPV_SPDBuildBaseline_1_Attrs).
+	// "The global dependency watches the locking state" (SPV_SPDBuildBaseline_1_Attrs).
 	public class SPV_SPDBuildBaseline_1_GlobalDep : HOLockedDependency { }
 
-	// Evidence: "Its dependency also names STD_LockingState_1" (SPV_SPDRebuildBaseline_1_Attrs).
+	// "Its dependency also names STD_LockingState_1" (SPV_SPDRebuildBaseline_1_Attrs).
 	public class SPV_SPDRebuildBaseline_1_GlobalDep : HOLockedDependency { }
 
-	// Evidence: "Tolerated deviation is the writable limit for loop diagnostics"; its argument is STD_LockingState_1.
+	// "Tolerated deviation is the writable limit for loop diagnostics"; its argument is STD_LockingState_1.
 	public class SPV_SPDVoltageDeviation_1_GlobalDep : HOLockedDependency { }
 
-	// Evidence: the event delay is writable (UserLevelAttribute(1, 2)) and names STD_LockingState_1.
+	// The event delay is writable (UserLevelAttribute(1, 2)) and names STD_LockingState_1.
 	public class SPV_SPDDelayTime_1_GlobalDep : HOLockedDependency { }
 
-	// Evidence: "the dependency reads LocalUserLevel and STD_LockingState_1"; no user level rule is stated.
+	// "the dependency reads LocalUserLevel and STD_LockingState_1"; no user level rule is stated.
 	public class SPV_SPDWelcomeCheckbox_1_GlobalDep : HOLockedDependency { public SPV_SPDWelcomeCheckbox_1_GlobalDep() : base(1) { } }
 
-	// Evidence: the far value SPV_SPDRebuildBaseline_1 is the device's trigger, read back by the refresh; nothing states how it follows this one.
+	// The far value SPV_SPDRebuildBaseline_1 is the device's trigger, read back by the refresh; nothing states how it follows this one.
 	public class SPV_SPDBuildBaseline_1_FarValueDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: the baseline values are read only (DeviceReadableWritable(true, false, false)) and their _Attrs name no argument.
+	// The baseline values are read only (DeviceReadableWritable(true, false, false)) and their _Attrs name no argument.
 	public class SPV_SPDActualBaselineResistance_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 	public class SPV_SPDActualBaselineSupplyVoltage_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 	public class SPV_SPDActualBaselineTimestamp_1_GlobalDep : LE_ArgumentsOnlyDependency { }
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public class SPV_SPDPreviousBaselineSupplyVoltage_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 	public class SPV_SPDPreviousBaselineTimestamp_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: the terminal voltage pointers are read only, with constant unit and format, and name no argument.
+	// The terminal voltage pointers are read only, with constant unit and format, and name no argument.
 	public class SPV_ClampingVoltagePointerMax_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 	public class SPV_ClampingVoltagePointerMin_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 
@@ -176,16 +176,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	#region Events and others
 
-	// Evidence: "The dependency also reads STD_LockingState_1" (SPV_AlarmDelay_1_Attrs), a writable setting.
+	// "The dependency also reads STD_LockingState_1" (SPV_AlarmDelay_1_Attrs), a writable setting.
 	public class SPV_AlarmDelay_1_GlobalDep : HOLockedDependency { }
 
-	// Evidence: a writable command (deletedata_enum16_list) whose only argument is STD_LockingState_1.
+	// A writable command (deletedata_enum16_list) whose only argument is STD_LockingState_1.
 	public class SPV_ClearEventList_1_GlobalDep : HOLockedDependency { }
 
-	// Evidence: read only, named with no argument: the device sets the category, which nothing here computes.
+	// Read only, named with no argument: the device sets the category, which nothing here computes.
 	public class SPV_CurrentEventCategorySeparated_1_FarValueDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: the _Attrs name no argument and state nothing to compute.
+	// The _Attrs name no argument and state nothing to compute.
 	public class SPV_TransactionID_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 	public class SPV_Version_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 

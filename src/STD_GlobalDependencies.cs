@@ -61,16 +61,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	#region Identification
 
-	// Evidence: "Access is governed only by the UserLevelAttribute pair and the locking-state dependency" (STD_ENPDeviceOrderCodeAPS2_1_Attrs).
+	// "Access is governed only by the UserLevelAttribute pair and the locking-state dependency" (STD_ENPDeviceOrderCodeAPS2_1_Attrs).
 	public class STD_ENPDeviceOrderCodeAPS2_1_GlobalDep : HOLockedDependency { }
 
-	// Evidence: "It mirrors APS2 in every rule: ... the locking dependency" (STD_ENPDeviceOrderCodeAPS3_1_Attrs).
+	// "It mirrors APS2 in every rule: ... the locking dependency" (STD_ENPDeviceOrderCodeAPS3_1_Attrs).
 	public class STD_ENPDeviceOrderCodeAPS3_1_GlobalDep : HOLockedDependency { }
 
-	// Evidence: "editable only when STD_LockingState_1 allows it" (STD_ENPDeviceOrderCodeAPS1_1_Attrs).
+	// "editable only when STD_LockingState_1 allows it" (STD_ENPDeviceOrderCodeAPS1_1_Attrs).
 	public class STD_ENPDeviceOrderCodeAPS1_1_GlobalDep : HOLockedDependency { }
 
-	// Evidence: the identification entries name STD_LockingState_1 alone ("like the other identification entries", STD_ManufacturerID_1_Attrs).
+	// The identification entries name STD_LockingState_1 alone ("like the other identification entries", STD_ManufacturerID_1_Attrs).
 	public class STD_ENPDeviceName_1_GlobalDep : HOLockedDependency { }
 	public class STD_ENPDeviceOrderIdent_1_GlobalDep : HOLockedDependency { }
 	public class STD_ENPDeviceSerialNumber_1_GlobalDep : HOLockedDependency { }
@@ -82,11 +82,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	#region Locking, software options, reset
 
-	// Evidence: "a global one tied to the user level, and a far-value one with no named inputs" (STD_LockingState_1_Attrs); no rule on either is stated.
+	// "a global one tied to the user level, and a far-value one with no named inputs" (STD_LockingState_1_Attrs); no rule on either is stated.
 	public class STD_LockingState_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 	public class STD_LockingState_1_FarValueDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: the safety locking code names STD_LockingState_1 alone; unlike the unlocking code, nothing states that a lock leaves it writable.
+	// The safety locking code names STD_LockingState_1 alone; unlike the unlocking code, nothing states that a lock leaves it writable.
 	public class STD_SetWriteProtection_1_GlobalDep : HOLockedDependency { }
 
 	/// <summary>
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "Safety locked: Unlock the device by entering the appropriate access code in "Enter safety unlocking code"" (LockingStateSafetyLockWithoutHW_OH).
+			// "Safety locked: Unlock the device by entering the appropriate access code in "Enter safety unlocking code"" (LockingStateSafetyLockWithoutHW_OH).
 			ReadArguments(calcInfo, 0);
 			DataObject.IsDeviceWritable = true;
 			calcInfo.CheckAttribute(DataObject, EDDAttribute.Handling);
@@ -109,20 +109,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// The software option code is judged by the device, against its device ID: the model holds no
 	/// key and accepts no code. The dependency decides only whether the code may be written.
 	/// </summary>
-	// Evidence: its arguments HO_DeviceID_1 and STD_LockingState_1; the device ID is only read, the lock governs writing as for every writable setting.
+	// Its arguments HO_DeviceID_1 and STD_LockingState_1; the device ID is only read, the lock governs writing as for every writable setting.
 	public class STD_LicenseCode_1_GlobalDep : HOLockedDependency { public STD_LicenseCode_1_GlobalDep() : base(1) { } }
 
-	// Evidence: the overviews are read only and name HO_ExpandedDeviceType_1 and LocalUserLevel; no file states which options either of them offers.
+	// The overviews are read only and name HO_ExpandedDeviceType_1 and LocalUserLevel; no file states which options either of them offers.
 	public class STD_SWOptionActiveOverview_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 	public class STD_SWOptionEnabledOverview_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: the appending items say "only possible for Production", a role that LocalUserLevel (1 to 3) does not tell apart; no rule on the other arguments is stated.
+	// The appending items say "only possible for Production", a role that LocalUserLevel (1 to 3) does not tell apart; no rule on the other arguments is stated.
 	public class STD_ResetLevel_1_GlobalDep : HOLockedDependency { public STD_ResetLevel_1_GlobalDep() : base(4) { } }
 
-	// Evidence: "After a write, the code entry, the option overview and the user role are re-read": the RefreshParametersAttribute does that; nothing else is stated.
+	// "After a write, the code entry, the option overview and the user role are re-read": the RefreshParametersAttribute does that; nothing else is stated.
 	public class STD_AccessCode_1_Refresh : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: the _Attrs name no argument and state nothing to compute.
+	// The _Attrs name no argument and state nothing to compute.
 	public class STD_MessageFlag_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 	public class STD_UDLOperationCode_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "Its dynamic list depends on STD_LanguagesSupported_1, so the choices offered follow the device's supported-language mask."
+			// "Its dynamic list depends on STD_LanguagesSupported_1, so the choices offered follow the device's supported-language mask."
 			EDDBitEnumerated32DataObject supported = Argument<EDDBitEnumerated32DataObject>(0);
 			Log.Debug(this, "Parameter: STD_LocalSupportedLanguages_1 start IsDynamicEnum Dependency: IsLanguageSupported");
 			calcInfo.CheckArgument(supported);
@@ -151,50 +151,50 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	#region User roles and passwords
 
-	// Evidence: the role selector and the password action chooser name LocalUserLevel alone, "not tied to the safety lock"; no item rule is stated.
+	// The role selector and the password action chooser name LocalUserLevel alone, "not tied to the safety lock"; no item rule is stated.
 	public class STD_UserLevelDesired_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 	public class STD_PasswordActionChooser_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: "The dependency here names no input parameters" (STD_PasswordIsDefined_1_Attrs).
+	// "The dependency here names no input parameters" (STD_PasswordIsDefined_1_Attrs).
 	public class STD_PasswordIsDefined_1_GlobalDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: a new password and its confirmation name STD_LockingState_1 alone.
+	// A new password and its confirmation name STD_LockingState_1 alone.
 	public class STD_PasswordDefine_1_GlobalDep : HOLockedDependency { }
 	public class STD_PasswordConfirm_1_GlobalDep : HOLockedDependency { }
 
-	// Evidence: "Enter the defined Maintenance password" (its label text); the user role in slot 1 is only read: the help text offers the entry in either role.
+	// "Enter the defined Maintenance password" (its label text); the user role in slot 1 is only read: the help text offers the entry in either role.
 	public class STD_PasswordEnter_1_GlobalDep : STDPasswordEntryDependency { public STD_PasswordEnter_1_GlobalDep() : base(-1) { } }
 
-	// Evidence: "Enter the current password to start a password change" (OldPassword_TT).
+	// "Enter the current password to start a password change" (OldPassword_TT).
 	public class STD_PasswordEnterOld_1_GlobalDep : STDPasswordEntryDependency { public STD_PasswordEnterOld_1_GlobalDep() : base(1) { } }
 
-	// Evidence: "Enter the recovery password, in case the Maintenance password got lost" (its label text).
+	// "Enter the recovery password, in case the Maintenance password got lost" (its label text).
 	public class STD_PasswordEnterRecovery_1_GlobalDep : STDPasswordEntryDependency { public STD_PasswordEnterRecovery_1_GlobalDep() : base(1) { } }
 
 	#endregion
 
 	#region Current output
 
-	// Evidence: the current output settings name STD_LockingState_1 alone and are writable (UserLevelAttribute with a write level).
+	// The current output settings name STD_LockingState_1 alone and are writable (UserLevelAttribute with a write level).
 	public class STDCO_CorrGain_1_GlobalDep : HOLockedDependency { }
 	public class STDCO_CorrOffset_1_GlobalDep : HOLockedDependency { }
 	public class STDCO_CurrentOutputSimulation_1_GlobalDep : HOLockedDependency { }
 	public class STDCO_FixedCurrent_1_GlobalDep : HOLockedDependency { }
 	public class STDCO_LoopCurrentMode_1_GlobalDep : HOLockedDependency { }
 
-	// Evidence: the original rule of STDCO_CurrentRangeOutput_1 as its clone's _Org_ dependency applies it: no item or visibility rule on LocalUserLevel or the loop current mode is stated.
+	// The original rule of STDCO_CurrentRangeOutput_1 as its clone's _Org_ dependency applies it: no item or visibility rule on LocalUserLevel or the loop current mode is stated.
 	public class STDCO_CurrentRangeOutput_1_GlobalDep : HOLockedDependency { public STDCO_CurrentRangeOutput_1_GlobalDep() : base(2) { } }
 
-	// Evidence: the same arguments as the current range (LocalUserLevel, STDCO_LoopCurrentMode_1, STD_LockingState_1); no item rule is stated.
+	// The same arguments as the current range (LocalUserLevel, STDCO_LoopCurrentMode_1, STD_LockingState_1); no item rule is stated.
 	public class STDCO_MeasuringModeCurrentOutput_1_GlobalDep : HOLockedDependency { public STDCO_MeasuringModeCurrentOutput_1_GlobalDep() : base(2) { } }
 
-	// Evidence: "The hardware DIP Switch for alarm current (if available) has priority over software setting" states no rule for the tool; loop current mode and messages are only read.
+	// "The hardware DIP Switch for alarm current (if available) has priority over software setting" states no rule for the tool; loop current mode and messages are only read.
 	public class STDCO_FailureBehaviorCurrentOut_1_GlobalDep : HOLockedDependency { public STDCO_FailureBehaviorCurrentOut_1_GlobalDep() : base(2) { } }
 
 	/// <summary>(STDCO_FailureBehaviorCurrentOut_1, STDCO_LoopCurrentMode_1, STD_LockingState_1)</summary>
 	public class STDCO_FailureCurrent_1_GlobalDep : SPVShownForCodeDependency
 	{
-		// Evidence: failure behaviour "Max: >21.5 mA" (StandardCurrentOutputFailsafeMode_OH); the failure current ranges from 21.5 to 23 mA, its SIL copy is "Failure current (high alarm)".
+		// Failure behaviour "Max: >21.5 mA" (StandardCurrentOutputFailsafeMode_OH); the failure current ranges from 21.5 to 23 mA, its SIL copy is "Failure current (high alarm)".
 		public STDCO_FailureCurrent_1_GlobalDep() : base("IsFailureBehaviorMax", (uint)StdCurrentFailsafeMode_ENUM16.StdCurrentFailsafeMode_ENUM16_List.StdCurrentFailsafeMode_Max, 2) { }
 	}
 
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "Actually set value for high failure current." (LocalFailureCurrent_OH), the label "Failure current (high alarm)" with the description of this one, "Custom failsafe value".
+			// "Actually set value for high failure current." (LocalFailureCurrent_OH), the label "Failure current (high alarm)" with the description of this one, "Custom failsafe value".
 			FloatDataObject failureCurrent = DataObject as FloatDataObject;
 			FloatDataObject setValue = _arguments[0] as FloatDataObject;
 			calcInfo.CheckArgument(setValue);
@@ -214,25 +214,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Evidence: Local_LoopCurrentMode_1 "is kept in step with STDCO_LoopCurrentMode_1 through the GlobalDep" of its own; nothing more is stated.
+	// Local_LoopCurrentMode_1 "is kept in step with STDCO_LoopCurrentMode_1 through the GlobalDep" of its own; nothing more is stated.
 	public class STDCO_LoopCurrentMode_1_FarValueDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: the SIL proof test copies of the terminal current are read back by the test steps; no file states which step sets which copy (two steps share the text "Simulate level").
+	// The SIL proof test copies of the terminal current are read back by the test steps; no file states which step sets which copy (two steps share the text "Simulate level").
 	public class STDCO_TerminalCurrent_1_FarValueDep : LE_ArgumentsOnlyDependency { }
 
-	// Evidence: "Enter the trim value for the 4 mA current output.Note:Simulation must be active." (4mATrimValue_TT).
+	// "Enter the trim value for the 4 mA current output.Note:Simulation must be active." (4mATrimValue_TT).
 	public class STDCO_4mATrimValue_1_GlobalDep : STDCOTrimValueDependency { }
 
-	// Evidence: "Enter the trim value for the 20 mA current output.Note:Simulation must be active." (20mATrimValue_TT).
+	// "Enter the trim value for the 20 mA current output.Note:Simulation must be active." (20mATrimValue_TT).
 	public class STDCO_20mATrimValue_1_GlobalDep : STDCOTrimValueDependency { }
 
-	// Evidence: its label "Value current output" and the activation item 1505 "Current output"; hidden by its _Attrs like the other simulation values.
+	// Its label "Value current output" and the activation item 1505 "Current output"; hidden by its _Attrs like the other simulation values.
 	public class STDCO_SimulationValue_1_GlobalDep : SPVSimulationValueDependency { public STDCO_SimulationValue_1_GlobalDep() : base("IsSimulationCurrentOutput", ValueSimulationActivation_ENUM16.ValueSimulationActivation_ENUM16_List.ValueSimulationActivation_CurrentOut) { } }
 
-	// Evidence: the list and arguments of HO_PVSelector_1 (currentinputselector_enum16_list; LE_ApplicationType_1, STD_LockingState_1), whose rule its clones' _Org_ dependencies apply: Flow is offered for IsApplicationTypeFlow.
+	// The list and arguments of HO_PVSelector_1 (currentinputselector_enum16_list; LE_ApplicationType_1, STD_LockingState_1), whose rule its clones' _Org_ dependencies apply: Flow is offered for IsApplicationTypeFlow.
 	public class STDCO_ProcessVariableOutputCurrent_1_GlobalDep : LocalPVSelectorOriginalRuleDep { public STDCO_ProcessVariableOutputCurrent_1_GlobalDep() : base(true) { } }
 
-	// Evidence: "Depending on which variable has been selected as "Process variable output current", define the related lower (4 mA) and upper range values (20 mA)" (LowerUpperRangeValue_OH); dynamic unit and format.
+	// "Depending on which variable has been selected as "Process variable output current", define the related lower (4 mA) and upper range values (20 mA)" (LowerUpperRangeValue_OH); dynamic unit and format.
 	public class STDCO_LowerRangeValueOutput_1_GlobalDep : STDCORangeValueDependency { }
 	public class STDCO_UpperRangeValueOutput_1_GlobalDep : STDCORangeValueDependency { }
 

@@ -9,20 +9,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	#region Units
 
-	// Evidence: the unit selections name STD_LockingState_1 alone and are writable (UserLevelAttribute with a write level).
+	// The unit selections name STD_LockingState_1 alone and are writable (UserLevelAttribute with a write level).
 	public class SU_Length_1_GlobalDep : HOLockedDependency { }
 	public class SU_Level_1_GlobalDep : HOLockedDependency { }
 	public class SU_LevelWithConversion_1_GlobalDep : HOLockedDependency { }
 	public class SU_Temperature_1_GlobalDep : HOLockedDependency { }
 	public class SU_Velocity_1_GlobalDep : HOLockedDependency { }
 
-	// Evidence: "Unlike the unit enums, this parameter has no refresh or offline-unit dependency. Only the locking state gates it." (SU_UserUnit_1_Attrs)
+	// "Unlike the unit enums, this parameter has no refresh or offline-unit dependency. Only the locking state gates it." (SU_UserUnit_1_Attrs)
 	public class SU_UserUnit_1_GlobalDep : HOLockedDependency { }
 
-	// Evidence: "Its global dependency also reads HO_ExpandedDeviceType_1, on top of the locking state"; no file states what the device type changes.
+	// "Its global dependency also reads HO_ExpandedDeviceType_1, on top of the locking state"; no file states what the device type changes.
 	public class SU_VolumeFlow_1_GlobalDep : HOLockedDependency { public SU_VolumeFlow_1_GlobalDep() : base(1) { } }
 
-	// Evidence: the _Local copies are "kept in step by" the offline unit dependency ("so the unit can also be followed when no device is connected"); the files give no conversion between the units.
+	// The _Local copies are "kept in step by" the offline unit dependency ("so the unit can also be followed when no device is connected"); the files give no conversion between the units.
 	public class SU_Length_1_OfflineUnitDep : LE_OfflineUnitDependency { }
 	public class SU_LevelWithConversion_1_OfflineUnitDep : LE_OfflineUnitDependency { }
 	public class SU_Temperature_1_OfflineUnitDep : LE_OfflineUnitDependency { }
@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			// Evidence: "Both unit dependencies include the matching Local copy, so the copy follows the device value." (SU_LevelWithConversion_1_Attrs)
+			// "Both unit dependencies include the matching Local copy, so the copy follows the device value." (SU_LevelWithConversion_1_Attrs)
 			foreach (BaseDataObject argument in _arguments)
 			{
 				calcInfo.CheckArgument(argument);
@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		}
 	}
 
-	// Evidence: the far values (decimal places, velocity, linearization and table units, application type) are device parameters that the RefreshParametersAttribute reads back after a write.
+	// The far values (decimal places, velocity, linearization and table units, application type) are device parameters that the RefreshParametersAttribute reads back after a write.
 	public class SU_Length_1_FarValueDep : LE_ArgumentsOnlyDependency { }
 	public class SU_LevelWithConversion_1_FarValueDep : LE_ArgumentsOnlyDependency { }
 	public class SU_VolumeFlow_1_FarValueDep : LE_ArgumentsOnlyDependency { }
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	#region Decimal places
 
-	// Evidence: "Its dependency reads STD_LockingState_1" (SU_DecimalPlacesLevelWithConv_1_Attrs); the volume flow, length and linearized level decimal places use "the same ... locking dependency".
+	// "Its dependency reads STD_LockingState_1" (SU_DecimalPlacesLevelWithConv_1_Attrs); the volume flow, length and linearized level decimal places use "the same ... locking dependency".
 	public class SU_DecimalPlacesLength_1_GlobalDep : HOLockedDependency { }
 	public class SU_DecimalPlacesLevelLinAuto_1_GlobalDep : HOLockedDependency { }
 	public class SU_DecimalPlacesLevelWithConv_1_GlobalDep : HOLockedDependency { }
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// <summary>(LE_ApplicationType_1, STD_LockingState_1, LE_TotalizerControl_1): shown while the totalizer is enabled in a flow application.</summary>
 	public class SU_DecimalPlacesTotalizer_1_GlobalDep : SPVShownWhenDependency
 	{
-		// Evidence: hidden by its _Attrs, reads "the application type and the totalizer control"; IsTotalizerEnabled of the HBM burst rules (32887 with application type 32909).
+		// Hidden by its _Attrs, reads "the application type and the totalizer control"; IsTotalizerEnabled of the HBM burst rules (32887 with application type 32909).
 		public SU_DecimalPlacesTotalizer_1_GlobalDep() : base("IsTotalizerEnabled", 1) { }
 
 		protected override bool Shown()

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 	/// <summary>
 	/// The module menus of the upload root that no file lists: the parameters of the module, named by
-	/// its prefix (Level LE_, SensorModuleRadar SMR_, Standard STD_, HARTOutput HO_). Evidence:
+	/// its prefix (Level LE_, SensorModuleRadar SMR_, Standard STD_, HARTOutput HO_), as
 	/// Upload_Root_MenuItemsList names these menus beside SystemUnit_ and SIL_Menu_Instance_1, whose
 	/// lists are the SU_ and SIL_ parameters in name order; arrays are not single parameters, so the
 	/// line mappings stand in their own pages and the linearization table in none.
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	}
 
 	/// <summary>
-	/// The 250 elements of the line mapping X array, one parameter each. Evidence: the array holds 250
+	/// The 250 elements of the line mapping X array, one parameter each. See the array holds 250
 	/// elements ([DataObjectContainerArray(250)] SMR_LineMappingX_1), an element is reached as
 	/// "SMR_LineMappingY_1[k].SMR_LineMappingY_1" (DatasetParameterContainer.46.cs), and
 	/// SMR_LineMappingX_ArrayElement_1_1_MenuItemsList_UpDownloadDep makes the first N of 250 entries valid.
