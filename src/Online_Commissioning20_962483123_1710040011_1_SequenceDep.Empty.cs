@@ -8,8 +8,7 @@ using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects;
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     /// <summary>
-    /// Empty rule; all ordering of the online setup steps comes from SequenceRule as inherited,
-    /// with nothing overridden here.
+    /// A piece that adds nothing to the rule; its steps are in the other pieces.
     /// </summary>
     public partial class Online_Commissioning20_962483123_1710040011_1_SequenceDep : SequenceRule
     {
