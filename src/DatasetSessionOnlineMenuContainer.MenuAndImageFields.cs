@@ -2,7 +2,7 @@
  * Creates the pages and pictures of the online menu tree: one public field per static _Attrs
  * member of this class, named like it, holding an EDDImageDataObject where the member names an
  * image path and an EDDMenuDataObject otherwise, built the way the offline containers build theirs
- * (DatasetMasterOfflineMenuContainer.9.cs, DatasetSessionOfflineMenuContainer.11.cs).
+ * (DatasetMasterOfflineMenuContainer.MenuAndImageFields.cs, DatasetSessionOfflineMenuContainer.MenuAndImageFields.cs).
  */
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {

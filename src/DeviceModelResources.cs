@@ -8,7 +8,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// LocalizedString of this set shows the set's text for its key, and its own default text where
     /// the set lacks the key.
     /// </summary>
-    // Typeof(DeviceModelResources) in the [LocalizedString] and [EnumerationListDescriptor]
+    // typeof(DeviceModelResources) in the [LocalizedString] and [EnumerationListDescriptor]
     // attributes of ENUMs.cs, and "DeviceModelResources" as the set of every LocalizedString.
     public static class DeviceModelResources
     {

@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// value as its code. The files hold no texts for the device states, so each item shows the
         /// name of its member (which is also its resource key).
         /// </summary>
-        // Devicestates_list (DatasetParameterContainer.56.cs) is this GetList, and
+        // devicestates_list (DatasetParameterContainer.ConstructorAndEnumLists.cs) is this GetList, and
         // RemedyInformation_ENUM32.GetList lists the same members in the same order, one item each.
         public EnumItemsList GetList()
         {

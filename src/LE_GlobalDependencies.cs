@@ -1,6 +1,6 @@
 // The parameter dependencies of the LE_ parameters (level, linearization, flow) that the
 // DependencyAttributes of their _Attrs name: the rules they share, and the level and
-// linearization ones. The flow ones are in LE_GlobalDependencies.2.cs.
+// linearization ones. The flow ones are in LE_GlobalDependencies.FlowParameters.cs.
 using System;
 using System.Linq;
 using CoDIA.Extension.EDDDataTypes.ListItem;

@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// <summary>
 	/// The 250 elements of the line mapping X array, one parameter each. See the array holds 250
 	/// elements ([DataObjectContainerArray(250)] SMR_LineMappingX_1), an element is reached as
-	/// "SMR_LineMappingY_1[k].SMR_LineMappingY_1" (DatasetParameterContainer.46.cs), and
+	/// "SMR_LineMappingY_1[k].SMR_LineMappingY_1" (DatasetParameterContainer.ResetDevice.cs), and
 	/// SMR_LineMappingX_ArrayElement_1_1_MenuItemsList_UpDownloadDep makes the first N of 250 entries valid.
 	/// </summary>
 	internal class SMR_LineMappingX_ArrayElement_1_1_MenuItemsList : IEDDMenuItemsListProvider

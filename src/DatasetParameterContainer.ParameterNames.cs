@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         /// <summary>
-        /// The parameter names that DatasetParameterContainer.19.cs passes to its dependency and
+        /// The parameter names that DatasetParameterContainer.LEOperatingModeAndFlowActivation.cs passes to its dependency and
         /// refresh attributes. Each _String_X names the parameter X of this container by its bare
         /// name, as the other pieces write the same parameters in those attributes.
         /// </summary>
